@@ -1,0 +1,547 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Threading;
+using System.Diagnostics;
+
+namespace cyreLor
+{
+    /// <summary>
+    /// Interaction logic for Difficult.xaml
+    /// </summary>
+    public partial class Difficult : Window
+    {
+        /// <summary>
+        /// Fires once a second to refresh the clock text. It is started once in the constructor and
+        /// is never stopped, including by ResetGame.
+        /// </summary>
+        private DispatcherTimer dt = new DispatcherTimer();
+        /// <summary>
+        /// Holds the real elapsed game time. The one-second timer only reads it for display, so the
+        /// recorded time is not limited to whole ticks.
+        /// </summary>
+        private Stopwatch stopwatch = new Stopwatch();
+        private string currentTime = string.Empty;
+        private int numSuccesfullClicks;
+        private int numGamesPlayed;
+        /// <summary>
+        /// Board model indexed [row, column], with both indices in 0..11. The RowN_ColumnM buttons
+        /// in the XAML follow the same numbering.
+        /// </summary>
+        private Tile[,] tileArray = new Tile[12, 12];
+        /// <summary>
+        /// Holds one time in seconds per won game. -1 marks an unused slot, so only positive
+        /// entries count as real times.
+        /// </summary>
+        private int[] score = new int[10];
+
+        /// <summary>
+        /// The order matters here. The tiles must exist before setBombs marks any of them, and the
+        /// clock starts only after the board is ready.
+        /// </summary>
+        public Difficult()
+        {
+            InitializeComponent();
+            ScoreInit();
+            arrayInit();
+            setBombs();
+
+            dt.Tick += Stopwatch_Tick;
+            dt.Interval = new TimeSpan(0, 0, 1);
+            // The stopwatch and the timer are started separately. Stopping the stopwatch freezes
+            // the display, while the timer keeps ticking.
+            stopwatch.Start();
+            dt.Start();
+        }
+        /// <summary>
+        /// Sets every slot to -1 so that HighScoreEval can tell empty slots from recorded times.
+        /// </summary>
+        private void ScoreInit()
+        {
+            for (int i = 0; i < 10; i++)
+            { score[i] = -1; }
+        }
+
+        /// <summary>
+        /// Fills every cell with a Tile. setBombs, checkSurroundingTiles and ResetGame call methods
+        /// on the cells without checking for null.
+        /// </summary>
+        private void arrayInit()
+        {
+            for (int i = 0; i < 12; i++)
+            {
+                for (int j = 0; j < 12; j++)
+                {
+                    Tile newTile = new Tile();
+                    tileArray[i, j] = newTile;
+                }
+            }
+        }
+
+
+        //in this function we will place bombs in our setTileArray with a random number generator 
+        private void setBombs()
+        {
+            // random number generate 
+            System.Random ran = new System.Random();
+            // Each of the 18 entries is a flat board position, with row = n / 12 and column = n %
+            // 12.
+            int[] tileNum = new int[18];
+
+            //we will end up generating our positions for each of the bombs
+            for (int i = 0; i < 18; i++)
+            {
+                // The upper bound of Random.Next is exclusive, so each draw falls in 0..142.
+                tileNum[i] = ran.Next(0, 143);
+            }
+            // here we ensure that no two positions are the same
+            for (int i = 0; i < 18; i++)
+            {
+
+                // This pass redraws a position while it matches another entry, so that the 18
+                // mines land on distinct squares.
+                if (i == 0)
+                {
+                    for (int j = 1; j < 18; j++)
+                        while (tileNum[i] == tileNum[j])
+                        {
+                            tileNum[i] = ran.Next(0, 143);
+                        }
+                }
+                if (i == 17)
+                {
+                    for (int j = 0; j < 17; j++)
+                        while (tileNum[i] == tileNum[j])
+                        {
+                            tileNum[i] = ran.Next(0, 143);
+                        }
+                }
+                // This condition is true for every i, so this block runs for every position,
+                // including the first and the last.
+                if (i != 0 || i != 17)
+                {
+                    for (int j = 0; j < i; j++)
+                        while (tileNum[i] == tileNum[j])
+                        {
+                            tileNum[i] = ran.Next(0, 143);
+                        }
+                    for (int j = i + 1; j < 18; j++)
+                        while (tileNum[i] == tileNum[j])
+                        {
+                            tileNum[i] = ran.Next(0, 143);
+                        }
+                }
+            }
+            //setting our bomb tiles to true
+            for (int j = 0; j < 18; j++)
+            {
+                // Each branch takes one 12-wide band of flat positions and turns it into a row and
+                // a column. For example, 37 falls in 36..47 and sets tileArray[3, 1].
+                if (tileNum[j] < 12)
+                {
+                    tileArray[0, tileNum[j]].setHasBomb(true);
+                }
+                else if (tileNum[j] >= 12 && tileNum[j] < 24)
+                {
+                    tileArray[1, tileNum[j] - 12].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 24 && tileNum[j] < 36)
+                {
+                    tileArray[2, tileNum[j] - 24].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 36 && tileNum[j] < 48)
+                {
+                    tileArray[3, tileNum[j] - 36].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 48 && tileNum[j] < 60)
+                {
+                    tileArray[4, tileNum[j] - 48].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 60 && tileNum[j] < 72)
+                {
+                    tileArray[5, tileNum[j] - 60].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 72 && tileNum[j] < 84)
+                {
+                    tileArray[6, tileNum[j] - 72].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 84 && tileNum[j] < 96)
+                {
+                    tileArray[7, tileNum[j] - 84].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 96 && tileNum[j] < 108)
+                {
+                    tileArray[8, tileNum[j] - 96].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 108 && tileNum[j] < 120)
+                {
+                    tileArray[9, tileNum[j] - 108].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 120 && tileNum[j] < 132)
+                {
+                    tileArray[10, tileNum[j] - 120].setHasBomb(true);
+                }
+
+                else if (tileNum[j] >= 132 && tileNum[j] < 144)
+                {
+                    // The last band, 132..143, maps to row 11.
+                    tileArray[11, tileNum[j] - 132].setHasBomb(true);
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// Ends a won game. It swaps the face icon, reveals the board and stops the clock, and that
+        /// stop also freezes the on-screen time.
+        /// </summary>
+        private void Win()
+        {
+            // The counter is incremented before the store, so the first win goes into score[0] and
+            // the nth win into score[n-1].
+            numGamesPlayed++;
+            face.Content = FindResource("winFaceIcon");
+            ShowAllTiles();
+            stopwatch.Stop();
+            // The cast truncates fractional seconds. For example, 12.9 s is stored as 12.
+            score[numGamesPlayed - 1] = (int)stopwatch.Elapsed.TotalSeconds;
+        }
+
+        /// <summary>
+        /// Refreshes the clock text only while the stopwatch runs. After Win, the last shown time
+        /// stays on screen.
+        /// </summary>
+        private void Stopwatch_Tick(object sender, EventArgs e)
+        {
+            if (stopwatch.IsRunning)
+            {
+                TimeSpan ts = stopwatch.Elapsed;
+
+
+                // Formats the time as hours:minutes:seconds with two digits each. For example, 75
+                // s elapsed shows "00:01:15".
+                currentTime = String.Format("{0:00}:{1:00}:{2:00}",
+                ts.Hours, ts.Minutes, ts.Seconds);
+
+                stopwatchDisplay.Text = currentTime;
+
+            }
+
+
+        }
+        /// <summary>
+        /// Walks adjacent pairs of score entries and opens a HighScores window that shows the value
+        /// kept in hold.
+        /// </summary>
+        private void HighScoreEval()
+        {
+
+            HighScores newHS = new HighScores();
+
+            // Stays 0 when no pair matches, for example when no game has been won. In that case
+            // the window shows "0 seconds".
+            int hold = 0;
+            for (int i = 0; i < 10; i++)
+            {
+                // Stops at i = 8 so that score[i + 1] stays within the ten slots.
+                if (i < 9)
+                {
+                    // A positive entry followed by an unused -1 slot is the last recorded time in
+                    // the sequence.
+                    if (score[i] > 0 && score[i + 1] < 0)
+                    {
+                        hold = score[i];
+                    }
+                    else if (score[i] > 0 && score[i + 1] > 0 && score[i] < score[i + 1])
+                    {
+                        hold = score[i];
+                    }
+                    else if (score[i] > 0 && score[i + 1] > 0 && score[i + 1] < score[i])
+                    {
+                        hold = score[i + 1];
+                    }
+
+                }
+            }
+
+
+
+
+            newHS.HighScoreTitle.Content = "High Score:";
+            newHS.GameScore.Content = Convert.ToString(hold) + " seconds";
+            newHS.Show();
+        }
+
+        /// <summary>
+        /// Counts the mines on the up to eight squares around (row, column), not counting the
+        /// square itself. Corners have 3 neighbours, edges 5 and inner squares 8.
+        /// </summary>
+        private int checkSurroundingTiles(int row, int column)
+        {
+            int countBombs = 0;
+            // The nine branches split the board into four corners, four edges and the interior.
+            // Exactly one branch matches any row and column in 0..11, so no index goes off the
+            // board. For coordinates outside 0..11 no branch matches, and the result is 0.
+            if (row == 0 && column == 0)
+            {
+                if (tileArray[row, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column].getHasBomb()) { countBombs += 1; }
+            }
+            if (row == 0 && column == 11)
+            {
+                if (tileArray[row, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column].getHasBomb()) { countBombs += 1; }
+            }
+            if (row == 11 && column == 0)
+            {
+                if (tileArray[row, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column].getHasBomb()) { countBombs += 1; }
+            }
+            if (row == 11 && column == 11)
+            {
+                if (tileArray[row, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column].getHasBomb()) { countBombs += 1; }
+            }
+            // Left edge without its corners. Column - 1 would be out of range here, so only the
+            // right side and the squares above and below are read.
+            if (row > 0 && row < 11 && column == 0)
+            {
+                if (tileArray[row - 1, column].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column].getHasBomb()) { countBombs += 1; }
+            }
+            // Right edge without its corners. Column + 1 would be out of range here.
+            if (row > 0 && row < 11 && column == 11)
+            {
+                if (tileArray[row - 1, column].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column].getHasBomb()) { countBombs += 1; }
+            }
+            // Top edge without its corners. Row - 1 would be out of range here.
+            if (row == 0 && column > 0 && column < 11)
+            {
+                if (tileArray[row, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row, column + 1].getHasBomb()) { countBombs += 1; }
+            }
+            // Bottom edge without its corners. Row + 1 would be out of range here.
+            if (row == 11 && column > 0 && column < 11)
+            {
+                if (tileArray[row, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row, column + 1].getHasBomb()) { countBombs += 1; }
+            }
+            // Interior square. All eight neighbours exist.
+            if (row > 0 && row < 11 && column > 0 && column < 11)
+            {
+                if (tileArray[row - 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row - 1, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row, column + 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column - 1].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column].getHasBomb()) { countBombs += 1; }
+                if (tileArray[row + 1, column + 1].getHasBomb()) { countBombs += 1; }
+            }
+            return countBombs;
+        }
+
+
+        /// <summary>
+        /// Starts a new round on the same window. numGamesPlayed and score are left alone, so
+        /// recorded times carry over between rounds.
+        /// </summary>
+        private void ResetGame()
+        {
+            for (int i = 0; i < 12; i++)
+            {
+                for (int j = 0; j < 12; j++)
+                {
+                    tileArray[i, j].setIsClicked(false);
+                    tileArray[i, j].setHasFlag(false);
+                    // Bombs have to be cleared here, because setBombs only ever sets them to true.
+                    // Without this line, the old mines would stay on the board alongside the new
+                    // ones.
+                    tileArray[i, j].setHasBomb(false);
+                }
+            }
+            // These three calls restart the clock from zero. The still-running timer then shows
+            // 00:00:00 on its next tick.
+            stopwatch.Stop();
+            stopwatch.Reset();
+            stopwatch.Start();
+            // Clears the count of squares uncovered in the round that just ended.
+            numSuccesfullClicks = 0;
+            // Runs after the clearing loop, so the new round holds only the freshly placed mines.
+            setBombs();
+            face.Content = FindResource("smileyFaceIcon");
+            // Every one of the 144 buttons goes back to the covered image. This undoes what
+            // ShowAllTiles and earlier clicks drew.
+            Row0_Column0.Content = FindResource("blankTile");
+            Row0_Column1.Content = FindResource("blankTile");
+            Row0_Column2.Content = FindResource("blankTile");
+            Row0_Column3.Content = FindResource("blankTile");
+            Row0_Column4.Content = FindResource("blankTile");
+            Row0_Column5.Content = FindResource("blankTile");
+            Row0_Column6.Content = FindResource("blankTile");
+            Row0_Column7.Content = FindResource("blankTile");
+            Row0_Column8.Content = FindResource("blankTile");
+            Row0_Column9.Content = FindResource("blankTile");
+            Row0_Column10.Content = FindResource("blankTile");
+            Row0_Column11.Content = FindResource("blankTile");
+            Row1_Column0.Content = FindResource("blankTile");
+            Row1_Column1.Content = FindResource("blankTile");
+            Row1_Column2.Content = FindResource("blankTile");
+            Row1_Column3.Content = FindResource("blankTile");
+            Row1_Column4.Content = FindResource("blankTile");
+            Row1_Column5.Content = FindResource("blankTile");
+            Row1_Column6.Content = FindResource("blankTile");
+            Row1_Column7.Content = FindResource("blankTile");
+            Row1_Column8.Content = FindResource("blankTile");
+            Row1_Column9.Content = FindResource("blankTile");
+            Row1_Column10.Content = FindResource("blankTile");
+            Row1_Column11.Content = FindResource("blankTile");
+            Row2_Column0.Content = FindResource("blankTile");
+            Row2_Column1.Content = FindResource("blankTile");
+            Row2_Column2.Content = FindResource("blankTile");
+            Row2_Column3.Content = FindResource("blankTile");
+            Row2_Column4.Content = FindResource("blankTile");
+            Row2_Column5.Content = FindResource("blankTile");
+            Row2_Column6.Content = FindResource("blankTile");
+            Row2_Column7.Content = FindResource("blankTile");
+            Row2_Column8.Content = FindResource("blankTile");
+            Row2_Column9.Content = FindResource("blankTile");
+            Row2_Column10.Content = FindResource("blankTile");
+            Row2_Column11.Content = FindResource("blankTile");
+            Row3_Column0.Content = FindResource("blankTile");
+            Row3_Column1.Content = FindResource("blankTile");
+            Row3_Column2.Content = FindResource("blankTile");
+            Row3_Column3.Content = FindResource("blankTile");
+            Row3_Column4.Content = FindResource("blankTile");
+            Row3_Column5.Content = FindResource("blankTile");
+            Row3_Column6.Content = FindResource("blankTile");
+            Row3_Column7.Content = FindResource("blankTile");
+            Row3_Column8.Content = FindResource("blankTile");
+            Row3_Column9.Content = FindResource("blankTile");
+            Row3_Column10.Content = FindResource("blankTile");
+            Row3_Column11.Content = FindResource("blankTile");
+            Row4_Column0.Content = FindResource("blankTile");
+            Row4_Column1.Content = FindResource("blankTile");
+            Row4_Column2.Content = FindResource("blankTile");
+            Row4_Column3.Content = FindResource("blankTile");
+            Row4_Column4.Content = FindResource("blankTile");
+            Row4_Column5.Content = FindResource("blankTile");
+            Row4_Column6.Content = FindResource("blankTile");
+            Row4_Column7.Content = FindResource("blankTile");
+            Row4_Column8.Content = FindResource("blankTile");
+            Row4_Column9.Content = FindResource("blankTile");
+            Row4_Column10.Content = FindResource("blankTile");
+            Row4_Column11.Content = FindResource("blankTile");
+            Row5_Column0.Content = FindResource("blankTile");
+            Row5_Column1.Content = FindResource("blankTile");
+            Row5_Column2.Content = FindResource("blankTile");
+            Row5_Column3.Content = FindResource("blankTile");
+            Row5_Column4.Content = FindResource("blankTile");
+            Row5_Column5.Content = FindResource("blankTile");
+            Row5_Column6.Content = FindResource("blankTile");
+            Row5_Column7.Content = FindResource("blankTile");
+            Row5_Column8.Content = FindResource("blankTile");
+            Row5_Column9.Content = FindResource("blankTile");
+            Row5_Column10.Content = FindResource("blankTile");
+            Row5_Column11.Content = FindResource("blankTile");
+            Row6_Column0.Content = FindResource("blankTile");
+            Row6_Column1.Content = FindResource("blankTile");
+            Row6_Column2.Content = FindResource("blankTile");
+            Row6_Column3.Content = FindResource("blankTile");
+            Row6_Column4.Content = FindResource("blankTile");
+            Row6_Column5.Content = FindResource("blankTile");
+            Row6_Column6.Content = FindResource("blankTile");
+            Row6_Column7.Content = FindResource("blankTile");
+            Row6_Column8.Content = FindResource("blankTile");
+            Row6_Column9.Content = FindResource("blankTile");
+            Row6_Column10.Content = FindResource("blankTile");
+            Row6_Column11.Content = FindResource("blankTile");
+            Row7_Column0.Content = FindResource("blankTile");
+            Row7_Column1.Content = FindResource("blankTile");
+            Row7_Column2.Content = FindResource("blankTile");
+            Row7_Column3.Content = FindResource("blankTile");
+            Row7_Column4.Content = FindResource("blankTile");
+            Row7_Column5.Content = FindResource("blankTile");
+            Row7_Column6.Content = FindResource("blankTile");
+            Row7_Column7.Content = FindResource("blankTile");
+            Row7_Column8.Content = FindResource("blankTile");
+            Row7_Column9.Content = FindResource("blankTile");
+            Row7_Column10.Content = FindResource("blankTile");
+            Row7_Column11.Content = FindResource("blankTile");
+            Row8_Column0.Content = FindResource("blankTile");
+            Row8_Column1.Content = FindResource("blankTile");
+            Row8_Column2.Content = FindResource("blankTile");
+            Row8_Column3.Content = FindResource("blankTile");
+            Row8_Column4.Content = FindResource("blankTile");
+            Row8_Column5.Content = FindResource("blankTile");
+            Row8_Column6.Content = FindResource("blankTile");
+            Row8_Column7.Content = FindResource("blankTile");
+            Row8_Column8.Content = FindResource("blankTile");
+            Row8_Column9.Content = FindResource("blankTile");
+            Row8_Column10.Content = FindResource("blankTile");
+            Row8_Column11.Content = FindResource("blankTile");
+            Row9_Column0.Content = FindResource("blankTile");
+            Row9_Column1.Content = FindResource("blankTile");
+            Row9_Column2.Content = FindResource("blankTile");
+            Row9_Column3.Content = FindResource("blankTile");
+            Row9_Column4.Content = FindResource("blankTile");
+            Row9_Column5.Content = FindResource("blankTile");
+            Row9_Column6.Content = FindResource("blankTile");
+            Row9_Column7.Content = FindResource("blankTile");
+            Row9_Column8.Content = FindResource("blankTile");
+            Row9_Column9.Content = FindResource("blankTile");
+            Row9_Column10.Content = FindResource("blankTile");
+            Row9_Column11.Content = FindResource("blankTile");
+            Row10_Column0.Content = FindResource("blankTile");
+            Row10_Column1.Content = FindResource("blankTile");
+            Row10_Column2.Content = FindResource("blankTile");
+            Row10_Column3.Content = FindResource("blankTile");
+            Row10_Column4.Content = FindResource("blankTile");
+            Row10_Column5.Content = FindResource("blankTile");
+            Row10_Column6.Content = FindResource("blankTile");
+            Row10_Column7.Content = FindResource("blankTile");
+            Row10_Column8.Content = FindResource("blankTile");
+            Row10_Column9.Content = FindResource("blankTile");
+            Row10_Column10.Content = FindResource("blankTile");
+            Row10_Column11.Content = FindResource("blankTile");
+            Row11_Column0.Content = FindResource("blankTile");
+            Row11_Column1.Content = FindResource("blankTile");
+            Row11_Column2.Content = FindResource("blankTile");
+            Row11_Column3.Content = FindResource("blankTile");
+            Row11_Column4.Content = FindResource("blankTile");
+            Row11_Column5.Content = FindResource("blankTile");
+            Row11_Column6.Content = FindResource("blankTile");
+            Row11_Column7.Content = FindResource("blankTile");
+            Row11_Column8.Content = FindResource("blankTile");
+            Row11_Column9.Content = FindResource("blankTile");
+            Row11_Column10.Content = FindResource("blankTile");
+            Row11_Column11.Content = FindResource("blankTile");
+        }
+    }
+}
