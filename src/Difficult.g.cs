@@ -1,5 +1,5 @@
 namespace cyreLor {
-    public partial class Difficult : System.Windows.Window, System.Windows.Markup.IComponentConnector {
+    public partial class Difficult : System.Windows.Window {
 
         private void Row8_Column1_EventListener() {
             if (tileArray[8, 1].getHasBomb()) {
