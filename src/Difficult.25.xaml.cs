@@ -652,8 +652,8 @@ namespace cyreLor
         }
 
         /// <summary>
-        /// The face handler runs on Checked, so it fires when the face control becomes checked, not
-        /// on every click. Whether it fires again depends on how the control is unchecked.
+        /// Wired to Click rather than Checked, so every press of the face resets, not only the press
+        /// that checks the button.
         /// </summary>
         private void face_Checked(object sender, RoutedEventArgs e)
         {

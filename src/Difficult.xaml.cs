@@ -1,6 +1,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
 using System.Windows.Threading;
 using System.Diagnostics;
 
@@ -35,6 +37,22 @@ namespace cyreLor
         /// </summary>
         private int[] score = new int[10];
 
+        Menu menu;
+        ToggleButton face;
+        TextBlock stopwatchDisplay;
+        ToggleButton Row0_Column0, Row0_Column1, Row0_Column2, Row0_Column3, Row0_Column4, Row0_Column5, Row0_Column6, Row0_Column7, Row0_Column8, Row0_Column9, Row0_Column10, Row0_Column11;
+        ToggleButton Row1_Column0, Row1_Column1, Row1_Column2, Row1_Column3, Row1_Column4, Row1_Column5, Row1_Column6, Row1_Column7, Row1_Column8, Row1_Column9, Row1_Column10, Row1_Column11;
+        ToggleButton Row2_Column0, Row2_Column1, Row2_Column2, Row2_Column3, Row2_Column4, Row2_Column5, Row2_Column6, Row2_Column7, Row2_Column8, Row2_Column9, Row2_Column10, Row2_Column11;
+        ToggleButton Row3_Column0, Row3_Column1, Row3_Column2, Row3_Column3, Row3_Column4, Row3_Column5, Row3_Column6, Row3_Column7, Row3_Column8, Row3_Column9, Row3_Column10, Row3_Column11;
+        ToggleButton Row4_Column0, Row4_Column1, Row4_Column2, Row4_Column3, Row4_Column4, Row4_Column5, Row4_Column6, Row4_Column7, Row4_Column8, Row4_Column9, Row4_Column10, Row4_Column11;
+        ToggleButton Row5_Column0, Row5_Column1, Row5_Column2, Row5_Column3, Row5_Column4, Row5_Column5, Row5_Column6, Row5_Column7, Row5_Column8, Row5_Column9, Row5_Column10, Row5_Column11;
+        ToggleButton Row6_Column0, Row6_Column1, Row6_Column2, Row6_Column3, Row6_Column4, Row6_Column5, Row6_Column6, Row6_Column7, Row6_Column8, Row6_Column9, Row6_Column10, Row6_Column11;
+        ToggleButton Row7_Column0, Row7_Column1, Row7_Column2, Row7_Column3, Row7_Column4, Row7_Column5, Row7_Column6, Row7_Column7, Row7_Column8, Row7_Column9, Row7_Column10, Row7_Column11;
+        ToggleButton Row8_Column0, Row8_Column1, Row8_Column2, Row8_Column3, Row8_Column4, Row8_Column5, Row8_Column6, Row8_Column7, Row8_Column8, Row8_Column9, Row8_Column10, Row8_Column11;
+        ToggleButton Row9_Column0, Row9_Column1, Row9_Column2, Row9_Column3, Row9_Column4, Row9_Column5, Row9_Column6, Row9_Column7, Row9_Column8, Row9_Column9, Row9_Column10, Row9_Column11;
+        ToggleButton Row10_Column0, Row10_Column1, Row10_Column2, Row10_Column3, Row10_Column4, Row10_Column5, Row10_Column6, Row10_Column7, Row10_Column8, Row10_Column9, Row10_Column10, Row10_Column11;
+        ToggleButton Row11_Column0, Row11_Column1, Row11_Column2, Row11_Column3, Row11_Column4, Row11_Column5, Row11_Column6, Row11_Column7, Row11_Column8, Row11_Column9, Row11_Column10, Row11_Column11;
+
         /// <summary>
         /// The order matters here. The tiles must exist before setBombs marks any of them, and the
         /// clock starts only after the board is ready.
@@ -53,6 +71,201 @@ namespace cyreLor
             stopwatch.Start();
             dt.Start();
         }
+
+        private void InitializeComponent()
+        {
+            Title = "Difficult";
+            SizeToContent = SizeToContent.WidthAndHeight;
+            ResizeMode = ResizeMode.CanMinimize;
+            NameScope.SetNameScope(this, new NameScope());
+
+            DockPanel root = new DockPanel();
+
+            menu = new Menu();
+            DockPanel.SetDock(menu, Dock.Top);
+            MenuItem easyItem = new MenuItem { Header = "Easy" };
+            easyItem.Click += MenuItem_Click_2;
+            MenuItem newGameItem = new MenuItem { Header = "New Game" };
+            newGameItem.Click += MenuItem_Click;
+            MenuItem highScoreItem = new MenuItem { Header = "High Scores" };
+            highScoreItem.Click += MenuItem_Click_3;
+            menu.Items.Add(easyItem);
+            menu.Items.Add(newGameItem);
+            menu.Items.Add(highScoreItem);
+            root.Children.Add(menu);
+
+            StackPanel header = new StackPanel { Orientation = Orientation.Horizontal, HorizontalAlignment = HorizontalAlignment.Center, Margin = new Thickness(5) };
+            DockPanel.SetDock(header, Dock.Top);
+            face = new ToggleButton { Width = 40, Height = 40, Margin = new Thickness(5) };
+            face.Click += face_Checked;
+            stopwatchDisplay = new TextBlock { FontSize = 20, VerticalAlignment = VerticalAlignment.Center, Margin = new Thickness(5) };
+            header.Children.Add(face);
+            header.Children.Add(stopwatchDisplay);
+            root.Children.Add(header);
+
+            UniformGrid board = new UniformGrid { Rows = 12, Columns = 12, Margin = new Thickness(5) };
+            Row0_Column0 = CreateTile(board, "Row0_Column0", Row0_Column0_Checked, Row0_Column0_MouseRightClick);
+            Row0_Column1 = CreateTile(board, "Row0_Column1", Row0_Column1_Checked, Row0_Column1_MouseRightClick);
+            Row0_Column2 = CreateTile(board, "Row0_Column2", Row0_Column2_Checked, Row0_Column2_MouseRightClick);
+            Row0_Column3 = CreateTile(board, "Row0_Column3", Row0_Column3_Checked, Row0_Column3_MouseRightClick);
+            Row0_Column4 = CreateTile(board, "Row0_Column4", Row0_Column4_Checked, Row0_Column4_MouseRightClick);
+            Row0_Column5 = CreateTile(board, "Row0_Column5", Row0_Column5_Checked, Row0_Column5_MouseRightClick);
+            Row0_Column6 = CreateTile(board, "Row0_Column6", Row0_Column6_Checked, Row0_Column6_MouseRightClick);
+            Row0_Column7 = CreateTile(board, "Row0_Column7", Row0_Column7_Checked, Row0_Column7_MouseRightClick);
+            Row0_Column8 = CreateTile(board, "Row0_Column8", Row0_Column8_Checked, Row0_Column8_MouseRightClick);
+            Row0_Column9 = CreateTile(board, "Row0_Column9", Row0_Column9_Checked, Row0_Column9_MouseRightClick);
+            Row0_Column10 = CreateTile(board, "Row0_Column10", Row0_Column10_Checked, Row0_Column10_MouseRightClick);
+            Row0_Column11 = CreateTile(board, "Row0_Column11", Row0_Column11_Checked, Row0_Column11_MouseRightClick);
+            Row1_Column0 = CreateTile(board, "Row1_Column0", Row1_Column0_Checked, Row1_Column0_MouseRightClick);
+            Row1_Column1 = CreateTile(board, "Row1_Column1", Row1_Column1_Checked, Row1_Column1_MouseRightClick);
+            Row1_Column2 = CreateTile(board, "Row1_Column2", Row1_Column2_Checked, Row1_Column2_MouseRightClick);
+            Row1_Column3 = CreateTile(board, "Row1_Column3", Row1_Column3_Checked, Row1_Column3_MouseRightClick);
+            Row1_Column4 = CreateTile(board, "Row1_Column4", Row1_Column4_Checked, Row1_Column4_MouseRightClick);
+            Row1_Column5 = CreateTile(board, "Row1_Column5", Row1_Column5_Checked, Row1_Column5_MouseRightClick);
+            Row1_Column6 = CreateTile(board, "Row1_Column6", Row1_Column6_Checked, Row1_Column6_MouseRightClick);
+            Row1_Column7 = CreateTile(board, "Row1_Column7", Row1_Column7_Checked, Row1_Column7_MouseRightClick);
+            Row1_Column8 = CreateTile(board, "Row1_Column8", Row1_Column8_Checked, Row1_Column8_MouseRightClick);
+            Row1_Column9 = CreateTile(board, "Row1_Column9", Row1_Column9_Checked, Row1_Column9_MouseRightClick);
+            Row1_Column10 = CreateTile(board, "Row1_Column10", Row1_Column10_Checked, Row1_Column10_MouseRightClick);
+            Row1_Column11 = CreateTile(board, "Row1_Column11", Row1_Column11_Checked, Row1_Column11_MouseRightClick);
+            Row2_Column0 = CreateTile(board, "Row2_Column0", Row2_Column0_Checked, Row2_Column0_MouseRightClick);
+            Row2_Column1 = CreateTile(board, "Row2_Column1", Row2_Column1_Checked, Row2_Column1_MouseRightClick);
+            Row2_Column2 = CreateTile(board, "Row2_Column2", Row2_Column2_Checked, Row2_Column2_MouseRightClick);
+            Row2_Column3 = CreateTile(board, "Row2_Column3", Row2_Column3_Checked, Row2_Column3_MouseRightClick);
+            Row2_Column4 = CreateTile(board, "Row2_Column4", Row2_Column4_Checked, Row2_Column4_MouseRightClick);
+            Row2_Column5 = CreateTile(board, "Row2_Column5", Row2_Column5_Checked, Row2_Column5_MouseRightClick);
+            Row2_Column6 = CreateTile(board, "Row2_Column6", Row2_Column6_Checked, Row2_Column6_MouseRightClick);
+            Row2_Column7 = CreateTile(board, "Row2_Column7", Row2_Column7_Checked, Row2_Column7_MouseRightClick);
+            Row2_Column8 = CreateTile(board, "Row2_Column8", Row2_Column8_Checked, Row2_Column8_MouseRightClick);
+            Row2_Column9 = CreateTile(board, "Row2_Column9", Row2_Column9_Checked, Row2_Column9_MouseRightClick);
+            Row2_Column10 = CreateTile(board, "Row2_Column10", Row2_Column10_Checked, Row2_Column10_MouseRightClick);
+            Row2_Column11 = CreateTile(board, "Row2_Column11", Row2_Column11_Checked, Row2_Column11_MouseRightClick);
+            Row3_Column0 = CreateTile(board, "Row3_Column0", Row3_Column0_Checked, Row3_Column0_MouseRightClick);
+            Row3_Column1 = CreateTile(board, "Row3_Column1", Row3_Column1_Checked, Row3_Column1_MouseRightClick);
+            Row3_Column2 = CreateTile(board, "Row3_Column2", Row3_Column2_Checked, Row3_Column2_MouseRightClick);
+            Row3_Column3 = CreateTile(board, "Row3_Column3", Row3_Column3_Checked, Row3_Column3_MouseRightClick);
+            Row3_Column4 = CreateTile(board, "Row3_Column4", Row3_Column4_Checked, Row3_Column4_MouseRightClick);
+            Row3_Column5 = CreateTile(board, "Row3_Column5", Row3_Column5_Checked, Row3_Column5_MouseRightClick);
+            Row3_Column6 = CreateTile(board, "Row3_Column6", Row3_Column6_Checked, Row3_Column6_MouseRightClick);
+            Row3_Column7 = CreateTile(board, "Row3_Column7", Row3_Column7_Checked, Row3_Column7_MouseRightClick);
+            Row3_Column8 = CreateTile(board, "Row3_Column8", Row3_Column8_Checked, Row3_Column8_MouseRightClick);
+            Row3_Column9 = CreateTile(board, "Row3_Column9", Row3_Column9_Checked, Row3_Column9_MouseRightClick);
+            Row3_Column10 = CreateTile(board, "Row3_Column10", Row3_Column10_Checked, Row3_Column10_MouseRightClick);
+            Row3_Column11 = CreateTile(board, "Row3_Column11", Row3_Column11_Checked, Row3_Column11_MouseRightClick);
+            Row4_Column0 = CreateTile(board, "Row4_Column0", Row4_Column0_Checked, Row4_Column0_MouseRightClick);
+            Row4_Column1 = CreateTile(board, "Row4_Column1", Row4_Column1_Checked, Row4_Column1_MouseRightClick);
+            Row4_Column2 = CreateTile(board, "Row4_Column2", Row4_Column2_Checked, Row4_Column2_MouseRightClick);
+            Row4_Column3 = CreateTile(board, "Row4_Column3", Row4_Column3_Checked, Row4_Column3_MouseRightClick);
+            Row4_Column4 = CreateTile(board, "Row4_Column4", Row4_Column4_Checked, Row4_Column4_MouseRightClick);
+            Row4_Column5 = CreateTile(board, "Row4_Column5", Row4_Column5_Checked, Row4_Column5_MouseRightClick);
+            Row4_Column6 = CreateTile(board, "Row4_Column6", Row4_Column6_Checked, Row4_Column6_MouseRightClick);
+            Row4_Column7 = CreateTile(board, "Row4_Column7", Row4_Column7_Checked, Row4_Column7_MouseRightClick);
+            Row4_Column8 = CreateTile(board, "Row4_Column8", Row4_Column8_Checked, Row4_Column8_MouseRightClick);
+            Row4_Column9 = CreateTile(board, "Row4_Column9", Row4_Column9_Checked, Row4_Column9_MouseRightClick);
+            Row4_Column10 = CreateTile(board, "Row4_Column10", Row4_Column10_Checked, Row4_Column10_MouseRightClick);
+            Row4_Column11 = CreateTile(board, "Row4_Column11", Row4_Column11_Checked, Row4_Column11_MouseRightClick);
+            Row5_Column0 = CreateTile(board, "Row5_Column0", Row5_Column0_Checked, Row5_Column0_MouseRightClick);
+            Row5_Column1 = CreateTile(board, "Row5_Column1", Row5_Column1_Checked, Row5_Column1_MouseRightClick);
+            Row5_Column2 = CreateTile(board, "Row5_Column2", Row5_Column2_Checked, Row5_Column2_MouseRightClick);
+            Row5_Column3 = CreateTile(board, "Row5_Column3", Row5_Column3_Checked, Row5_Column3_MouseRightClick);
+            Row5_Column4 = CreateTile(board, "Row5_Column4", Row5_Column4_Checked, Row5_Column4_MouseRightClick);
+            Row5_Column5 = CreateTile(board, "Row5_Column5", Row5_Column5_Checked, Row5_Column5_MouseRightClick);
+            Row5_Column6 = CreateTile(board, "Row5_Column6", Row5_Column6_Checked, Row5_Column6_MouseRightClick);
+            Row5_Column7 = CreateTile(board, "Row5_Column7", Row5_Column7_Checked, Row5_Column7_MouseRightClick);
+            Row5_Column8 = CreateTile(board, "Row5_Column8", Row5_Column8_Checked, Row5_Column8_MouseRightClick);
+            Row5_Column9 = CreateTile(board, "Row5_Column9", Row5_Column9_Checked, Row5_Column9_MouseRightClick);
+            Row5_Column10 = CreateTile(board, "Row5_Column10", Row5_Column10_Checked, Row5_Column10_MouseRightClick);
+            Row5_Column11 = CreateTile(board, "Row5_Column11", Row5_Column11_Checked, Row5_Column11_MouseRightClick);
+            Row6_Column0 = CreateTile(board, "Row6_Column0", Row6_Column0_Checked, Row6_Column0_MouseRightClick);
+            Row6_Column1 = CreateTile(board, "Row6_Column1", Row6_Column1_Checked, Row6_Column1_MouseRightClick);
+            Row6_Column2 = CreateTile(board, "Row6_Column2", Row6_Column2_Checked, Row6_Column2_MouseRightClick);
+            Row6_Column3 = CreateTile(board, "Row6_Column3", Row6_Column3_Checked, Row6_Column3_MouseRightClick);
+            Row6_Column4 = CreateTile(board, "Row6_Column4", Row6_Column4_Checked, Row6_Column4_MouseRightClick);
+            Row6_Column5 = CreateTile(board, "Row6_Column5", Row6_Column5_Checked, Row6_Column5_MouseRightClick);
+            Row6_Column6 = CreateTile(board, "Row6_Column6", Row6_Column6_Checked, Row6_Column6_MouseRightClick);
+            Row6_Column7 = CreateTile(board, "Row6_Column7", Row6_Column7_Checked, Row6_Column7_MouseRightClick);
+            Row6_Column8 = CreateTile(board, "Row6_Column8", Row6_Column8_Checked, Row6_Column8_MouseRightClick);
+            Row6_Column9 = CreateTile(board, "Row6_Column9", Row6_Column9_Checked, Row6_Column9_MouseRightClick);
+            Row6_Column10 = CreateTile(board, "Row6_Column10", Row6_Column10_Checked, Row6_Column10_MouseRightClick);
+            Row6_Column11 = CreateTile(board, "Row6_Column11", Row6_Column11_Checked, Row6_Column11_MouseRightClick);
+            Row7_Column0 = CreateTile(board, "Row7_Column0", Row7_Column0_Checked, Row7_Column0_MouseRightClick);
+            Row7_Column1 = CreateTile(board, "Row7_Column1", Row7_Column1_Checked, Row7_Column1_MouseRightClick);
+            Row7_Column2 = CreateTile(board, "Row7_Column2", Row7_Column2_Checked, Row7_Column2_MouseRightClick);
+            Row7_Column3 = CreateTile(board, "Row7_Column3", Row7_Column3_Checked, Row7_Column3_MouseRightClick);
+            Row7_Column4 = CreateTile(board, "Row7_Column4", Row7_Column4_Checked, Row7_Column4_MouseRightClick);
+            Row7_Column5 = CreateTile(board, "Row7_Column5", Row7_Column5_Checked, Row7_Column5_MouseRightClick);
+            Row7_Column6 = CreateTile(board, "Row7_Column6", Row7_Column6_Checked, Row7_Column6_MouseRightClick);
+            Row7_Column7 = CreateTile(board, "Row7_Column7", Row7_Column7_Checked, Row7_Column7_MouseRightClick);
+            Row7_Column8 = CreateTile(board, "Row7_Column8", Row7_Column8_Checked, Row7_Column8_MouseRightClick);
+            Row7_Column9 = CreateTile(board, "Row7_Column9", Row7_Column9_Checked, Row7_Column9_MouseRightClick);
+            Row7_Column10 = CreateTile(board, "Row7_Column10", Row7_Column10_Checked, Row7_Column10_MouseRightClick);
+            Row7_Column11 = CreateTile(board, "Row7_Column11", Row7_Column11_Checked, Row7_Column11_MouseRightClick);
+            Row8_Column0 = CreateTile(board, "Row8_Column0", Row8_Column0_Checked, Row8_Column0_MouseRightClick);
+            Row8_Column1 = CreateTile(board, "Row8_Column1", Row8_Column1_Checked, Row8_Column1_MouseRightClick);
+            Row8_Column2 = CreateTile(board, "Row8_Column2", Row8_Column2_Checked, Row8_Column2_MouseRightClick);
+            Row8_Column3 = CreateTile(board, "Row8_Column3", Row8_Column3_Checked, Row8_Column3_MouseRightClick);
+            Row8_Column4 = CreateTile(board, "Row8_Column4", Row8_Column4_Checked, Row8_Column4_MouseRightClick);
+            Row8_Column5 = CreateTile(board, "Row8_Column5", Row8_Column5_Checked, Row8_Column5_MouseRightClick);
+            Row8_Column6 = CreateTile(board, "Row8_Column6", Row8_Column6_Checked, Row8_Column6_MouseRightClick);
+            Row8_Column7 = CreateTile(board, "Row8_Column7", Row8_Column7_Checked, Row8_Column7_MouseRightClick);
+            Row8_Column8 = CreateTile(board, "Row8_Column8", Row8_Column8_Checked, Row8_Column8_MouseRightClick);
+            Row8_Column9 = CreateTile(board, "Row8_Column9", Row8_Column9_Checked, Row8_Column9_MouseRightClick);
+            Row8_Column10 = CreateTile(board, "Row8_Column10", Row8_Column10_Checked, Row8_Column10_MouseRightClick);
+            Row8_Column11 = CreateTile(board, "Row8_Column11", Row8_Column11_Checked, Row8_Column11_MouseRightClick);
+            Row9_Column0 = CreateTile(board, "Row9_Column0", Row9_Column0_Checked, Row9_Column0_MouseRightClick);
+            Row9_Column1 = CreateTile(board, "Row9_Column1", Row9_Column1_Checked, Row9_Column1_MouseRightClick);
+            Row9_Column2 = CreateTile(board, "Row9_Column2", Row9_Column2_Checked, Row9_Column2_MouseRightClick);
+            Row9_Column3 = CreateTile(board, "Row9_Column3", Row9_Column3_Checked, Row9_Column3_MouseRightClick);
+            Row9_Column4 = CreateTile(board, "Row9_Column4", Row9_Column4_Checked, Row9_Column4_MouseRightClick);
+            Row9_Column5 = CreateTile(board, "Row9_Column5", Row9_Column5_Checked, Row9_Column5_MouseRightClick);
+            Row9_Column6 = CreateTile(board, "Row9_Column6", Row9_Column6_Checked, Row9_Column6_MouseRightClick);
+            Row9_Column7 = CreateTile(board, "Row9_Column7", Row9_Column7_Checked, Row9_Column7_MouseRightClick);
+            Row9_Column8 = CreateTile(board, "Row9_Column8", Row9_Column8_Checked, Row9_Column8_MouseRightClick);
+            Row9_Column9 = CreateTile(board, "Row9_Column9", Row9_Column9_Checked, Row9_Column9_MouseRightClick);
+            Row9_Column10 = CreateTile(board, "Row9_Column10", Row9_Column10_Checked, Row9_Column10_MouseRightClick);
+            Row9_Column11 = CreateTile(board, "Row9_Column11", Row9_Column11_Checked, Row9_Column11_MouseRightClick);
+            Row10_Column0 = CreateTile(board, "Row10_Column0", Row10_Column0_Checked, Row10_Column0_MouseRightClick);
+            Row10_Column1 = CreateTile(board, "Row10_Column1", Row10_Column1_Checked, Row10_Column1_MouseRightClick);
+            Row10_Column2 = CreateTile(board, "Row10_Column2", Row10_Column2_Checked, Row10_Column2_MouseRightClick);
+            Row10_Column3 = CreateTile(board, "Row10_Column3", Row10_Column3_Checked, Row10_Column3_MouseRightClick);
+            Row10_Column4 = CreateTile(board, "Row10_Column4", Row10_Column4_Checked, Row10_Column4_MouseRightClick);
+            Row10_Column5 = CreateTile(board, "Row10_Column5", Row10_Column5_Checked, Row10_Column5_MouseRightClick);
+            Row10_Column6 = CreateTile(board, "Row10_Column6", Row10_Column6_Checked, Row10_Column6_MouseRightClick);
+            Row10_Column7 = CreateTile(board, "Row10_Column7", Row10_Column7_Checked, Row10_Column7_MouseRightClick);
+            Row10_Column8 = CreateTile(board, "Row10_Column8", Row10_Column8_Checked, Row10_Column8_MouseRightClick);
+            Row10_Column9 = CreateTile(board, "Row10_Column9", Row10_Column9_Checked, Row10_Column9_MouseRightClick);
+            Row10_Column10 = CreateTile(board, "Row10_Column10", Row10_Column10_Checked, Row10_Column10_MouseRightClick);
+            Row10_Column11 = CreateTile(board, "Row10_Column11", Row10_Column11_Checked, Row10_Column11_MouseRightClick);
+            Row11_Column0 = CreateTile(board, "Row11_Column0", Row11_Column0_Checked, Row11_Column0_MouseRightClick);
+            Row11_Column1 = CreateTile(board, "Row11_Column1", Row11_Column1_Checked, Row11_Column1_MouseRightClick);
+            Row11_Column2 = CreateTile(board, "Row11_Column2", Row11_Column2_Checked, Row11_Column2_MouseRightClick);
+            Row11_Column3 = CreateTile(board, "Row11_Column3", Row11_Column3_Checked, Row11_Column3_MouseRightClick);
+            Row11_Column4 = CreateTile(board, "Row11_Column4", Row11_Column4_Checked, Row11_Column4_MouseRightClick);
+            Row11_Column5 = CreateTile(board, "Row11_Column5", Row11_Column5_Checked, Row11_Column5_MouseRightClick);
+            Row11_Column6 = CreateTile(board, "Row11_Column6", Row11_Column6_Checked, Row11_Column6_MouseRightClick);
+            Row11_Column7 = CreateTile(board, "Row11_Column7", Row11_Column7_Checked, Row11_Column7_MouseRightClick);
+            Row11_Column8 = CreateTile(board, "Row11_Column8", Row11_Column8_Checked, Row11_Column8_MouseRightClick);
+            Row11_Column9 = CreateTile(board, "Row11_Column9", Row11_Column9_Checked, Row11_Column9_MouseRightClick);
+            Row11_Column10 = CreateTile(board, "Row11_Column10", Row11_Column10_Checked, Row11_Column10_MouseRightClick);
+            Row11_Column11 = CreateTile(board, "Row11_Column11", Row11_Column11_Checked, Row11_Column11_MouseRightClick);
+            root.Children.Add(board);
+
+            Content = root;
+        }
+
+        ToggleButton CreateTile(UniformGrid board, string name, RoutedEventHandler checkedHandler, MouseButtonEventHandler rightClickHandler)
+        {
+            ToggleButton tile = new ToggleButton { Width = 30, Height = 30 };
+            // Registering the name lets FindName in ShowAllTiles find the tile later. This needs
+            // the name scope set at the top of InitializeComponent, and registering the same name
+            // twice throws.
+            RegisterName(name, tile);
+            tile.Checked += checkedHandler;
+            tile.MouseRightButtonDown += rightClickHandler;
+            board.Children.Add(tile);
+            return tile;
+        }
+
         /// <summary>
         /// Sets every slot to -1 so that HighScoreEval can tell empty slots from recorded times.
         /// </summary>
@@ -214,6 +427,34 @@ namespace cyreLor
             stopwatch.Stop();
             // The cast truncates fractional seconds. For example, 12.9 s is stored as 12.
             score[numGamesPlayed - 1] = (int)stopwatch.Elapsed.TotalSeconds;
+        }
+
+        /// <summary>
+        /// Reveals the board at the end of a round. A bomb that was not clicked shows
+        /// "unclickedBomb", a safe tile shows its count of neighbouring bombs, and a clicked bomb
+        /// keeps its picture. Each button is found by the name that CreateTile registered.
+        /// </summary>
+        private void ShowAllTiles()
+        {
+            for (int i = 0; i < 12; i++)
+            {
+                for (int j = 0; j < 12; j++)
+                {
+                    ToggleButton tileButton = (ToggleButton)FindName("Row" + i + "_Column" + j);
+                    if (tileArray[i, j].getHasBomb() && !tileArray[i, j].getIsClicked())
+                    {
+                        tileButton.Content = FindResource("unclickedBomb");
+                    }
+                    else if (!tileArray[i, j].getHasBomb())
+                    {
+                        int temp = checkSurroundingTiles(i, j);
+                        if (temp == 0)
+                            tileButton.Content = FindResource("clickedTile");
+                        else
+                            tileButton.Content = FindResource("number " + temp + " icon");
+                    }
+                }
+            }
         }
 
         /// <summary>
