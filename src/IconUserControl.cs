@@ -37,6 +37,7 @@ namespace cyreLor
 
         private static void onEnabledUncheckedChangedCallback(DependencyObject dobj, DependencyPropertyChangedEventArgs args)
         {
+            ((IconUserControl)dobj).refreshImage();
         }
 
         public ImageSource DisabledUnchecked
@@ -47,6 +48,7 @@ namespace cyreLor
 
         private static void onDisabledUncheckedChangedCallback(DependencyObject dobj, DependencyPropertyChangedEventArgs args)
         {
+            ((IconUserControl)dobj).refreshImage();
         }
 
         public ImageSource EnabledChecked
@@ -57,6 +59,7 @@ namespace cyreLor
 
         private static void onEnabledCheckedChangedCallback(DependencyObject dobj, DependencyPropertyChangedEventArgs args)
         {
+            ((IconUserControl)dobj).refreshImage();
         }
 
         public bool IsChecked
@@ -69,8 +72,23 @@ namespace cyreLor
             set { if (value != IsChecked) SetValue(IsCheckedProperty, value); }
         }
 
+        /// <summary>
+        /// Shows DisabledUnchecked while the control is disabled, else EnabledChecked while
+        /// IsChecked is true, else EnabledUnchecked.
+        /// </summary>
+        private void refreshImage()
+        {
+            if (!IsEnabled)
+                ToggleButtonImage.Source = DisabledUnchecked;
+            else if (IsChecked)
+                ToggleButtonImage.Source = EnabledChecked;
+            else
+                ToggleButtonImage.Source = EnabledUnchecked;
+        }
+
         private static void onCheckedChangedCallback(DependencyObject dobj, DependencyPropertyChangedEventArgs args)
         {
+            ((IconUserControl)dobj).refreshImage();
         }
     }
 }
