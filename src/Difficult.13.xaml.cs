@@ -506,6 +506,24 @@ namespace cyreLor
                         this.tileArray[7, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
+                    if (!(this.tileArray[8, 0].getIsClicked()))
+                    {
+                        Row8_Column0.Content = FindResource("clickedTile");
+                        this.tileArray[8, 0].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 1].getIsClicked()))
+                    {
+                        Row8_Column1.Content = FindResource("clickedTile");
+                        this.tileArray[8, 1].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 2].getIsClicked()))
+                    {
+                        Row8_Column2.Content = FindResource("clickedTile");
+                        this.tileArray[8, 2].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
                     // There is one win check for the whole group, using exact equality with 126.
                     if ((numSuccesfullClicks == 126))
                     {
@@ -656,6 +674,24 @@ namespace cyreLor
                     {
                         Row7_Column3.Content = FindResource("clickedTile");
                         this.tileArray[7, 3].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 1].getIsClicked()))
+                    {
+                        Row8_Column1.Content = FindResource("clickedTile");
+                        this.tileArray[8, 1].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 2].getIsClicked()))
+                    {
+                        Row8_Column2.Content = FindResource("clickedTile");
+                        this.tileArray[8, 2].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 3].getIsClicked()))
+                    {
+                        Row8_Column3.Content = FindResource("clickedTile");
+                        this.tileArray[8, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     // Equality with 126 is tested once, after every newly opened neighbour has
@@ -809,6 +845,24 @@ namespace cyreLor
                         this.tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
+                    if (!(this.tileArray[8, 2].getIsClicked()))
+                    {
+                        Row8_Column2.Content = FindResource("clickedTile");
+                        this.tileArray[8, 2].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 3].getIsClicked()))
+                    {
+                        Row8_Column3.Content = FindResource("clickedTile");
+                        this.tileArray[8, 3].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 4].getIsClicked()))
+                    {
+                        Row8_Column4.Content = FindResource("clickedTile");
+                        this.tileArray[8, 4].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
                     // Win runs only when the total is exactly 126 at this point.
                     if ((numSuccesfullClicks == 126))
                     {
@@ -959,6 +1013,24 @@ namespace cyreLor
                         this.tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
+                    if (!(this.tileArray[8, 3].getIsClicked()))
+                    {
+                        Row8_Column3.Content = FindResource("clickedTile");
+                        this.tileArray[8, 3].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 4].getIsClicked()))
+                    {
+                        Row8_Column4.Content = FindResource("clickedTile");
+                        this.tileArray[8, 4].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 5].getIsClicked()))
+                    {
+                        Row8_Column5.Content = FindResource("clickedTile");
+                        this.tileArray[8, 5].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
                     // There is one exact-126 check for the tile and all its newly opened
                     // neighbours together.
                     if ((numSuccesfullClicks == 126))
@@ -1107,6 +1179,24 @@ namespace cyreLor
                     {
                         Row7_Column6.Content = FindResource("clickedTile");
                         this.tileArray[7, 6].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 4].getIsClicked()))
+                    {
+                        Row8_Column4.Content = FindResource("clickedTile");
+                        this.tileArray[8, 4].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 5].getIsClicked()))
+                    {
+                        Row8_Column5.Content = FindResource("clickedTile");
+                        this.tileArray[8, 5].setIsClicked(true);
+                        numSuccesfullClicks = (numSuccesfullClicks + 1);
+                    }
+                    if (!(this.tileArray[8, 6].getIsClicked()))
+                    {
+                        Row8_Column6.Content = FindResource("clickedTile");
+                        this.tileArray[8, 6].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     // Win runs only if the total is exactly 126 after this whole group has been

@@ -59,6 +59,18 @@ namespace cyreLor {
                         Row7_Column7.Content = (this.FindResource("clickedTile"));
                         tileArray[7, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
+                    if (!(tileArray[8, 5].getIsClicked())) {
+                        Row8_Column5.Content = (this.FindResource("clickedTile"));
+                        tileArray[8, 5].setIsClicked(true); numSuccesfullClicks++;
+                    }
+                    if (!(tileArray[8, 6].getIsClicked())) {
+                        Row8_Column6.Content = (this.FindResource("clickedTile"));
+                        tileArray[8, 6].setIsClicked(true); numSuccesfullClicks++;
+                    }
+                    if (!(tileArray[8, 7].getIsClicked())) {
+                        Row8_Column7.Content = (this.FindResource("clickedTile"));
+                        tileArray[8, 7].setIsClicked(true); numSuccesfullClicks++;
+                    }
                     // The win check comes after the whole ring, so tiles opened as neighbours
                     // count toward 126 in the same click.
                     if (numSuccesfullClicks == 126) {

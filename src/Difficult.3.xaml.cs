@@ -345,6 +345,22 @@ namespace cyreLor
                         this.numSuccesfullClicks += 1;
                     }
 
+                    //checks tile next to it
+                    if (tileArray[2, 0].getIsClicked() == false)
+                    {
+                        this.Row2_Column0.Content = this.FindResource("clickedTile");
+                        tileArray[2, 0].setIsClicked(true);
+                        this.numSuccesfullClicks += 1;
+                    }
+
+                    //checks tile next to it
+                    if (tileArray[2, 1].getIsClicked() == false)
+                    {
+                        this.Row2_Column1.Content = this.FindResource("clickedTile");
+                        tileArray[2, 1].setIsClicked(true);
+                        this.numSuccesfullClicks += 1;
+                    }
+
                     //win statement
                     if (this.numSuccesfullClicks == 126)
                     {

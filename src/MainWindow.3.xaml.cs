@@ -977,6 +977,20 @@ namespace cyreLor
                         numSuccesfullClicks++;
                     }
 
+                    if (this.tileArray[2, 0].getIsClicked() == false)
+                    {
+                        this.Row2_Column0.Content = FindResource("clickedTile");
+                        this.tileArray[2, 0].setIsClicked(true);
+                        numSuccesfullClicks++;
+                    }
+
+                    if (this.tileArray[2, 1].getIsClicked() == false)
+                    {
+                        this.Row2_Column1.Content = FindResource("clickedTile");
+                        this.tileArray[2, 1].setIsClicked(true);
+                        numSuccesfullClicks++;
+                    }
+
                     if (this.numSuccesfullClicks == 54)
                     {
                         Win();

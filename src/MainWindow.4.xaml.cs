@@ -1082,6 +1082,18 @@ namespace cyreLor
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
+                    if (tileArray[3, 0].getIsClicked() == false)
+                    {
+                        Row3_Column0.Content = FindResource("clickedTile");
+                        tileArray[3, 0].setIsClicked(true);
+                        numSuccesfullClicks++;
+                    }
+                    if (tileArray[3, 1].getIsClicked() == false)
+                    {
+                        Row3_Column1.Content = FindResource("clickedTile");
+                        tileArray[3, 1].setIsClicked(true);
+                        numSuccesfullClicks++;
+                    }
 
                     //once we have finished clicking 54 tiles the user has won and the Win method is called.
                     if (numSuccesfullClicks == 54)
