@@ -525,6 +525,9 @@ namespace cyreLor
                     //reset if cell has flag on it
                     tileArray[row, column].setHasFlag(false);
 
+                    //reset if cell has question mark on it
+                    tileArray[row, column].setHasQuestionMark(false);
+
                     //reset cell to not having a bomb on it
                     tileArray[row, column].setHasBomb(false);
                 }
