@@ -304,8 +304,8 @@ namespace cyreLor
             //we will end up generating our positions for each of the bombs
             for (int i = 0; i < 18; i++)
             {
-                // The upper bound of Random.Next is exclusive, so each draw falls in 0..142.
-                tileNum[i] = ran.Next(0, 143);
+                // The upper bound of Random.Next is exclusive, so each draw falls in 0..143.
+                tileNum[i] = ran.Next(0, 144);
             }
             // here we ensure that no two positions are the same
             for (int i = 0; i < 18; i++)
@@ -318,7 +318,7 @@ namespace cyreLor
                     for (int j = 1; j < 18; j++)
                         while (tileNum[i] == tileNum[j])
                         {
-                            tileNum[i] = ran.Next(0, 143);
+                            tileNum[i] = ran.Next(0, 144);
                         }
                 }
                 if (i == 17)
@@ -326,7 +326,7 @@ namespace cyreLor
                     for (int j = 0; j < 17; j++)
                         while (tileNum[i] == tileNum[j])
                         {
-                            tileNum[i] = ran.Next(0, 143);
+                            tileNum[i] = ran.Next(0, 144);
                         }
                 }
                 // This condition is true for every i, so this block runs for every position,
@@ -336,12 +336,12 @@ namespace cyreLor
                     for (int j = 0; j < i; j++)
                         while (tileNum[i] == tileNum[j])
                         {
-                            tileNum[i] = ran.Next(0, 143);
+                            tileNum[i] = ran.Next(0, 144);
                         }
                     for (int j = i + 1; j < 18; j++)
                         while (tileNum[i] == tileNum[j])
                         {
-                            tileNum[i] = ran.Next(0, 143);
+                            tileNum[i] = ran.Next(0, 144);
                         }
                 }
             }
