@@ -621,6 +621,7 @@ namespace cyreLor
                 {
                     tileArray[i, j].setIsClicked(false);
                     tileArray[i, j].setHasFlag(false);
+                    tileArray[i, j].setHasQuestionMark(false);
                     // Bombs have to be cleared here, because setBombs only ever sets them to true.
                     // Without this line, the old mines would stay on the board alongside the new
                     // ones.
