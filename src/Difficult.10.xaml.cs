@@ -11,6 +11,13 @@ namespace cyreLor
     /// </summary>
     public partial class Difficult : Window
     {
+        // Picks the content for a revealed neighbour from its own surrounding bomb count.
+        private object NeighbourContent(int row, int col)
+        {
+            int count = checkSurroundingTiles(row, col);
+            return count == 0 ? FindResource("clickedTile") : FindResource("number " + count + " icon");
+        }
+
         //when an tile is clicked one of these if statements will run (depending on the row/col associated with the tile)
 
         //EventListener for Row 5, Column 3
@@ -53,56 +60,56 @@ namespace cyreLor
                     // equalling it, and the equality check would then never fire.
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 2].getIsClicked())
                     {
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 2].getIsClicked())
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 3].getIsClicked())
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 4].getIsClicked())
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
