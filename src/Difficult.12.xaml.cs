@@ -54,55 +54,55 @@ namespace cyreLor
                     // twice, which would reach 126 before every safe tile is open.
                     if (!tileArray[5, 3].getIsClicked())
                     {
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 3].getIsClicked())
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 5].getIsClicked())
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 3].getIsClicked())
                     {
-                        Row7_Column3.Content = FindResource("clickedTile");
+                        Row7_Column3.Content = NeighbourContent(7, 3);
                         tileArray[7, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 4].getIsClicked())
                     {
-                        Row7_Column4.Content = FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 5].getIsClicked())
                     {
-                        Row7_Column5.Content = FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
