@@ -444,9 +444,9 @@ namespace cyreLor
         }
 
         /// <summary>
-        /// Handles a click on row 7, column 1. The zero branch opens the five tiles beside and
-        /// above it: (6,0), (6,1), (6,2), (7,0) and (7,2). Counts from 1 to 8 each show their own
-        /// number icon.
+        /// Handles a click on row 7, column 1. The zero branch opens the eight tiles around it:
+        /// (6,0), (6,1), (6,2), (7,0), (7,2), (8,0), (8,1) and (8,2). Counts from 1 to 8 each show
+        /// their own number icon.
         /// </summary>
         private void Row7_Column1_EventListener()
         {
@@ -618,8 +618,8 @@ namespace cyreLor
         }
 
         /// <summary>
-        /// Handles a click on row 7, column 2. The zero branch opens (6,1), (6,2), (6,3), (7,1) and
-        /// (7,3), each only if it is not already clicked.
+        /// Handles a click on row 7, column 2. The zero branch opens (6,1), (6,2), (6,3), (7,1),
+        /// (7,3), (8,1), (8,2) and (8,3), each only if it is not already clicked.
         /// </summary>
         private void Row7_Column2_EventListener()
         {
@@ -788,8 +788,8 @@ namespace cyreLor
         }
 
         /// <summary>
-        /// Handles a click on row 7, column 3. The zero branch opens (6,2), (6,3), (6,4), (7,2) and
-        /// (7,4), skipping any that are already clicked.
+        /// Handles a click on row 7, column 3. The zero branch opens (6,2), (6,3), (6,4), (7,2),
+        /// (7,4), (8,2), (8,3) and (8,4), skipping any that are already clicked.
         /// </summary>
         private void Row7_Column3_EventListener()
         {
@@ -956,8 +956,8 @@ namespace cyreLor
         }
 
         /// <summary>
-        /// Handles a click on row 7, column 4. The zero branch opens (6,3), (6,4), (6,5), (7,3) and
-        /// (7,5), each only if it is not already clicked.
+        /// Handles a click on row 7, column 4. The zero branch opens (6,3), (6,4), (6,5), (7,3),
+        /// (7,5), (8,3), (8,4) and (8,5), each only if it is not already clicked.
         /// </summary>
         private void Row7_Column4_EventListener()
         {
@@ -1124,8 +1124,8 @@ namespace cyreLor
             }
         }
         /// <summary>
-        /// Handles a click on row 7, column 5. The zero branch opens (6,4), (6,5), (6,6), (7,4) and
-        /// (7,6), each only if it is not already clicked.
+        /// Handles a click on row 7, column 5. The zero branch opens (6,4), (6,5), (6,6), (7,4),
+        /// (7,6), (8,4), (8,5) and (8,6), each only if it is not already clicked.
         /// </summary>
         private void Row7_Column5_EventListener()
         {
