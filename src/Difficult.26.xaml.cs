@@ -167,9 +167,9 @@ namespace cyreLor
                             int columnTemp;
 
                             try { rowTemp = row + alteration * (i - 1); } catch { rowTemp = row; }
-                            try { columnTemp = row + alteration * (i - 1); } catch { columnTemp = column; }
+                            try { columnTemp = column + alteration * (i - 1); } catch { columnTemp = column; }
 
-                            if (array[rowTemp, columnTemp].IsChecked == true && column > -1 && column < 12 && row > -1 && row < 12)//This prevents the game from crashing if the player clicks on an edge
+                            if (rowTemp > -1 && rowTemp < 12 && columnTemp > -1 && columnTemp < 12 && array[rowTemp, columnTemp].IsChecked == false)//This prevents the game from crashing if the player clicks on an edge
                             {
                                 array[rowTemp, columnTemp].IsChecked = true;
                             }
@@ -203,10 +203,13 @@ namespace cyreLor
                 }
             }
             // An unrevealed tile has its flag toggled, and a checked tile is unchecked. Setting
-            // IsChecked to true here raises Checked, so the Checked handlers run as well.
+            // IsChecked to true here raises Checked, so the Checked handlers other than
+            // BomberMan_Checked run as well.
             if (array[row, col].IsChecked == false)
             {
+                array[row, col].Checked -= BomberMan_Checked;
                 array[row, col].IsChecked = true;
+                array[row, col].Checked += BomberMan_Checked;
 
                 if (array[row, col].Content == null || array[row, col].Content == "")//If there is no flag
                 {
@@ -236,13 +239,14 @@ namespace cyreLor
         }
 
         /// <summary>
-        /// The branch a face click takes depends on faceClicked. FaceTimer_Tick flips that flag
-        /// every 0.65 s while a game runs, so the result depends on timing. The first branch only
+        /// A face click sets faceClicked first, so it always takes the full reset branch, whatever
+        /// FaceTimer_Tick has flipped the flag to. The first branch only
         /// clears tile text and restarts the stopwatch. Calling Stop and then Start restarts the
-        /// one-second countdown, but stopwatchTime is not reset.
+        /// one-second countdown, and the full reset also sets stopwatchTime back to 0.
         /// </summary>
         private void face_Checked(object sender, RoutedEventArgs e)
         {
+            faceClicked = true;
             if (faceClicked == false)
             {
                 stopwatchTimer.Stop();
@@ -259,6 +263,7 @@ namespace cyreLor
             {
                 int bombsRand = 45;
                 stopwatchTimer.Stop();
+                stopwatchTime = 0;
                 stopwatchTimer.Start();
                 isLost = false;
                 faceSwitch.IsChecked = false;
