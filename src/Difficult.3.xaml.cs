@@ -330,22 +330,6 @@ namespace cyreLor
                     }
 
                     //checks tile next to it
-                    if (tileArray[1, 0].getIsClicked() == false)
-                    {
-                        this.Row1_Column0.Content = this.FindResource("clickedTile");
-                        tileArray[1, 0].setIsClicked(true);
-                        this.numSuccesfullClicks += 1;
-                    }
-
-                    //checks tile next to it
-                    if (tileArray[1, 1].getIsClicked() == false)
-                    {
-                        this.Row1_Column1.Content = this.FindResource("clickedTile");
-                        tileArray[1, 1].setIsClicked(true);
-                        this.numSuccesfullClicks += 1;
-                    }
-
-                    //checks tile next to it
                     if (tileArray[2, 0].getIsClicked() == false)
                     {
                         this.Row2_Column0.Content = this.FindResource("clickedTile");
@@ -358,6 +342,14 @@ namespace cyreLor
                     {
                         this.Row2_Column1.Content = this.FindResource("clickedTile");
                         tileArray[2, 1].setIsClicked(true);
+                        this.numSuccesfullClicks += 1;
+                    }
+
+                    //checks tile next to it
+                    if (tileArray[1, 1].getIsClicked() == false)
+                    {
+                        this.Row1_Column1.Content = this.FindResource("clickedTile");
+                        tileArray[1, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
 
