@@ -47,14 +47,14 @@ namespace cyreLor
                     numSuccesfullClicks++;
 
 
-                    // Only the eight touching squares are opened, each with the plain clickedTile
-                    // icon. Their own listeners are not run, so a touching square with no mines
+                    // Only the eight touching squares are opened; [0, 4] shows its own mine count
+                    // and the rest the plain clickedTile icon. Their own listeners are not run, so a touching square with no mines
                     // around it does not open its neighbours in turn. Each one is skipped if
                     // already opened, so a square is counted once however many zero squares border
                     // it.
                     if (tileArray[0, 4].getIsClicked() == false)
                     {
-                        Row0_Column4.Content = FindResource("clickedTile");
+                        Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
