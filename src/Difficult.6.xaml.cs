@@ -43,7 +43,7 @@ namespace cyreLor
                         // holds a mine, and each can be uncovered without a bomb test of its own.
                         // The getIsClicked guard stops a tile that was uncovered earlier from
                         // adding to numSuccesfullClicks a second time.
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
