@@ -54,7 +54,7 @@ namespace cyreLor
                         // Neighbours are opened here without a getHasBomb check of their own. This
                         // branch only runs after checkSurroundingTiles(3, 1) returned 0, and it
                         // relies on that count for their safety.
-                        Row2_Column0.Content = this.FindResource("clickedTile");
+                        Row2_Column0.Content = NeighbourContent(2, 0);
                         // The flag is set as the tile is opened, so a later opening from another
                         // blank tile tests getIsClicked, skips this tile and does not count it a
                         // second time.
@@ -67,11 +67,11 @@ namespace cyreLor
 
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
-                        // An opened neighbour only gets the blank clickedTile icon and does not
+                        // An opened neighbour gets the icon for its own bomb count but does not
                         // call its own listener. The opening therefore reaches one ring around the
                         // clicked tile and goes no further, even when a neighbour has no bombs
                         // around it either.
-                        Row2_Column1.Content = this.FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -79,7 +79,7 @@ namespace cyreLor
 
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        Row2_Column2.Content = this.FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -88,7 +88,7 @@ namespace cyreLor
                     // handler drops below 0.
                     if (tileArray[3, 0].getIsClicked() == false)
                     {
-                        Row3_Column0.Content = this.FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -96,7 +96,7 @@ namespace cyreLor
 
                     if (tileArray[3, 2].getIsClicked() == false)
                     {
-                        Row3_Column2.Content = this.FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -105,7 +105,7 @@ namespace cyreLor
                     // needs at least five rows for them.
                     if (tileArray[4, 0].getIsClicked() == false)
                     {
-                        Row4_Column0.Content = this.FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -113,7 +113,7 @@ namespace cyreLor
 
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
-                        Row4_Column1.Content = this.FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -121,7 +121,7 @@ namespace cyreLor
 
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
-                        Row4_Column2.Content = this.FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -310,7 +310,7 @@ namespace cyreLor
                     // and one step of the count.
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
-                        Row2_Column1.Content = this.FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -318,7 +318,7 @@ namespace cyreLor
 
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        Row2_Column2.Content = this.FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -326,7 +326,7 @@ namespace cyreLor
 
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        Row2_Column3.Content = this.FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -336,7 +336,7 @@ namespace cyreLor
                     // test keeps that icon and does not count the tile again.
                     if (tileArray[3, 1].getIsClicked() == false)
                     {
-                        Row3_Column1.Content = this.FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -344,14 +344,14 @@ namespace cyreLor
 
                     if (tileArray[3, 3].getIsClicked() == false)
                     {
-                        Row3_Column3.Content = this.FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
                     }
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
-                        Row4_Column1.Content = this.FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -359,7 +359,7 @@ namespace cyreLor
 
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
-                        Row4_Column2.Content = this.FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -367,7 +367,7 @@ namespace cyreLor
 
                     if (tileArray[4, 3].getIsClicked() == false)
                     {
-                        Row4_Column3.Content = this.FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -510,11 +510,11 @@ namespace cyreLor
                     numSuccesfullClicks++;
 
 
-                    // This tile may already have been opened blank by the column 1 or column 2
+                    // This tile may already have been opened by the column 1 or column 2
                     // handler. In that case the flag test skips it, and the count stays as it was.
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        Row2_Column2.Content = this.FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -522,7 +522,7 @@ namespace cyreLor
 
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        Row2_Column3.Content = this.FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -530,7 +530,7 @@ namespace cyreLor
 
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        Row2_Column4.Content = this.FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -538,7 +538,7 @@ namespace cyreLor
 
                     if (tileArray[3, 2].getIsClicked() == false)
                     {
-                        Row3_Column2.Content = this.FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -546,14 +546,14 @@ namespace cyreLor
 
                     if (tileArray[3, 4].getIsClicked() == false)
                     {
-                        Row3_Column4.Content = this.FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
                     }
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
-                        Row4_Column2.Content = this.FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -561,7 +561,7 @@ namespace cyreLor
 
                     if (tileArray[4, 3].getIsClicked() == false)
                     {
-                        Row4_Column3.Content = this.FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -569,7 +569,7 @@ namespace cyreLor
 
                     if (tileArray[4, 4].getIsClicked() == false)
                     {
-                        Row4_Column4.Content = this.FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -715,7 +715,7 @@ namespace cyreLor
                     // only once whichever handler opens them first.
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        Row2_Column3.Content = this.FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -723,7 +723,7 @@ namespace cyreLor
 
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        Row2_Column4.Content = this.FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -731,7 +731,7 @@ namespace cyreLor
 
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = this.FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -739,7 +739,7 @@ namespace cyreLor
 
                     if (tileArray[3, 3].getIsClicked() == false)
                     {
-                        Row3_Column3.Content = this.FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -747,14 +747,14 @@ namespace cyreLor
 
                     if (tileArray[3, 5].getIsClicked() == false)
                     {
-                        Row3_Column5.Content = this.FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
                     }
                     if (tileArray[4, 3].getIsClicked() == false)
                     {
-                        Row4_Column3.Content = this.FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -762,7 +762,7 @@ namespace cyreLor
 
                     if (tileArray[4, 4].getIsClicked() == false)
                     {
-                        Row4_Column4.Content = this.FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -770,7 +770,7 @@ namespace cyreLor
 
                     if (tileArray[4, 5].getIsClicked() == false)
                     {
-                        Row4_Column5.Content = this.FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -914,7 +914,7 @@ namespace cyreLor
 
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        Row2_Column4.Content = this.FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -922,7 +922,7 @@ namespace cyreLor
 
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = this.FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -930,7 +930,7 @@ namespace cyreLor
 
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = this.FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -938,7 +938,7 @@ namespace cyreLor
 
                     if (tileArray[3, 4].getIsClicked() == false)
                     {
-                        Row3_Column4.Content = this.FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -946,14 +946,14 @@ namespace cyreLor
 
                     if (tileArray[3, 6].getIsClicked() == false)
                     {
-                        Row3_Column6.Content = this.FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
 
                     }
                     if (tileArray[4, 4].getIsClicked() == false)
                     {
-                        Row4_Column4.Content = this.FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -961,7 +961,7 @@ namespace cyreLor
 
                     if (tileArray[4, 5].getIsClicked() == false)
                     {
-                        Row4_Column5.Content = this.FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -972,7 +972,7 @@ namespace cyreLor
                     // counted again.
                     if (tileArray[4, 6].getIsClicked() == false)
                     {
-                        Row4_Column6.Content = this.FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -1117,7 +1117,7 @@ namespace cyreLor
 
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = this.FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -1125,7 +1125,7 @@ namespace cyreLor
 
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = this.FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -1135,7 +1135,7 @@ namespace cyreLor
                     {
                         // Row2_Column7 and tileArray[2, 7] are the highest column pair written
                         // here. Both must stay in step if the board layout changes.
-                        Row2_Column7.Content = this.FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -1143,7 +1143,7 @@ namespace cyreLor
 
                     if (tileArray[3, 5].getIsClicked() == false)
                     {
-                        Row3_Column5.Content = this.FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -1151,14 +1151,14 @@ namespace cyreLor
 
                     if (tileArray[3, 7].getIsClicked() == false)
                     {
-                        Row3_Column7.Content = this.FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
 
                     }
                     if (tileArray[4, 5].getIsClicked() == false)
                     {
-                        Row4_Column5.Content = this.FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -1166,7 +1166,7 @@ namespace cyreLor
 
                     if (tileArray[4, 6].getIsClicked() == false)
                     {
-                        Row4_Column6.Content = this.FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
 
@@ -1174,7 +1174,7 @@ namespace cyreLor
 
                     if (tileArray[4, 7].getIsClicked() == false)
                     {
-                        Row4_Column7.Content = this.FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks++;
 
