@@ -16,7 +16,7 @@ namespace cyreLor {
                     tileArray[8, 1].setIsClicked(true);
                     numSuccesfullClicks = numSuccesfullClicks + 1;
                     if (!tileArray[7, 0].getIsClicked()) {
-                        Row7_Column0.Content = this.FindResource("clickedTile");
+                        Row7_Column0.Content = NeighbourContent(7, 0);
                         tileArray[7, 0].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
