@@ -420,13 +420,16 @@ namespace cyreLor
         private void Win()
         {
             // The counter is incremented before the store, so the first win goes into score[0] and
-            // the nth win into score[n-1].
+            // the nth win into score[n-1]. The eleventh and later wins are not stored.
             numGamesPlayed++;
             face.Content = FindResource("winFaceIcon");
             ShowAllTiles();
             stopwatch.Stop();
-            // The cast truncates fractional seconds. For example, 12.9 s is stored as 12.
-            score[numGamesPlayed - 1] = (int)stopwatch.Elapsed.TotalSeconds;
+            if (numGamesPlayed <= score.Length)
+            {
+                // The cast truncates fractional seconds. For example, 12.9 s is stored as 12.
+                score[numGamesPlayed - 1] = (int)stopwatch.Elapsed.TotalSeconds;
+            }
         }
 
         /// <summary>
@@ -480,37 +483,23 @@ namespace cyreLor
 
         }
         /// <summary>
-        /// Walks adjacent pairs of score entries and opens a HighScores window that shows the value
-        /// kept in hold.
+        /// Walks the score entries, keeps the smallest positive time in hold, and opens a
+        /// HighScores window that shows the value kept in hold.
         /// </summary>
         private void HighScoreEval()
         {
 
             HighScores newHS = new HighScores();
 
-            // Stays 0 when no pair matches, for example when no game has been won. In that case
+            // Stays 0 when no entry is positive, for example when no game has been won. In that case
             // the window shows "0 seconds".
             int hold = 0;
             for (int i = 0; i < 10; i++)
             {
-                // Stops at i = 8 so that score[i + 1] stays within the ten slots.
-                if (i < 9)
+                // Only positive entries are real times; keep the smallest seen so far.
+                if (score[i] > 0 && (hold == 0 || score[i] < hold))
                 {
-                    // A positive entry followed by an unused -1 slot is the last recorded time in
-                    // the sequence.
-                    if (score[i] > 0 && score[i + 1] < 0)
-                    {
-                        hold = score[i];
-                    }
-                    else if (score[i] > 0 && score[i + 1] > 0 && score[i] < score[i + 1])
-                    {
-                        hold = score[i];
-                    }
-                    else if (score[i] > 0 && score[i + 1] > 0 && score[i + 1] < score[i])
-                    {
-                        hold = score[i + 1];
-                    }
-
+                    hold = score[i];
                 }
             }
 
