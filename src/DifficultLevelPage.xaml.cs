@@ -53,7 +53,7 @@ namespace cyreLor
                         // Neighbours are opened without a bomb check. This relies on a tally of 0
                         // meaning that none of the eight tiles at rows 8 to 10 and columns 1 to 3
                         // holds a bomb.
-                        Row8_Column1.Content = this.FindResource("clickedTile");
+                        Row8_Column1.Content = NeighbourContent(8, 1);
                         // The neighbour is marked before it is counted. Any later auto-open that
                         // reaches this tile then skips it instead of counting it a second time.
                         tileArray[8, 1].setIsClicked(true); // Updating the clicked tile field of the array element.
