@@ -3,6 +3,13 @@ namespace cyreLor
   public partial class MainWindow
   {
 
+    // Picks what an opened neighbour shows: blank when it touches no mines, else its mine count.
+    private object NeighbourContent(int row, int column)
+    {
+      int count = checkSurroundingTiles(row, column);
+      return FindResource(count == 0 ? "clickedTile" : "number " + count + " icon");
+    }
+
     //3RD ROW
     private void Row2_Column1_EventListener()
     {
@@ -37,49 +44,49 @@ namespace cyreLor
           // numSuccesfullClicks only once however many blank squares around it are opened.
           if (!tileArray[1, 0].getIsClicked())
           {
-            Row1_Column0.Content = FindResource("clickedTile");
+            Row1_Column0.Content = NeighbourContent(1, 0);
             tileArray[1, 0].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 1].getIsClicked())
           {
-            Row1_Column1.Content = FindResource("clickedTile");
+            Row1_Column1.Content = NeighbourContent(1, 1);
             tileArray[1, 1].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 2].getIsClicked())
           {
-            Row1_Column2.Content = FindResource("clickedTile");
+            Row1_Column2.Content = NeighbourContent(1, 2);
             tileArray[1, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 0].getIsClicked())
           {
-            Row2_Column0.Content = FindResource("clickedTile");
+            Row2_Column0.Content = NeighbourContent(2, 0);
             tileArray[2, 0].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 2].getIsClicked())
           {
-            Row2_Column2.Content = FindResource("clickedTile");
+            Row2_Column2.Content = NeighbourContent(2, 2);
             tileArray[2, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 0].getIsClicked())
           {
-            Row3_Column0.Content = FindResource("clickedTile");
+            Row3_Column0.Content = NeighbourContent(3, 0);
             tileArray[3, 0].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 1].getIsClicked())
           {
-            Row3_Column1.Content = FindResource("clickedTile");
+            Row3_Column1.Content = NeighbourContent(3, 1);
             tileArray[3, 1].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 2].getIsClicked())
           {
-            Row3_Column2.Content = FindResource("clickedTile");
+            Row3_Column2.Content = NeighbourContent(3, 2);
             tileArray[3, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
