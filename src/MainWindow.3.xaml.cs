@@ -963,10 +963,16 @@ namespace cyreLor
                         this.tileArray[0, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    if (this.tileArray[1, 0].getIsClicked() == false)
+                    if (this.tileArray[2, 0].getIsClicked() == false)
                     {
-                        this.Row1_Column0.Content = FindResource("clickedTile");
-                        this.tileArray[1, 0].setIsClicked(true);
+                        this.Row2_Column0.Content = FindResource("clickedTile");
+                        this.tileArray[2, 0].setIsClicked(true);
+                        numSuccesfullClicks++;
+                    }
+                    if (this.tileArray[2, 1].getIsClicked() == false)
+                    {
+                        this.Row2_Column1.Content = FindResource("clickedTile");
+                        this.tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
@@ -974,20 +980,6 @@ namespace cyreLor
                     {
                         this.Row1_Column1.Content = FindResource("clickedTile");
                         this.tileArray[1, 1].setIsClicked(true);
-                        numSuccesfullClicks++;
-                    }
-
-                    if (this.tileArray[2, 0].getIsClicked() == false)
-                    {
-                        this.Row2_Column0.Content = FindResource("clickedTile");
-                        this.tileArray[2, 0].setIsClicked(true);
-                        numSuccesfullClicks++;
-                    }
-
-                    if (this.tileArray[2, 1].getIsClicked() == false)
-                    {
-                        this.Row2_Column1.Content = FindResource("clickedTile");
-                        this.tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
