@@ -1070,18 +1070,6 @@ namespace cyreLor
                         tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    if (tileArray[2, 0].getIsClicked() == false)
-                    {
-                        Row2_Column0.Content = FindResource("clickedTile");
-                        tileArray[2, 0].setIsClicked(true);
-                        numSuccesfullClicks++;
-                    }
-                    if (tileArray[2, 1].getIsClicked() == false)
-                    {
-                        Row2_Column1.Content = FindResource("clickedTile");
-                        tileArray[2, 1].setIsClicked(true);
-                        numSuccesfullClicks++;
-                    }
                     if (tileArray[3, 0].getIsClicked() == false)
                     {
                         Row3_Column0.Content = FindResource("clickedTile");
@@ -1092,6 +1080,12 @@ namespace cyreLor
                     {
                         Row3_Column1.Content = FindResource("clickedTile");
                         tileArray[3, 1].setIsClicked(true);
+                        numSuccesfullClicks++;
+                    }
+                    if (tileArray[2, 1].getIsClicked() == false)
+                    {
+                        Row2_Column1.Content = FindResource("clickedTile");
+                        tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
