@@ -61,14 +61,14 @@ namespace cyreLor
                     
 
 
-                    // Neighbours open one level deep only. Each one gets the plain clickedTile
-                    // image whatever its own count is, and none of them goes on to open its own
+                    // Neighbours open one level deep only. Each one gets the image for its own
+                    // count, and none of them goes on to open its own
                     // neighbours. The getIsClicked test keeps a tile that is already open from
                     // being counted a second time.
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
 
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
 
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -79,7 +79,7 @@ namespace cyreLor
 
                     {
 
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
 
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -89,7 +89,7 @@ namespace cyreLor
                     if (tileArray[3, 6].getIsClicked() == false)
                     {
 
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
 
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -99,7 +99,7 @@ namespace cyreLor
                     if (tileArray[4, 6].getIsClicked() == false)
                     {
 
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
 
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -109,7 +109,7 @@ namespace cyreLor
                     if (tileArray[4, 7].getIsClicked() == false)
                     {
 
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
 
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -262,7 +262,7 @@ namespace cyreLor
                     if (tileArray[3, 0].getIsClicked() == false)
                     {
 
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
 
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -273,7 +273,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
 
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -283,7 +283,7 @@ namespace cyreLor
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
 
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
 
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -293,7 +293,7 @@ namespace cyreLor
                     if (tileArray[5, 0].getIsClicked() == false)
                     {
 
-                        Row5_Column0.Content = FindResource("clickedTile");
+                        Row5_Column0.Content = NeighbourContent(5, 0);
 
                         tileArray[5, 0].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -303,7 +303,7 @@ namespace cyreLor
                     if (tileArray[5, 1].getIsClicked() == false)
                     {
 
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
 
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -440,7 +440,7 @@ namespace cyreLor
                     if (tileArray[3, 0].getIsClicked() == false)
                     {
 
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
 
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -451,7 +451,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
 
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -462,7 +462,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
 
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -474,7 +474,7 @@ namespace cyreLor
                     if (tileArray[4, 0].getIsClicked() == false)
                     {
 
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
 
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -484,7 +484,7 @@ namespace cyreLor
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
 
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
 
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -494,7 +494,7 @@ namespace cyreLor
                     if (tileArray[5, 0].getIsClicked() == false)
                     {
 
-                        Row5_Column0.Content = FindResource("clickedTile");
+                        Row5_Column0.Content = NeighbourContent(5, 0);
 
                         tileArray[5, 0].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -504,7 +504,7 @@ namespace cyreLor
                     if (tileArray[5, 1].getIsClicked() == false)
                     {
 
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
 
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -514,7 +514,7 @@ namespace cyreLor
                     if (tileArray[5, 2].getIsClicked() == false)
                     {
 
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
 
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -691,7 +691,7 @@ namespace cyreLor
                     if (tileArray[3, 1].getIsClicked() == false)
                     {
 
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
 
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -702,7 +702,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
 
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -713,19 +713,19 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
 
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
 
                     }
 
-                    // A neighbour opened this way shows clickedTile even if it has bombs next to
-                    // it. Its own count is not computed here.
+                    // A neighbour opened this way shows the image for its own count, which is
+                    // computed here.
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
 
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
 
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -735,7 +735,7 @@ namespace cyreLor
                     if (tileArray[4, 3].getIsClicked() == false)
                     {
 
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
 
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -745,7 +745,7 @@ namespace cyreLor
                     if (tileArray[5, 1].getIsClicked() == false)
                     {
 
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
 
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -755,7 +755,7 @@ namespace cyreLor
                     if (tileArray[5, 2].getIsClicked() == false)
                     {
 
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
 
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -765,7 +765,7 @@ namespace cyreLor
                     if (tileArray[5, 3].getIsClicked() == false)
                     {
 
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
 
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -944,7 +944,7 @@ namespace cyreLor
                     if (tileArray[3, 2].getIsClicked() == false)
                     {
 
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
 
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -955,7 +955,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
 
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -966,7 +966,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
 
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -976,7 +976,7 @@ namespace cyreLor
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
 
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
 
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -986,7 +986,7 @@ namespace cyreLor
                     if (tileArray[4, 4].getIsClicked() == false)
                     {
 
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
 
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -996,7 +996,7 @@ namespace cyreLor
                     if (tileArray[5, 2].getIsClicked() == false)
                     {
 
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
 
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1006,7 +1006,7 @@ namespace cyreLor
                     if (tileArray[5, 3].getIsClicked() == false)
                     {
 
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
 
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1016,7 +1016,7 @@ namespace cyreLor
                     if (tileArray[5, 4].getIsClicked() == false)
                     {
 
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
 
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1195,7 +1195,7 @@ namespace cyreLor
                     if (tileArray[3, 3].getIsClicked() == false)
                     {
 
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
 
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1206,7 +1206,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
 
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1217,7 +1217,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
 
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1227,7 +1227,7 @@ namespace cyreLor
                     if (tileArray[4, 3].getIsClicked() == false)
                     {
 
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
 
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1237,7 +1237,7 @@ namespace cyreLor
                     if (tileArray[4, 5].getIsClicked() == false)
                     {
 
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
 
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1247,7 +1247,7 @@ namespace cyreLor
                     if (tileArray[5, 3].getIsClicked() == false)
                     {
 
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
 
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1257,7 +1257,7 @@ namespace cyreLor
                     if (tileArray[5, 4].getIsClicked() == false)
                     {
 
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
 
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1267,7 +1267,7 @@ namespace cyreLor
                     if (tileArray[5, 5].getIsClicked() == false)
                     {
 
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
 
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1439,12 +1439,12 @@ namespace cyreLor
                     
 
 
-                    // Cascade-opened neighbours get the plain clickedTile image and do not open
+                    // Cascade-opened neighbours get the image for their own count and do not open
                     // further tiles themselves.
                     if (tileArray[3, 4].getIsClicked() == false)
                     {
 
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
 
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1455,7 +1455,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
 
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1466,7 +1466,7 @@ namespace cyreLor
 
                     {
 
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
 
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1476,7 +1476,7 @@ namespace cyreLor
                     if (tileArray[4, 4].getIsClicked() == false)
                     {
 
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
 
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1486,7 +1486,7 @@ namespace cyreLor
                     if (tileArray[4, 6].getIsClicked() == false)
                     {
 
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
 
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1496,7 +1496,7 @@ namespace cyreLor
                     if (tileArray[5, 4].getIsClicked() == false)
                     {
 
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
 
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1506,7 +1506,7 @@ namespace cyreLor
                     if (tileArray[5, 5].getIsClicked() == false)
                     {
 
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
 
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1516,7 +1516,7 @@ namespace cyreLor
                     if (tileArray[5, 6].getIsClicked() == false)
                     {
 
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
 
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks++;
