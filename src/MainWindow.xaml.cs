@@ -103,8 +103,8 @@ namespace cyreLor
                 if (i == 0)
                 {
                     // The slot being filled is redrawn while it equals a later slot. A redraw can
-                    // land on a value already compared earlier in the same pass, because each
-                    // while loop checks only one other slot.
+                    // land on a value already compared earlier in the same pass; the last loop
+                    // below compares the slot with every other one again after each redraw.
                     for (int j = i + 1; j < 10; j++)
                     {
                         //if the random number in the array is already assigned
@@ -141,13 +141,14 @@ namespace cyreLor
                         }
                     }
 
-                    for(int k = i + 1; k < 10; k++)
+                    for(int k = 0; k < 10; k++)
                     {
                         //same as above - if the random number in the array 
                         //is already assigned then assign a new random number until it's unique
-                        while (randomArr[i] == randomArr[k])
+                        if (k != i && randomArr[i] == randomArr[k])
                         {
                             randomArr[i] = rnd.Next(0, 64);
+                            k = -1;
                         }
                     }
                 }
