@@ -338,10 +338,11 @@ namespace cyreLor
                         {
                             tileNum[i] = ran.Next(0, 144);
                         }
-                    for (int j = i + 1; j < 18; j++)
-                        while (tileNum[i] == tileNum[j])
+                    for (int j = 0; j < 18; j++)
+                        if (j != i && tileNum[i] == tileNum[j])
                         {
                             tileNum[i] = ran.Next(0, 144);
+                            j = -1;
                         }
                 }
             }
