@@ -266,56 +266,56 @@ namespace cyreLor
                     // than counted twice.
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 3].getIsClicked())
                     {
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 3].getIsClicked())
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 4].getIsClicked())
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 5].getIsClicked())
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -464,56 +464,56 @@ namespace cyreLor
                     // already opened, by a click or by another reveal, adds nothing to the count.
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 4].getIsClicked())
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 5].getIsClicked())
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 6].getIsClicked())
                     {
-                        Row6_Column6.Content = FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -663,56 +663,56 @@ namespace cyreLor
                     // each tile to a single increment however many reveals reach it.
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 7].getIsClicked())
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 5].getIsClicked())
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 6].getIsClicked())
                     {
-                        Row6_Column6.Content = FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 7].getIsClicked())
                     {
-                        Row6_Column7.Content = FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -860,56 +860,56 @@ namespace cyreLor
                     // skipped so the total rises by exactly one per newly opened tile.
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 7].getIsClicked())
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 8].getIsClicked())
                     {
-                        Row4_Column8.Content = FindResource("clickedTile");
+                        Row4_Column8.Content = NeighbourContent(4, 8);
                         tileArray[4, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 8].getIsClicked())
                     {
-                        Row5_Column8.Content = FindResource("clickedTile");
+                        Row5_Column8.Content = NeighbourContent(5, 8);
                         tileArray[5, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 6].getIsClicked())
                     {
-                        Row6_Column6.Content = FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 7].getIsClicked())
                     {
-                        Row6_Column7.Content = FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 8].getIsClicked())
                     {
-                        Row6_Column8.Content = FindResource("clickedTile");
+                        Row6_Column8.Content = NeighbourContent(6, 8);
                         tileArray[6, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -1058,56 +1058,56 @@ namespace cyreLor
                     // past 126.
                     if (!tileArray[4, 7].getIsClicked())
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 8].getIsClicked())
                     {
-                        Row4_Column8.Content = FindResource("clickedTile");
+                        Row4_Column8.Content = NeighbourContent(4, 8);
                         tileArray[4, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[4, 9].getIsClicked())
                     {
-                        Row4_Column9.Content = FindResource("clickedTile");
+                        Row4_Column9.Content = NeighbourContent(4, 9);
                         tileArray[4, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[5, 9].getIsClicked())
                     {
-                        Row5_Column9.Content = FindResource("clickedTile");
+                        Row5_Column9.Content = NeighbourContent(5, 9);
                         tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 7].getIsClicked())
                     {
-                        Row6_Column7.Content = FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 8].getIsClicked())
                     {
-                        Row6_Column8.Content = FindResource("clickedTile");
+                        Row6_Column8.Content = NeighbourContent(6, 8);
                         tileArray[6, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[6, 9].getIsClicked())
                     {
-                        Row6_Column9.Content = FindResource("clickedTile");
+                        Row6_Column9.Content = NeighbourContent(6, 9);
                         tileArray[6, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }

@@ -47,52 +47,52 @@ namespace cyreLor
                         if (tileArray[4, 8].getIsClicked() == false)
                         {
                             // Only the eight direct neighbours are opened here, each with the
-                            // clickedTile picture. None of them goes through its own listener. The
-                            // eight checks are independent, so their order changes neither which
-                            // squares open nor the final count.
-                            Row4_Column8.Content = FindResource("clickedTile");
+                            // picture for its own count. None of them goes through its own
+                            // listener. The eight checks are independent, so their order changes
+                            // neither which squares open nor the final count.
+                            Row4_Column8.Content = NeighbourContent(4, 8);
                             tileArray[4, 8].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[4, 9].getIsClicked() == false)
                         {
-                            Row4_Column9.Content = FindResource("clickedTile");
+                            Row4_Column9.Content = NeighbourContent(4, 9);
                             tileArray[4, 9].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[4, 10].getIsClicked() == false)
                         {
-                            Row4_Column10.Content = FindResource("clickedTile");
+                            Row4_Column10.Content = NeighbourContent(4, 10);
                             tileArray[4, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 8].getIsClicked() == false)
                         {
-                            Row5_Column8.Content = FindResource("clickedTile");
+                            Row5_Column8.Content = NeighbourContent(5, 8);
                             tileArray[5, 8].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 10].getIsClicked() == false)
                         {
-                            Row5_Column10.Content = FindResource("clickedTile");
+                            Row5_Column10.Content = NeighbourContent(5, 10);
                             tileArray[5, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 8].getIsClicked() == false)
                         {
-                            Row6_Column8.Content = FindResource("clickedTile");
+                            Row6_Column8.Content = NeighbourContent(6, 8);
                             tileArray[6, 8].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 9].getIsClicked() == false)
                         {
-                            Row6_Column9.Content = FindResource("clickedTile");
+                            Row6_Column9.Content = NeighbourContent(6, 9);
                             tileArray[6, 9].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 10].getIsClicked() == false)
                         {
-                            Row6_Column10.Content = FindResource("clickedTile");
+                            Row6_Column10.Content = NeighbourContent(6, 10);
                             tileArray[6, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -225,52 +225,51 @@ namespace cyreLor
                         // zero.
                         if (tileArray[4, 9].getIsClicked() == false)
                         {
-                            Row4_Column9.Content = FindResource("clickedTile");
+                            Row4_Column9.Content = NeighbourContent(4, 9);
                             tileArray[4, 9].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[4, 10].getIsClicked() == false)
                         {
-                            Row4_Column10.Content = FindResource("clickedTile");
+                            Row4_Column10.Content = NeighbourContent(4, 10);
                             tileArray[4, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[4, 11].getIsClicked() == false)
                         {
-                            Row4_Column11.Content = FindResource("clickedTile");
+                            Row4_Column11.Content = NeighbourContent(4, 11);
                             tileArray[4, 11].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 9].getIsClicked() == false)
                         {
-                            // Row 5, column 9 gets the plain clickedTile picture here rather than
-                            // a number, and it is marked clicked. A later press on it still runs
-                            // its own listener.
-                            Row5_Column9.Content = FindResource("clickedTile");
+                            // Row 5, column 9 gets the picture for its own count here, and it is
+                            // marked clicked. A later press on it still runs its own listener.
+                            Row5_Column9.Content = NeighbourContent(5, 9);
                             tileArray[5, 9].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 11].getIsClicked() == false)
                         {
-                            Row5_Column11.Content = FindResource("clickedTile");
+                            Row5_Column11.Content = NeighbourContent(5, 11);
                             tileArray[5, 11].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 9].getIsClicked() == false)
                         {
-                            Row6_Column9.Content = FindResource("clickedTile");
+                            Row6_Column9.Content = NeighbourContent(6, 9);
                             tileArray[6, 9].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 10].getIsClicked() == false)
                         {
-                            Row6_Column10.Content = FindResource("clickedTile");
+                            Row6_Column10.Content = NeighbourContent(6, 10);
                             tileArray[6, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 11].getIsClicked() == false)
                         {
-                            Row6_Column11.Content = FindResource("clickedTile");
+                            Row6_Column11.Content = NeighbourContent(6, 11);
                             tileArray[6, 11].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -398,19 +397,19 @@ namespace cyreLor
                         // treats as the board.
                         if (tileArray[4, 10].getIsClicked() == false)
                         {
-                            Row4_Column10.Content = FindResource("clickedTile");
+                            Row4_Column10.Content = NeighbourContent(4, 10);
                             tileArray[4, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[4, 11].getIsClicked() == false)
                         {
-                            Row4_Column11.Content = FindResource("clickedTile");
+                            Row4_Column11.Content = NeighbourContent(4, 11);
                             tileArray[4, 11].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 10].getIsClicked() == false)
                         {
-                            Row5_Column10.Content = FindResource("clickedTile");
+                            Row5_Column10.Content = NeighbourContent(5, 10);
                             tileArray[5, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -418,13 +417,13 @@ namespace cyreLor
                         // keeps them from being counted twice.
                         if (tileArray[6, 10].getIsClicked() == false)
                         {
-                            Row6_Column10.Content = FindResource("clickedTile");
+                            Row6_Column10.Content = NeighbourContent(6, 10);
                             tileArray[6, 10].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 11].getIsClicked() == false)
                         {
-                            Row6_Column11.Content = FindResource("clickedTile");
+                            Row6_Column11.Content = NeighbourContent(6, 11);
                             tileArray[6, 11].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -520,19 +519,19 @@ namespace cyreLor
                         // column 1.
                         if (tileArray[5, 0].getIsClicked() == false)
                         {
-                            Row5_Column0.Content = FindResource("clickedTile");
+                            Row5_Column0.Content = NeighbourContent(5, 0);
                             tileArray[5, 0].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 1].getIsClicked() == false)
                         {
-                            Row5_Column1.Content = FindResource("clickedTile");
+                            Row5_Column1.Content = NeighbourContent(5, 1);
                             tileArray[5, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 1].getIsClicked() == false)
                         {
-                            Row6_Column1.Content = FindResource("clickedTile");
+                            Row6_Column1.Content = NeighbourContent(6, 1);
                             tileArray[6, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -540,13 +539,13 @@ namespace cyreLor
                         // keeps them counted once when both squares open as zero.
                         if (tileArray[7, 0].getIsClicked() == false)
                         {
-                            Row7_Column0.Content = FindResource("clickedTile");
+                            Row7_Column0.Content = NeighbourContent(7, 0);
                             tileArray[7, 0].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 1].getIsClicked() == false)
                         {
-                            Row7_Column1.Content = FindResource("clickedTile");
+                            Row7_Column1.Content = NeighbourContent(7, 1);
                             tileArray[7, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -639,50 +638,50 @@ namespace cyreLor
                         // as zero.
                         if (tileArray[5, 0].getIsClicked() == false)
                         {
-                            Row5_Column0.Content = FindResource("clickedTile");
+                            Row5_Column0.Content = NeighbourContent(5, 0);
                             tileArray[5, 0].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 1].getIsClicked() == false)
                         {
-                            Row5_Column1.Content = FindResource("clickedTile");
+                            Row5_Column1.Content = NeighbourContent(5, 1);
                             tileArray[5, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 2].getIsClicked() == false)
                         {
-                            Row5_Column2.Content = FindResource("clickedTile");
+                            Row5_Column2.Content = NeighbourContent(5, 2);
                             tileArray[5, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
-                        // Row 6, column 0 gets the plain clickedTile picture here, not a number.
+                        // Row 6, column 0 gets the picture for its own count here.
                         if (tileArray[6, 0].getIsClicked() == false)
                         {
-                            Row6_Column0.Content = FindResource("clickedTile");
+                            Row6_Column0.Content = NeighbourContent(6, 0);
                             tileArray[6, 0].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 2].getIsClicked() == false)
                         {
-                            Row6_Column2.Content = FindResource("clickedTile");
+                            Row6_Column2.Content = NeighbourContent(6, 2);
                             tileArray[6, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 0].getIsClicked() == false)
                         {
-                            Row7_Column0.Content = FindResource("clickedTile");
+                            Row7_Column0.Content = NeighbourContent(7, 0);
                             tileArray[7, 0].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 1].getIsClicked() == false)
                         {
-                            Row7_Column1.Content = FindResource("clickedTile");
+                            Row7_Column1.Content = NeighbourContent(7, 1);
                             tileArray[7, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 2].getIsClicked() == false)
                         {
-                            Row7_Column2.Content = FindResource("clickedTile");
+                            Row7_Column2.Content = NeighbourContent(7, 2);
                             tileArray[7, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -804,49 +803,49 @@ namespace cyreLor
                         // once.
                         if (tileArray[5, 1].getIsClicked() == false)
                         {
-                            Row5_Column1.Content = FindResource("clickedTile");
+                            Row5_Column1.Content = NeighbourContent(5, 1);
                             tileArray[5, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 2].getIsClicked() == false)
                         {
-                            Row5_Column2.Content = FindResource("clickedTile");
+                            Row5_Column2.Content = NeighbourContent(5, 2);
                             tileArray[5, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 3].getIsClicked() == false)
                         {
-                            Row5_Column3.Content = FindResource("clickedTile");
+                            Row5_Column3.Content = NeighbourContent(5, 3);
                             tileArray[5, 3].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 1].getIsClicked() == false)
                         {
-                            Row6_Column1.Content = FindResource("clickedTile");
+                            Row6_Column1.Content = NeighbourContent(6, 1);
                             tileArray[6, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 3].getIsClicked() == false)
                         {
-                            Row6_Column3.Content = FindResource("clickedTile");
+                            Row6_Column3.Content = NeighbourContent(6, 3);
                             tileArray[6, 3].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 1].getIsClicked() == false)
                         {
-                            Row7_Column1.Content = FindResource("clickedTile");
+                            Row7_Column1.Content = NeighbourContent(7, 1);
                             tileArray[7, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 2].getIsClicked() == false)
                         {
-                            Row7_Column2.Content = FindResource("clickedTile");
+                            Row7_Column2.Content = NeighbourContent(7, 2);
                             tileArray[7, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 3].getIsClicked() == false)
                         {
-                            Row7_Column3.Content = FindResource("clickedTile");
+                            Row7_Column3.Content = NeighbourContent(7, 3);
                             tileArray[7, 3].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
@@ -967,49 +966,49 @@ namespace cyreLor
                         // of row 6, column 2. The clicked checks stop them being counted twice.
                         if (tileArray[5, 2].getIsClicked() == false)
                         {
-                            Row5_Column2.Content = FindResource("clickedTile");
+                            Row5_Column2.Content = NeighbourContent(5, 2);
                             tileArray[5, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 3].getIsClicked() == false)
                         {
-                            Row5_Column3.Content = FindResource("clickedTile");
+                            Row5_Column3.Content = NeighbourContent(5, 3);
                             tileArray[5, 3].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[5, 4].getIsClicked() == false)
                         {
-                            Row5_Column4.Content = FindResource("clickedTile");
+                            Row5_Column4.Content = NeighbourContent(5, 4);
                             tileArray[5, 4].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 2].getIsClicked() == false)
                         {
-                            Row6_Column2.Content = FindResource("clickedTile");
+                            Row6_Column2.Content = NeighbourContent(6, 2);
                             tileArray[6, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[6, 4].getIsClicked() == false)
                         {
-                            Row6_Column4.Content = FindResource("clickedTile");
+                            Row6_Column4.Content = NeighbourContent(6, 4);
                             tileArray[6, 4].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 2].getIsClicked() == false)
                         {
-                            Row7_Column2.Content = FindResource("clickedTile");
+                            Row7_Column2.Content = NeighbourContent(7, 2);
                             tileArray[7, 2].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 3].getIsClicked() == false)
                         {
-                            Row7_Column3.Content = FindResource("clickedTile");
+                            Row7_Column3.Content = NeighbourContent(7, 3);
                             tileArray[7, 3].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
                         if (tileArray[7, 4].getIsClicked() == false)
                         {
-                            Row7_Column4.Content = FindResource("clickedTile");
+                            Row7_Column4.Content = NeighbourContent(7, 4);
                             tileArray[7, 4].setIsClicked(true);
                             numSuccesfullClicks++;
                         }

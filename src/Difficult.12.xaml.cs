@@ -254,56 +254,56 @@ namespace cyreLor
                     // guard keeps that tile from adding a second point.
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 4].getIsClicked())
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 6].getIsClicked())
                     {
-                        Row6_Column6.Content = FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 4].getIsClicked())
                     {
-                        Row7_Column4.Content = FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 5].getIsClicked())
                     {
-                        Row7_Column5.Content = FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 6].getIsClicked())
                     {
-                        Row7_Column6.Content = FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
@@ -448,56 +448,56 @@ namespace cyreLor
                     // open, this click adds 1 + 5 = 6.
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 5].getIsClicked())
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 7].getIsClicked())
                     {
-                        Row6_Column7.Content = FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 5].getIsClicked())
                     {
-                        Row7_Column5.Content = FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 6].getIsClicked())
                     {
-                        Row7_Column6.Content = FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 7].getIsClicked())
                     {
-                        Row7_Column7.Content = FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
@@ -642,56 +642,56 @@ namespace cyreLor
                     // counted on its own.
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 8].getIsClicked())
                     {
-                        Row5_Column8.Content = FindResource("clickedTile");
+                        Row5_Column8.Content = NeighbourContent(5, 8);
                         tileArray[5, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 6].getIsClicked())
                     {
-                        Row6_Column6.Content = FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 8].getIsClicked())
                     {
-                        Row6_Column8.Content = FindResource("clickedTile");
+                        Row6_Column8.Content = NeighbourContent(6, 8);
                         tileArray[6, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 6].getIsClicked())
                     {
-                        Row7_Column6.Content = FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 7].getIsClicked())
                     {
-                        Row7_Column7.Content = FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 8].getIsClicked())
                     {
-                        Row7_Column8.Content = FindResource("clickedTile");
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
@@ -831,60 +831,60 @@ namespace cyreLor
                     tileArray[6, 8].setIsClicked(true);
                     numSuccesfullClicks += 1;
 
-                    // Neighbours opened this way show the plain clicked image, and only this
+                    // Neighbours opened this way show the image for their own count, and only this
                     // handler's own isClicked guard decides whether they are counted.
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 8].getIsClicked())
                     {
-                        Row5_Column8.Content = FindResource("clickedTile");
+                        Row5_Column8.Content = NeighbourContent(5, 8);
                         tileArray[5, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 9].getIsClicked())
                     {
-                        Row5_Column9.Content = FindResource("clickedTile");
+                        Row5_Column9.Content = NeighbourContent(5, 9);
                         tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 7].getIsClicked())
                     {
-                        Row6_Column7.Content = FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 9].getIsClicked())
                     {
-                        Row6_Column9.Content = FindResource("clickedTile");
+                        Row6_Column9.Content = NeighbourContent(6, 9);
                         tileArray[6, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 7].getIsClicked())
                     {
-                        Row7_Column7.Content = FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 8].getIsClicked())
                     {
-                        Row7_Column8.Content = FindResource("clickedTile");
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 9].getIsClicked())
                     {
-                        Row7_Column9.Content = FindResource("clickedTile");
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         tileArray[7, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
@@ -1027,14 +1027,14 @@ namespace cyreLor
 
                     if (!tileArray[5, 8].getIsClicked())
                     {
-                        Row5_Column8.Content = FindResource("clickedTile");
+                        Row5_Column8.Content = NeighbourContent(5, 8);
                         tileArray[5, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 9].getIsClicked())
                     {
-                        Row5_Column9.Content = FindResource("clickedTile");
+                        Row5_Column9.Content = NeighbourContent(5, 9);
                         tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
@@ -1043,42 +1043,42 @@ namespace cyreLor
                     // column 10 are opened like any other neighbour.
                     if (!tileArray[5, 10].getIsClicked())
                     {
-                        Row5_Column10.Content = FindResource("clickedTile");
+                        Row5_Column10.Content = NeighbourContent(5, 10);
                         tileArray[5, 10].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 8].getIsClicked())
                     {
-                        Row6_Column8.Content = FindResource("clickedTile");
+                        Row6_Column8.Content = NeighbourContent(6, 8);
                         tileArray[6, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[6, 10].getIsClicked())
                     {
-                        Row6_Column10.Content = FindResource("clickedTile");
+                        Row6_Column10.Content = NeighbourContent(6, 10);
                         tileArray[6, 10].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 8].getIsClicked())
                     {
-                        Row7_Column8.Content = FindResource("clickedTile");
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 9].getIsClicked())
                     {
-                        Row7_Column9.Content = FindResource("clickedTile");
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         tileArray[7, 9].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[7, 10].getIsClicked())
                     {
-                        Row7_Column10.Content = FindResource("clickedTile");
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         tileArray[7, 10].setIsClicked(true);
                         numSuccesfullClicks += 1;
 

@@ -39,58 +39,57 @@ namespace cyreLor
                     this.tileArray[6, 10].setIsClicked(true);
                     numSuccesfullClicks = (numSuccesfullClicks + 1);
                     #region checkSurrondingTiles
-                    // A neighbour is opened only if it is not already clicked. This keeps each
-                    // tile from being counted twice toward 126 and keeps a number already shown on
-                    // it from being replaced by the plain image. No bomb test is made here; this
-                    // relies on the zero count from checkSurroundingTiles(6, 10) covering these
-                    // same eight tiles.
+                    // A neighbour is opened only if it is not already clicked. This keeps each tile
+                    // from being counted twice toward 126. No bomb test is made here; this relies
+                    // on the zero count from checkSurroundingTiles(6, 10) covering these same eight
+                    // tiles.
                     if (!(this.tileArray[5, 9].getIsClicked()))
                     {
-                        // The neighbour gets the plain clicked image whatever its own count is,
-                        // and its own neighbours are not opened from here.
-                        Row5_Column9.Content = FindResource("clickedTile");
+                        // The neighbour gets the image for its own count, and its own neighbours
+                        // are not opened from here.
+                        Row5_Column9.Content = NeighbourContent(5, 9);
                         this.tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[5, 10].getIsClicked()))
                     {
-                        Row5_Column10.Content = FindResource("clickedTile");
+                        Row5_Column10.Content = NeighbourContent(5, 10);
                         this.tileArray[5, 10].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[5, 11].getIsClicked()))
                     {
-                        Row5_Column11.Content = FindResource("clickedTile");
+                        Row5_Column11.Content = NeighbourContent(5, 11);
                         this.tileArray[5, 11].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 9].getIsClicked()))
                     {
-                        Row6_Column9.Content = FindResource("clickedTile");
+                        Row6_Column9.Content = NeighbourContent(6, 9);
                         this.tileArray[6, 9].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 11].getIsClicked()))
                     {
-                        Row6_Column11.Content = FindResource("clickedTile");
+                        Row6_Column11.Content = NeighbourContent(6, 11);
                         this.tileArray[6, 11].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 9].getIsClicked()))
                     {
-                        Row7_Column9.Content = FindResource("clickedTile");
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         this.tileArray[7, 9].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 10].getIsClicked()))
                     {
-                        Row7_Column10.Content = FindResource("clickedTile");
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         this.tileArray[7, 10].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 11].getIsClicked()))
                     {
-                        Row7_Column11.Content = FindResource("clickedTile");
+                        Row7_Column11.Content = NeighbourContent(7, 11);
                         this.tileArray[7, 11].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
@@ -226,31 +225,31 @@ namespace cyreLor
                     // most once. There is no column 12 neighbour in this list.
                     if (!(this.tileArray[5, 10].getIsClicked()))
                     {
-                        Row5_Column10.Content = FindResource("clickedTile");
+                        Row5_Column10.Content = NeighbourContent(5, 10);
                         this.tileArray[5, 10].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[5, 11].getIsClicked()))
                     {
-                        Row5_Column11.Content = FindResource("clickedTile");
+                        Row5_Column11.Content = NeighbourContent(5, 11);
                         this.tileArray[5, 11].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 10].getIsClicked()))
                     {
-                        Row6_Column10.Content = FindResource("clickedTile");
+                        Row6_Column10.Content = NeighbourContent(6, 10);
                         this.tileArray[6, 10].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 10].getIsClicked()))
                     {
-                        Row7_Column10.Content = FindResource("clickedTile");
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         this.tileArray[7, 10].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 11].getIsClicked()))
                     {
-                        Row7_Column11.Content = FindResource("clickedTile");
+                        Row7_Column11.Content = NeighbourContent(7, 11);
                         this.tileArray[7, 11].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
@@ -351,31 +350,31 @@ namespace cyreLor
                     // clicked, so nothing is counted twice.
                     if (!(this.tileArray[6, 0].getIsClicked()))
                     {
-                        Row6_Column0.Content = FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         this.tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 1].getIsClicked()))
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         this.tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 1].getIsClicked()))
                     {
-                        Row7_Column1.Content = FindResource("clickedTile");
+                        Row7_Column1.Content = NeighbourContent(7, 1);
                         this.tileArray[7, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 0].getIsClicked()))
                     {
-                        Row8_Column0.Content = FindResource("clickedTile");
+                        Row8_Column0.Content = NeighbourContent(8, 0);
                         this.tileArray[8, 0].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 1].getIsClicked()))
                     {
-                        Row8_Column1.Content = FindResource("clickedTile");
+                        Row8_Column1.Content = NeighbourContent(8, 1);
                         this.tileArray[8, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
@@ -476,51 +475,51 @@ namespace cyreLor
                     // already shows.
                     if (!(this.tileArray[6, 0].getIsClicked()))
                     {
-                        Row6_Column0.Content = FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         this.tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 1].getIsClicked()))
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         this.tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 2].getIsClicked()))
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         this.tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
-                    // (7,0) is opened here too. If it was not yet clicked, it gets the plain image
-                    // and adds one to the total.
+                    // (7,0) is opened here too. If it was not yet clicked, it gets the image for
+                    // its own count and adds one to the total.
                     if (!(this.tileArray[7, 0].getIsClicked()))
                     {
-                        Row7_Column0.Content = FindResource("clickedTile");
+                        Row7_Column0.Content = NeighbourContent(7, 0);
                         this.tileArray[7, 0].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 2].getIsClicked()))
                     {
-                        Row7_Column2.Content = FindResource("clickedTile");
+                        Row7_Column2.Content = NeighbourContent(7, 2);
                         this.tileArray[7, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 0].getIsClicked()))
                     {
-                        Row8_Column0.Content = FindResource("clickedTile");
+                        Row8_Column0.Content = NeighbourContent(8, 0);
                         this.tileArray[8, 0].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 1].getIsClicked()))
                     {
-                        Row8_Column1.Content = FindResource("clickedTile");
+                        Row8_Column1.Content = NeighbourContent(8, 1);
                         this.tileArray[8, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 2].getIsClicked()))
                     {
-                        Row8_Column2.Content = FindResource("clickedTile");
+                        Row8_Column2.Content = NeighbourContent(8, 2);
                         this.tileArray[8, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
@@ -648,49 +647,49 @@ namespace cyreLor
                     // number icon already shown from being replaced.
                     if (!(this.tileArray[6, 1].getIsClicked()))
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         this.tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 2].getIsClicked()))
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         this.tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 3].getIsClicked()))
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         this.tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 1].getIsClicked()))
                     {
-                        Row7_Column1.Content = FindResource("clickedTile");
+                        Row7_Column1.Content = NeighbourContent(7, 1);
                         this.tileArray[7, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 3].getIsClicked()))
                     {
-                        Row7_Column3.Content = FindResource("clickedTile");
+                        Row7_Column3.Content = NeighbourContent(7, 3);
                         this.tileArray[7, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 1].getIsClicked()))
                     {
-                        Row8_Column1.Content = FindResource("clickedTile");
+                        Row8_Column1.Content = NeighbourContent(8, 1);
                         this.tileArray[8, 1].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 2].getIsClicked()))
                     {
-                        Row8_Column2.Content = FindResource("clickedTile");
+                        Row8_Column2.Content = NeighbourContent(8, 2);
                         this.tileArray[8, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 3].getIsClicked()))
                     {
-                        Row8_Column3.Content = FindResource("clickedTile");
+                        Row8_Column3.Content = NeighbourContent(8, 3);
                         this.tileArray[8, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
@@ -817,49 +816,49 @@ namespace cyreLor
                     // toward 126.
                     if (!(this.tileArray[6, 2].getIsClicked()))
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         this.tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 3].getIsClicked()))
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         this.tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 4].getIsClicked()))
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         this.tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 2].getIsClicked()))
                     {
-                        Row7_Column2.Content = FindResource("clickedTile");
+                        Row7_Column2.Content = NeighbourContent(7, 2);
                         this.tileArray[7, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 4].getIsClicked()))
                     {
-                        Row7_Column4.Content = FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         this.tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 2].getIsClicked()))
                     {
-                        Row8_Column2.Content = FindResource("clickedTile");
+                        Row8_Column2.Content = NeighbourContent(8, 2);
                         this.tileArray[8, 2].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 3].getIsClicked()))
                     {
-                        Row8_Column3.Content = FindResource("clickedTile");
+                        Row8_Column3.Content = NeighbourContent(8, 3);
                         this.tileArray[8, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 4].getIsClicked()))
                     {
-                        Row8_Column4.Content = FindResource("clickedTile");
+                        Row8_Column4.Content = NeighbourContent(8, 4);
                         this.tileArray[8, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
@@ -981,53 +980,52 @@ namespace cyreLor
                     this.tileArray[7, 4].setIsClicked(true);
                     numSuccesfullClicks = (numSuccesfullClicks + 1);
                     #region checkSurrondingTiles
-                    // The not-clicked guard keeps each tile from counting twice and keeps an
-                    // existing number icon from being overwritten with the plain image.
+                    // The not-clicked guard keeps each tile from counting twice.
                     if (!(this.tileArray[6, 3].getIsClicked()))
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         this.tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 4].getIsClicked()))
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         this.tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 5].getIsClicked()))
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         this.tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 3].getIsClicked()))
                     {
-                        Row7_Column3.Content = FindResource("clickedTile");
+                        Row7_Column3.Content = NeighbourContent(7, 3);
                         this.tileArray[7, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 5].getIsClicked()))
                     {
-                        Row7_Column5.Content = FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         this.tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 3].getIsClicked()))
                     {
-                        Row8_Column3.Content = FindResource("clickedTile");
+                        Row8_Column3.Content = NeighbourContent(8, 3);
                         this.tileArray[8, 3].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 4].getIsClicked()))
                     {
-                        Row8_Column4.Content = FindResource("clickedTile");
+                        Row8_Column4.Content = NeighbourContent(8, 4);
                         this.tileArray[8, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 5].getIsClicked()))
                     {
-                        Row8_Column5.Content = FindResource("clickedTile");
+                        Row8_Column5.Content = NeighbourContent(8, 5);
                         this.tileArray[8, 5].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
@@ -1153,49 +1151,49 @@ namespace cyreLor
                     // leaves shown numbers in place.
                     if (!(this.tileArray[6, 4].getIsClicked()))
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         this.tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 5].getIsClicked()))
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         this.tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[6, 6].getIsClicked()))
                     {
-                        Row6_Column6.Content = FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         this.tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 4].getIsClicked()))
                     {
-                        Row7_Column4.Content = FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         this.tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[7, 6].getIsClicked()))
                     {
-                        Row7_Column6.Content = FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         this.tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 4].getIsClicked()))
                     {
-                        Row8_Column4.Content = FindResource("clickedTile");
+                        Row8_Column4.Content = NeighbourContent(8, 4);
                         this.tileArray[8, 4].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 5].getIsClicked()))
                     {
-                        Row8_Column5.Content = FindResource("clickedTile");
+                        Row8_Column5.Content = NeighbourContent(8, 5);
                         this.tileArray[8, 5].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }
                     if (!(this.tileArray[8, 6].getIsClicked()))
                     {
-                        Row8_Column6.Content = FindResource("clickedTile");
+                        Row8_Column6.Content = NeighbourContent(8, 6);
                         this.tileArray[8, 6].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
                     }

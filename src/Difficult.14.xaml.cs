@@ -40,35 +40,35 @@ namespace cyreLor {
                     if (!(tileArray[6, 5].getIsClicked())) {
                         // Neighbours are painted and flagged here rather than through their own
                         // listeners, so a blank opens one ring of tiles around itself.
-                        Row6_Column5.Content = (this.FindResource("clickedTile"));
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 6].getIsClicked())) {
-                        Row6_Column6.Content = (this.FindResource("clickedTile"));
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 7].getIsClicked())) {
-                        Row6_Column7.Content = (this.FindResource("clickedTile"));
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 5].getIsClicked())) {
-                        Row7_Column5.Content = (this.FindResource("clickedTile"));
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 7].getIsClicked())) {
-                        Row7_Column7.Content = (this.FindResource("clickedTile"));
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 5].getIsClicked())) {
-                        Row8_Column5.Content = (this.FindResource("clickedTile"));
+                        Row8_Column5.Content = NeighbourContent(8, 5);
                         tileArray[8, 5].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 6].getIsClicked())) {
-                        Row8_Column6.Content = (this.FindResource("clickedTile"));
+                        Row8_Column6.Content = NeighbourContent(8, 6);
                         tileArray[8, 6].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 7].getIsClicked())) {
-                        Row8_Column7.Content = (this.FindResource("clickedTile"));
+                        Row8_Column7.Content = NeighbourContent(8, 7);
                         tileArray[8, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The win check comes after the whole ring, so tiles opened as neighbours
@@ -161,37 +161,37 @@ namespace cyreLor {
                     // index and the button name must name the same cell, e.g. tileArray[6, 8] goes
                     // with Row6_Column8.
                     if (!(tileArray[6, 6].getIsClicked())) {
-                        Row6_Column6.Content = (this.FindResource("clickedTile"));
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 7].getIsClicked())) {
-                        Row6_Column7.Content = (this.FindResource("clickedTile"));
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 8].getIsClicked())) {
-                        Row6_Column8.Content = (this.FindResource("clickedTile"));
+                        Row6_Column8.Content = NeighbourContent(6, 8);
                         tileArray[6, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 6].getIsClicked())) {
-                        Row7_Column6.Content = (this.FindResource("clickedTile"));
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 8].getIsClicked())) {
-                        Row7_Column8.Content = (this.FindResource("clickedTile"));
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 6].getIsClicked())) {
-                        Row8_Column6.Content = (this.FindResource("clickedTile"));
+                        Row8_Column6.Content = NeighbourContent(8, 6);
                         tileArray[8, 6].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 7].getIsClicked())) {
-                        Row8_Column7.Content = (this.FindResource("clickedTile"));
+                        Row8_Column7.Content = NeighbourContent(8, 7);
                         tileArray[8, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // Each neighbour adds exactly one to the count when it opens. A blank with all
                     // eight neighbours still closed therefore raises the count by 9.
                     if (!(tileArray[8, 8].getIsClicked())) {
-                        Row8_Column8.Content = (this.FindResource("clickedTile"));
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The count must equal 126 exactly for Win to run.
@@ -281,35 +281,35 @@ namespace cyreLor {
                     // Neighbours already opened by an earlier click are left as they are and are
                     // not counted again.
                     if (!(tileArray[6, 7].getIsClicked())) {
-                        Row6_Column7.Content = (this.FindResource("clickedTile"));
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 8].getIsClicked())) {
-                        Row6_Column8.Content = (this.FindResource("clickedTile"));
+                        Row6_Column8.Content = NeighbourContent(6, 8);
                         tileArray[6, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 9].getIsClicked())) {
-                        Row6_Column9.Content = (this.FindResource("clickedTile"));
+                        Row6_Column9.Content = NeighbourContent(6, 9);
                         tileArray[6, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 7].getIsClicked())) {
-                        Row7_Column7.Content = (this.FindResource("clickedTile"));
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 9].getIsClicked())) {
-                        Row7_Column9.Content = (this.FindResource("clickedTile"));
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         tileArray[7, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 7].getIsClicked())) {
-                        Row8_Column7.Content = (this.FindResource("clickedTile"));
+                        Row8_Column7.Content = NeighbourContent(8, 7);
                         tileArray[8, 7].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 8].getIsClicked())) {
-                        Row8_Column8.Content = (this.FindResource("clickedTile"));
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 9].getIsClicked())) {
-                        Row8_Column9.Content = (this.FindResource("clickedTile"));
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The win check runs once, after all eight neighbours have been handled.
@@ -392,35 +392,35 @@ namespace cyreLor {
                     // The neighbour list skips the tile itself, because that tile was already
                     // painted and counted just above.
                     if (!(tileArray[6, 8].getIsClicked())) {
-                        Row6_Column8.Content = (this.FindResource("clickedTile"));
+                        Row6_Column8.Content = NeighbourContent(6, 8);
                         tileArray[6, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 9].getIsClicked())) {
-                        Row6_Column9.Content = (this.FindResource("clickedTile"));
+                        Row6_Column9.Content = NeighbourContent(6, 9);
                         tileArray[6, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 10].getIsClicked())) {
-                        Row6_Column10.Content = (this.FindResource("clickedTile"));
+                        Row6_Column10.Content = NeighbourContent(6, 10);
                         tileArray[6, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 8].getIsClicked())) {
-                        Row7_Column8.Content = (this.FindResource("clickedTile"));
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 10].getIsClicked())) {
-                        Row7_Column10.Content = (this.FindResource("clickedTile"));
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         tileArray[7, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 8].getIsClicked())) {
-                        Row8_Column8.Content = (this.FindResource("clickedTile"));
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 9].getIsClicked())) {
-                        Row8_Column9.Content = (this.FindResource("clickedTile"));
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 10].getIsClicked())) {
-                        Row8_Column10.Content = (this.FindResource("clickedTile"));
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The count is compared with 126 only after every increment in this branch.
@@ -502,37 +502,37 @@ namespace cyreLor {
                     tileArray[7, 10].setIsClicked(true);
                     numSuccesfullClicks++;
                     if (!(tileArray[6, 9].getIsClicked())) {
-                        Row6_Column9.Content = (this.FindResource("clickedTile"));
+                        Row6_Column9.Content = NeighbourContent(6, 9);
                         tileArray[6, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[6, 10].getIsClicked())) {
-                        Row6_Column10.Content = (this.FindResource("clickedTile"));
+                        Row6_Column10.Content = NeighbourContent(6, 10);
                         tileArray[6, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // Column 11 is the last column in use, so this is the furthest right a
                     // neighbour can lie.
                     if (!(tileArray[6, 11].getIsClicked())) {
-                        Row6_Column11.Content = (this.FindResource("clickedTile"));
+                        Row6_Column11.Content = NeighbourContent(6, 11);
                         tileArray[6, 11].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 9].getIsClicked())) {
-                        Row7_Column9.Content = (this.FindResource("clickedTile"));
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         tileArray[7, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 11].getIsClicked())) {
-                        Row7_Column11.Content = (this.FindResource("clickedTile"));
+                        Row7_Column11.Content = NeighbourContent(7, 11);
                         tileArray[7, 11].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 9].getIsClicked())) {
-                        Row8_Column9.Content = (this.FindResource("clickedTile"));
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 10].getIsClicked())) {
-                        Row8_Column10.Content = (this.FindResource("clickedTile"));
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 11].getIsClicked())) {
-                        Row8_Column11.Content = (this.FindResource("clickedTile"));
+                        Row8_Column11.Content = NeighbourContent(8, 11);
                         tileArray[8, 11].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The win check follows the ring, as in the other blank branches.
@@ -618,25 +618,25 @@ namespace cyreLor {
                     // The five neighbours are columns 10 and 11 of rows 6 and 8, plus column 10 of
                     // row 7.
                     if (!(tileArray[6, 10].getIsClicked())) {
-                        Row6_Column10.Content = (this.FindResource("clickedTile"));
+                        Row6_Column10.Content = NeighbourContent(6, 10);
                         tileArray[6, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The index pairs must stay inside the array. Adding a column 12 neighbour
                     // here would go past the right edge.
                     if (!(tileArray[6, 11].getIsClicked())) {
-                        Row6_Column11.Content = (this.FindResource("clickedTile"));
+                        Row6_Column11.Content = NeighbourContent(6, 11);
                         tileArray[6, 11].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 10].getIsClicked())) {
-                        Row7_Column10.Content = (this.FindResource("clickedTile"));
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         tileArray[7, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 10].getIsClicked())) {
-                        Row8_Column10.Content = (this.FindResource("clickedTile"));
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 11].getIsClicked())) {
-                        Row8_Column11.Content = (this.FindResource("clickedTile"));
+                        Row8_Column11.Content = NeighbourContent(8, 11);
                         tileArray[8, 11].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The count must equal 126 exactly for Win to run.
@@ -703,25 +703,25 @@ namespace cyreLor {
                     // The order runs from the row above, to the same row, to the row below. No
                     // column -1 cell is visited, because that index would throw.
                     if (!(tileArray[7, 0].getIsClicked())) {
-                        Row7_Column0.Content = (this.FindResource("clickedTile"));
+                        Row7_Column0.Content = NeighbourContent(7, 0);
                         tileArray[7, 0].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[7, 1].getIsClicked())) {
-                        Row7_Column1.Content = (this.FindResource("clickedTile"));
+                        Row7_Column1.Content = NeighbourContent(7, 1);
                         tileArray[7, 1].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[8, 1].getIsClicked())) {
-                        Row8_Column1.Content = (this.FindResource("clickedTile"));
+                        Row8_Column1.Content = NeighbourContent(8, 1);
                         tileArray[8, 1].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // Row 9 lies below this tile, so the reveal reaches one row further down than
                     // the row 7 listeners.
                     if (!(tileArray[9, 0].getIsClicked())) {
-                        Row9_Column0.Content = (this.FindResource("clickedTile"));
+                        Row9_Column0.Content = NeighbourContent(9, 0);
                         tileArray[9, 0].setIsClicked(true); numSuccesfullClicks++;
                     }
                     if (!(tileArray[9, 1].getIsClicked())) {
-                        Row9_Column1.Content = (this.FindResource("clickedTile"));
+                        Row9_Column1.Content = NeighbourContent(9, 1);
                         tileArray[9, 1].setIsClicked(true); numSuccesfullClicks++;
                     }
                     // The win check sits after the five neighbour steps, so every tile opened by

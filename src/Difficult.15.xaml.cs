@@ -50,49 +50,49 @@ namespace cyreLor
                     {
                         // This branch runs only when checkSurroundingTiles gives zero for (8,7),
                         // so opening these neighbours never shows a bomb image.
-                        Row7_Column6.Content = FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 7].getIsClicked() == false)
                     {
-                        Row7_Column7.Content = FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 8].getIsClicked() == false)
                     {
-                        Row7_Column8.Content = FindResource("clickedTile");
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 6].getIsClicked() == false)
                     {
-                        Row8_Column6.Content = FindResource("clickedTile");
+                        Row8_Column6.Content = NeighbourContent(8, 6);
                         tileArray[8, 6].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 8].getIsClicked() == false)
                     {
-                        Row8_Column8.Content = FindResource("clickedTile");
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 6].getIsClicked() == false)
                     {
-                        Row9_Column6.Content = FindResource("clickedTile");
+                        Row9_Column6.Content = NeighbourContent(9, 6);
                         tileArray[9, 6].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 7].getIsClicked() == false)
                     {
-                        Row9_Column7.Content = FindResource("clickedTile");
+                        Row9_Column7.Content = NeighbourContent(9, 7);
                         tileArray[9, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 8].getIsClicked() == false)
                     {
-                        Row9_Column8.Content = FindResource("clickedTile");
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -226,51 +226,51 @@ namespace cyreLor
                     // zero.
                     if (tileArray[7, 7].getIsClicked() == false)
                     {
-                        Row7_Column7.Content = FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 8].getIsClicked() == false)
                     {
-                        Row7_Column8.Content = FindResource("clickedTile");
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 9].getIsClicked() == false)
                     {
-                        Row7_Column9.Content = FindResource("clickedTile");
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         tileArray[7, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
-                    // (8,7) is opened here as a plain square. Its flag is set, so a later call to
-                    // Row8_Column7_EventListener sees it as open when it checks neighbours.
+                    // (8,7) is opened here and shows its own count. Its flag is set, so a later
+                    // call to Row8_Column7_EventListener sees it as open when it checks neighbours.
                     if (tileArray[8, 7].getIsClicked() == false)
                     {
-                        Row8_Column7.Content = FindResource("clickedTile");
+                        Row8_Column7.Content = NeighbourContent(8, 7);
                         tileArray[8, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 9].getIsClicked() == false)
                     {
-                        Row8_Column9.Content = FindResource("clickedTile");
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 7].getIsClicked() == false)
                     {
-                        Row9_Column7.Content = FindResource("clickedTile");
+                        Row9_Column7.Content = NeighbourContent(9, 7);
                         tileArray[9, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 8].getIsClicked() == false)
                     {
-                        Row9_Column8.Content = FindResource("clickedTile");
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 9].getIsClicked() == false)
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -397,13 +397,13 @@ namespace cyreLor
                     ++numSuccesfullClicks;
                     if (tileArray[7, 8].getIsClicked() == false)
                     {
-                        Row7_Column8.Content = FindResource("clickedTile");
+                        Row7_Column8.Content = NeighbourContent(7, 8);
                         tileArray[7, 8].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 9].getIsClicked() == false)
                     {
-                        Row7_Column9.Content = FindResource("clickedTile");
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         tileArray[7, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -411,37 +411,37 @@ namespace cyreLor
                     // what stops a zero in more than one of them from counting it twice.
                     if (tileArray[7, 10].getIsClicked() == false)
                     {
-                        Row7_Column10.Content = FindResource("clickedTile");
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         tileArray[7, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 8].getIsClicked() == false)
                     {
-                        Row8_Column8.Content = FindResource("clickedTile");
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 10].getIsClicked() == false)
                     {
-                        Row8_Column10.Content = FindResource("clickedTile");
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 8].getIsClicked() == false)
                     {
-                        Row9_Column8.Content = FindResource("clickedTile");
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 9].getIsClicked() == false)
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 10].getIsClicked() == false)
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
@@ -566,25 +566,25 @@ namespace cyreLor
                     ++numSuccesfullClicks;
                     if (tileArray[7, 9].getIsClicked() == false)
                     {
-                        Row7_Column9.Content = FindResource("clickedTile");
+                        Row7_Column9.Content = NeighbourContent(7, 9);
                         tileArray[7, 9].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 10].getIsClicked() == false)
                     {
-                        Row7_Column10.Content = FindResource("clickedTile");
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         tileArray[7, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 11].getIsClicked() == false)
                     {
-                        Row7_Column11.Content = FindResource("clickedTile");
+                        Row7_Column11.Content = NeighbourContent(7, 11);
                         tileArray[7, 11].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 9].getIsClicked() == false)
                     {
-                        Row8_Column9.Content = FindResource("clickedTile");
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -592,25 +592,25 @@ namespace cyreLor
                     // at (8,11) leaves it uncounted when it lists its own neighbours.
                     if (tileArray[8, 11].getIsClicked() == false)
                     {
-                        Row8_Column11.Content = FindResource("clickedTile");
+                        Row8_Column11.Content = NeighbourContent(8, 11);
                         tileArray[8, 11].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 9].getIsClicked() == false)
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 10].getIsClicked() == false)
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 11].getIsClicked() == false)
                     {
-                        Row9_Column11.Content = FindResource("clickedTile");
+                        Row9_Column11.Content = NeighbourContent(9, 11);
                         tileArray[9, 11].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -740,31 +740,31 @@ namespace cyreLor
                     // name a square the handler does not treat as part of the board.
                     if (tileArray[7, 10].getIsClicked() == false)
                     {
-                        Row7_Column10.Content = FindResource("clickedTile");
+                        Row7_Column10.Content = NeighbourContent(7, 10);
                         tileArray[7, 10].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[7, 11].getIsClicked() == false)
                     {
-                        Row7_Column11.Content = FindResource("clickedTile");
+                        Row7_Column11.Content = NeighbourContent(7, 11);
                         tileArray[7, 11].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 10].getIsClicked() == false)
                     {
-                        Row8_Column10.Content = FindResource("clickedTile");
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true);
                         ++numSuccesfullClicks; 
                     }
                     if (tileArray[9, 10].getIsClicked() == false)
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 11].getIsClicked() == false)
                     {
-                        Row9_Column11.Content = FindResource("clickedTile");
+                        Row9_Column11.Content = NeighbourContent(9, 11);
                         tileArray[9, 11].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
@@ -865,31 +865,31 @@ namespace cyreLor
                     // being counted twice when both are zero.
                     if (tileArray[8, 0].getIsClicked() == false)
                     {
-                        Row8_Column0.Content = FindResource("clickedTile");
+                        Row8_Column0.Content = NeighbourContent(8, 0);
                         tileArray[8, 0].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 1].getIsClicked() == false)
                     {
-                        Row8_Column1.Content = FindResource("clickedTile");
+                        Row8_Column1.Content = NeighbourContent(8, 1);
                         tileArray[8, 1].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 1].getIsClicked() == false)
                     {
-                        Row9_Column1.Content = FindResource("clickedTile");
+                        Row9_Column1.Content = NeighbourContent(9, 1);
                         tileArray[9, 1].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[10, 0].getIsClicked() == false)
                     {
-                        Row10_Column0.Content = FindResource("clickedTile");
+                        Row10_Column0.Content = NeighbourContent(10, 0);
                         tileArray[10, 0].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[10, 1].getIsClicked() == false)
                     {
-                        Row10_Column1.Content = FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -990,49 +990,49 @@ namespace cyreLor
                     // left-edge handlers. Each of them is counted at most once across both.
                     if (tileArray[8, 0].getIsClicked() == false)
                     {
-                        Row8_Column0.Content = FindResource("clickedTile");
+                        Row8_Column0.Content = NeighbourContent(8, 0);
                         tileArray[8, 0].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 1].getIsClicked() == false)
                     {
-                        Row8_Column1.Content = FindResource("clickedTile");
+                        Row8_Column1.Content = NeighbourContent(8, 1);
                         tileArray[8, 1].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[8, 2].getIsClicked() == false)
                     {
-                        Row8_Column2.Content = FindResource("clickedTile");
+                        Row8_Column2.Content = NeighbourContent(8, 2);
                         tileArray[8, 2].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 0].getIsClicked() == false)
                     {
-                        Row9_Column0.Content = FindResource("clickedTile");
+                        Row9_Column0.Content = NeighbourContent(9, 0);
                         tileArray[9, 0].setIsClicked(true); 
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[9, 2].getIsClicked() == false)
                     {
-                        Row9_Column2.Content = FindResource("clickedTile");
+                        Row9_Column2.Content = NeighbourContent(9, 2);
                         tileArray[9, 2].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[10, 0].getIsClicked() == false)
                     {
-                        Row10_Column0.Content = FindResource("clickedTile");
+                        Row10_Column0.Content = NeighbourContent(10, 0);
                         tileArray[10, 0].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[10, 1].getIsClicked() == false)
                     {
-                        Row10_Column1.Content = FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (tileArray[10, 2].getIsClicked() == false)
                     {
-                        Row10_Column2.Content = FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }

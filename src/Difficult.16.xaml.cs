@@ -51,56 +51,56 @@ namespace cyreLor
                     // test at the end would then never match.
                     if (!tileArray[9 - 1, 8 - 1].getIsClicked())   //set Row8_Column7
                     {
-                        Row8_Column7.Content = FindResource("clickedTile");
+                        Row8_Column7.Content = NeighbourContent(8, 7);
                         tileArray[8, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 - 1, 8].getIsClicked())       //set Row8_Column8
                     {
-                        Row8_Column8.Content = FindResource("clickedTile");
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 - 1, 8 + 1].getIsClicked())   //Row8_Column9
                     {
-                        Row8_Column9.Content = FindResource("clickedTile");
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9, 8 - 1].getIsClicked())       //Row9_Column7
                     {
-                        Row9_Column7.Content = FindResource("clickedTile");
+                        Row9_Column7.Content = NeighbourContent(9, 7);
                         tileArray[9, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9, 8 + 1].getIsClicked())      // Row9_Column9
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 8 - 1].getIsClicked())  //Row10_Column7
                     {
-                        Row10_Column7.Content = FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 8].getIsClicked())      // Row10_Column8   
                     {
-                        Row10_Column8.Content = FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 8 + 1].getIsClicked())  //Row10_Column9
                     {
-                        Row10_Column9.Content = FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -227,21 +227,21 @@ namespace cyreLor
                     // the 126 equality test depends on.
                     if (!tileArray[9 - 1, 9 - 1].getIsClicked())   //set Row8_Column8
                     {
-                        Row8_Column8.Content = FindResource("clickedTile");
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 - 1, 9].getIsClicked())       //set Row8_Column9
                     {
-                        Row8_Column9.Content = FindResource("clickedTile");
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 - 1, 9 + 1].getIsClicked())   //Row8_Column10
                     {
-                        Row8_Column10.Content = FindResource("clickedTile");
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -251,35 +251,35 @@ namespace cyreLor
                         // Row 9, column 8 can be opened here as a neighbour. Its own handler then
                         // skips it only when its count is nonzero, because that handler does not
                         // read the clicked flag of its own tile.
-                        Row9_Column8.Content = FindResource("clickedTile");
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9, 9 + 1].getIsClicked())      // Row9_Column10
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 9 - 1].getIsClicked())  //Row10_Column8
                     {
-                        Row10_Column8.Content = FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 9].getIsClicked())      // Row10_Column9
                     {
-                        Row10_Column9.Content = FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 9 + 1].getIsClicked())  //Row10_Column10
                     {
-                        Row10_Column10.Content = FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -402,56 +402,56 @@ namespace cyreLor
                     // The opened neighbours reach column 11, the last column this board indexes.
                     if (!tileArray[9 - 1, 10 - 1].getIsClicked())   //Row8_Column9
                     {
-                        Row8_Column9.Content = FindResource("clickedTile");
+                        Row8_Column9.Content = NeighbourContent(8, 9);
                         tileArray[8, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 - 1, 10].getIsClicked())       //Row8_Column10
                     {
-                        Row8_Column10.Content = FindResource("clickedTile");
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 - 1, 10 + 1].getIsClicked())   //Row8_Column11
                     {
-                        Row8_Column11.Content = FindResource("clickedTile");
+                        Row8_Column11.Content = NeighbourContent(8, 11);
                         tileArray[8, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9, 10 - 1].getIsClicked())       //Row9_Column9
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9, 10 + 1].getIsClicked())      // Row9_Column11
                     {
-                        Row9_Column11.Content = FindResource("clickedTile");
+                        Row9_Column11.Content = NeighbourContent(9, 11);
                         tileArray[9, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 10 - 1].getIsClicked())  //Row10_Column9
                     {
-                        Row10_Column9.Content = FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 10].getIsClicked())      // Row10_Column10
                     {
-                        Row10_Column10.Content = FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 10 + 1].getIsClicked())  //Row10_Column11
                     {
-                        Row10_Column11.Content = FindResource("clickedTile");
+                        Row10_Column11.Content = NeighbourContent(10, 11);
                         tileArray[10, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -575,35 +575,35 @@ namespace cyreLor
                     // access stays on the board's last column or before it.
                     if (!tileArray[9 - 1, 11 - 1].getIsClicked())   //set Row8_Column10
                     {
-                        Row8_Column10.Content = FindResource("clickedTile");
+                        Row8_Column10.Content = NeighbourContent(8, 10);
                         tileArray[8, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 - 1, 11].getIsClicked())       //set Row8_Column11
                     {
-                        Row8_Column11.Content = FindResource("clickedTile");
+                        Row8_Column11.Content = NeighbourContent(8, 11);
                         tileArray[8, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9, 11 - 1].getIsClicked())       //Row9_Column10
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 11 - 1].getIsClicked())  //Row10_Column10
                     {
-                        Row10_Column10.Content = FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[9 + 1, 11].getIsClicked())      // Row10_Column11
                     {
-                        Row10_Column11.Content = FindResource("clickedTile");
+                        Row10_Column11.Content = NeighbourContent(10, 11);
                         tileArray[10, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -696,21 +696,21 @@ namespace cyreLor
                     // IndexOutOfRangeException on the array.
                     if (!tileArray[10 - 1, 0].getIsClicked())   //set Row9_Column0
                     {
-                        Row9_Column0.Content = FindResource("clickedTile");
+                        Row9_Column0.Content = NeighbourContent(9, 0);
                         tileArray[9, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 - 1, 0 + 1].getIsClicked())       //set Row9_Column1
                     {
-                        Row9_Column1.Content = FindResource("clickedTile");
+                        Row9_Column1.Content = NeighbourContent(9, 1);
                         tileArray[9, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10, 0 + 1].getIsClicked())   //Row10_Column1
                     {
-                        Row10_Column1.Content = FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -720,14 +720,14 @@ namespace cyreLor
                     // Row 11 is read here, so the board has at least twelve rows.
                     if (!tileArray[10 + 1, 0].getIsClicked())      // Row11_Column0
                     {
-                        Row11_Column0.Content = FindResource("clickedTile");
+                        Row11_Column0.Content = NeighbourContent(11, 0);
                         tileArray[11, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 + 1, 0 + 1].getIsClicked())  //Row11_Column1
                     {
-                        Row11_Column1.Content = FindResource("clickedTile");
+                        Row11_Column1.Content = NeighbourContent(11, 1);
                         tileArray[11, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -825,21 +825,21 @@ namespace cyreLor
                     // index this handler forms.
                     if (!tileArray[10 - 1, 1 - 1].getIsClicked())   //set Row9_Column0
                     {
-                        Row9_Column0.Content = FindResource("clickedTile");
+                        Row9_Column0.Content = NeighbourContent(9, 0);
                         tileArray[9, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 - 1, 1].getIsClicked())       //set Row9_Column1
                     {
-                        Row9_Column1.Content = FindResource("clickedTile");
+                        Row9_Column1.Content = NeighbourContent(9, 1);
                         tileArray[9, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 - 1, 1 + 1].getIsClicked())   //Row9_Column2
                     {
-                        Row9_Column2.Content = FindResource("clickedTile");
+                        Row9_Column2.Content = NeighbourContent(9, 2);
                         tileArray[9, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -848,35 +848,35 @@ namespace cyreLor
                     // index.
                     if (!tileArray[10, 0].getIsClicked())       //Row10_Column0
                     {
-                        Row10_Column0.Content = FindResource("clickedTile");
+                        Row10_Column0.Content = NeighbourContent(10, 0);
                         tileArray[10, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10, 1 + 1].getIsClicked())   //Row10_Column2
                     {
-                        Row10_Column2.Content = FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 + 1, 1 - 1].getIsClicked())      // Row11_Column0
                     {
-                        Row11_Column0.Content = FindResource("clickedTile");
+                        Row11_Column0.Content = NeighbourContent(11, 0);
                         tileArray[11, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 + 1, 1].getIsClicked())  //Row11_Column1
                     {
-                        Row11_Column1.Content = FindResource("clickedTile");
+                        Row11_Column1.Content = NeighbourContent(11, 1);
                         tileArray[11, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 + 1, 1 + 1].getIsClicked())  //Row11_Column2
                     {
-                        Row11_Column2.Content = FindResource("clickedTile");
+                        Row11_Column2.Content = NeighbourContent(11, 2);
                         tileArray[11, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1000,21 +1000,21 @@ namespace cyreLor
                     // most once.
                     if (!tileArray[10 - 1, 2 - 1].getIsClicked())   //set Row9_Column1
                     {
-                        Row9_Column1.Content = FindResource("clickedTile");
+                        Row9_Column1.Content = NeighbourContent(9, 1);
                         tileArray[9, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 - 1, 2].getIsClicked())       //set Row9_Column2
                     {
-                        Row9_Column2.Content = FindResource("clickedTile");
+                        Row9_Column2.Content = NeighbourContent(9, 2);
                         tileArray[9, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 - 1, 2 + 1].getIsClicked())   //Row9_Column3
                     {
-                        Row9_Column3.Content = FindResource("clickedTile");
+                        Row9_Column3.Content = NeighbourContent(9, 3);
                         tileArray[9, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1024,35 +1024,35 @@ namespace cyreLor
                         // Row 10, column 1 can be opened here as a neighbour. Its own handler then
                         // skips it only when its count is nonzero, because that handler does not
                         // read the clicked flag of its own tile.
-                        Row10_Column1.Content = FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10, 2 + 1].getIsClicked())   //Row10_Column3
                     {
-                        Row10_Column3.Content = FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 + 1, 2 - 1].getIsClicked())      // Row11_Column1
                     {
-                        Row11_Column1.Content = FindResource("clickedTile");
+                        Row11_Column1.Content = NeighbourContent(11, 1);
                         tileArray[11, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 + 1, 2].getIsClicked())  //Row11_Column2
                     {
-                        Row11_Column2.Content = FindResource("clickedTile");
+                        Row11_Column2.Content = NeighbourContent(11, 2);
                         tileArray[11, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[10 + 1, 2 + 1].getIsClicked())  //Row11_Column3
                     {
-                        Row11_Column3.Content = FindResource("clickedTile");
+                        Row11_Column3.Content = NeighbourContent(11, 3);
                         tileArray[11, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

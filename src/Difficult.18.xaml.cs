@@ -44,56 +44,56 @@ namespace cyreLor
                     // plus 6 for the rest, 7 in all.
                     if (tileArray[9, 9].getIsClicked() == false)
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[9, 10].getIsClicked() == false)
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[9, 8].getIsClicked() == false)
                     {
-                        Row9_Column8.Content = FindResource("clickedTile");
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 8].getIsClicked() == false)
                     {
-                        Row10_Column8.Content = FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 10].getIsClicked() == false)
                     {
-                        Row10_Column10.Content = FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 9].getIsClicked() == false)
                     {
-                        Row11_Column9.Content = FindResource("clickedTile");
+                        Row11_Column9.Content = NeighbourContent(11, 9);
                         tileArray[11, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 10].getIsClicked() == false)
                     {
-                        Row11_Column10.Content = FindResource("clickedTile");
+                        Row11_Column10.Content = NeighbourContent(11, 10);
                         tileArray[11, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 8].getIsClicked() == false)
                     {
-                        Row11_Column8.Content = FindResource("clickedTile");
+                        Row11_Column8.Content = NeighbourContent(11, 8);
                         tileArray[11, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -207,21 +207,21 @@ namespace cyreLor
 
                     if (tileArray[9, 9].getIsClicked() == false)
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[9, 10].getIsClicked() == false)
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[9, 11].getIsClicked() == false)
                     {
-                        Row9_Column11.Content = FindResource("clickedTile");
+                        Row9_Column11.Content = NeighbourContent(9, 11);
                         tileArray[9, 11].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -230,35 +230,35 @@ namespace cyreLor
                     // skips it, so its image and its single increment stay as they were.
                     if (tileArray[10, 9].getIsClicked() == false)
                     {
-                        Row10_Column9.Content = FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 11].getIsClicked() == false)
                     {
-                        Row10_Column11.Content = FindResource("clickedTile");
+                        Row10_Column11.Content = NeighbourContent(10, 11);
                         tileArray[10, 11].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 9].getIsClicked() == false)
                     {
-                        Row11_Column9.Content = FindResource("clickedTile");
+                        Row11_Column9.Content = NeighbourContent(11, 9);
                         tileArray[11, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 10].getIsClicked() == false)
                     {
-                        Row11_Column10.Content = FindResource("clickedTile");
+                        Row11_Column10.Content = NeighbourContent(11, 10);
                         tileArray[11, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 11].getIsClicked() == false)
                     {
-                        Row11_Column11.Content = FindResource("clickedTile");
+                        Row11_Column11.Content = NeighbourContent(11, 11);
                         tileArray[11, 11].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -365,35 +365,35 @@ namespace cyreLor
                     // or written.
                     if (tileArray[9, 10].getIsClicked() == false)
                     {
-                        Row9_Column10.Content = FindResource("clickedTile");
+                        Row9_Column10.Content = NeighbourContent(9, 10);
                         tileArray[9, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[9, 11].getIsClicked() == false)
                     {
-                        Row9_Column11.Content = FindResource("clickedTile");
+                        Row9_Column11.Content = NeighbourContent(9, 11);
                         tileArray[9, 11].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 10].getIsClicked() == false)
                     {
-                        Row10_Column10.Content = FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 10].getIsClicked() == false)
                     {
-                        Row11_Column10.Content = FindResource("clickedTile");
+                        Row11_Column10.Content = NeighbourContent(11, 10);
                         tileArray[11, 10].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 11].getIsClicked() == false)
                     {
-                        Row11_Column11.Content = FindResource("clickedTile");
+                        Row11_Column11.Content = NeighbourContent(11, 11);
                         tileArray[11, 11].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -476,21 +476,21 @@ namespace cyreLor
                     // and counted. This keeps the counter to one increment per tile.
                     if (tileArray[10, 0].getIsClicked() == false)
                     {
-                        Row10_Column0.Content = FindResource("clickedTile");
+                        Row10_Column0.Content = NeighbourContent(10, 0);
                         tileArray[10, 0].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 1].getIsClicked() == false)
                     {
-                        Row10_Column1.Content = FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 1].getIsClicked() == false)
                     {
-                        Row11_Column1.Content = FindResource("clickedTile");
+                        Row11_Column1.Content = NeighbourContent(11, 1);
                         tileArray[11, 1].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -555,21 +555,21 @@ namespace cyreLor
 
                     if (tileArray[10, 0].getIsClicked() == false)
                     {
-                        Row10_Column0.Content = FindResource("clickedTile");
+                        Row10_Column0.Content = NeighbourContent(10, 0);
                         tileArray[10, 0].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 1].getIsClicked() == false)
                     {
-                        Row10_Column1.Content = FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 2].getIsClicked() == false)
                     {
-                        Row10_Column2.Content = FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -578,14 +578,14 @@ namespace cyreLor
                     // icon, this guard leaves its image as it is.
                     if (tileArray[11, 0].getIsClicked() == false)
                     {
-                        Row11_Column0.Content = FindResource("clickedTile");
+                        Row11_Column0.Content = NeighbourContent(11, 0);
                         tileArray[11, 0].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 2].getIsClicked() == false)
                     {
-                        Row11_Column2.Content = FindResource("clickedTile");
+                        Row11_Column2.Content = NeighbourContent(11, 2);
                         tileArray[11, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -667,35 +667,35 @@ namespace cyreLor
                     // the order does not change the result.
                     if (tileArray[10, 3].getIsClicked() == false)
                     {
-                        Row10_Column3.Content = FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 1].getIsClicked() == false)
                     {
-                        Row10_Column1.Content = FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 2].getIsClicked() == false)
                     {
-                        Row10_Column2.Content = FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 1].getIsClicked() == false)
                     {
-                        Row11_Column1.Content = FindResource("clickedTile");
+                        Row11_Column1.Content = NeighbourContent(11, 1);
                         tileArray[11, 1].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 3].getIsClicked() == false)
                     {
-                        Row11_Column3.Content = FindResource("clickedTile");
+                        Row11_Column3.Content = NeighbourContent(11, 3);
                         tileArray[11, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -777,35 +777,35 @@ namespace cyreLor
                     // reads state another block writes, apart from each tile's own flag.
                     if (tileArray[10, 3].getIsClicked() == false)
                     {
-                        Row10_Column3.Content = FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 4].getIsClicked() == false)
                     {
-                        Row10_Column4.Content = FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 2].getIsClicked() == false)
                     {
-                        Row10_Column2.Content = FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 2].getIsClicked() == false)
                     {
-                        Row11_Column2.Content = FindResource("clickedTile");
+                        Row11_Column2.Content = NeighbourContent(11, 2);
                         tileArray[11, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 4].getIsClicked() == false)
                     {
-                        Row11_Column4.Content = FindResource("clickedTile");
+                        Row11_Column4.Content = NeighbourContent(11, 4);
                         tileArray[11, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -872,9 +872,9 @@ namespace cyreLor
             }
             else if (tileArray[11, 4].getHasBomb() == false)
             {
-                // The count only decides the icon and whether the ring opens. The ring tiles
-                // opened on a 0 are not counted by the helper here, and each gets the plain
-                // clicked image.
+                // The count only decides the icon and whether the ring opens. The ring tiles opened
+                // on a 0 are not counted by the helper here, and each gets the image for its own
+                // count.
                 int count = checkSurroundingTiles(11, 4);
 
                 if (count == 0)
@@ -887,35 +887,35 @@ namespace cyreLor
                     // skipped here, which keeps its icon and its single increment.
                     if (tileArray[10, 3].getIsClicked() == false)
                     {
-                        Row10_Column3.Content = FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 4].getIsClicked() == false)
                     {
-                        Row10_Column4.Content = FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 5].getIsClicked() == false)
                     {
-                        Row10_Column5.Content = FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 3].getIsClicked() == false)
                     {
-                        Row11_Column3.Content = FindResource("clickedTile");
+                        Row11_Column3.Content = NeighbourContent(11, 3);
                         tileArray[11, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 5].getIsClicked() == false)
                     {
-                        Row11_Column5.Content = FindResource("clickedTile");
+                        Row11_Column5.Content = NeighbourContent(11, 5);
                         tileArray[11, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -996,35 +996,35 @@ namespace cyreLor
                     // listing the tiles in any order gives the same flags and the same total.
                     if (tileArray[10, 6].getIsClicked() == false)
                     {
-                        Row10_Column6.Content = FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 4].getIsClicked() == false)
                     {
-                        Row10_Column4.Content = FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[10, 5].getIsClicked() == false)
                     {
-                        Row10_Column5.Content = FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 4].getIsClicked() == false)
                     {
-                        Row11_Column4.Content = FindResource("clickedTile");
+                        Row11_Column4.Content = NeighbourContent(11, 4);
                         tileArray[11, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
 
                     if (tileArray[11, 6].getIsClicked() == false)
                     {
-                        Row11_Column6.Content = FindResource("clickedTile");
+                        Row11_Column6.Content = NeighbourContent(11, 6);
                         tileArray[11, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }

@@ -33,8 +33,8 @@ namespace cyreLor
                 if (numBombs == 0)
                 {
                     // No adjacent mines means every neighbour is safe, so the neighbours are
-                    // uncovered straight away. Each one is only marked clicked, given the plain
-                    // uncovered image and counted. Its own listener is not run, so the reveal does
+                    // uncovered straight away. Each one is only marked clicked, given the image for
+                    // its own count and counted. Its own listener is not run, so the reveal does
                     // not spread past these neighbours.
                     Row11_Column6.Content = this.FindResource("clickedTile");
                     tileArray[11, 6].setIsClicked(true);
@@ -43,7 +43,7 @@ namespace cyreLor
                     // Check all surrounding tiles
                     if (!tileArray[10, 6].getIsClicked())
                     {
-                        Row10_Column6.Content = this.FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -53,25 +53,25 @@ namespace cyreLor
                     // total reach 126 before every safe tile is open.
                     if (!tileArray[10, 7].getIsClicked())
                     {
-                        Row10_Column7.Content = this.FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 5].getIsClicked())
                     {
-                        Row10_Column5.Content = this.FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 5].getIsClicked())
                     {
-                        Row11_Column5.Content = this.FindResource("clickedTile");
+                        Row11_Column5.Content = NeighbourContent(11, 5);
                         tileArray[11, 5].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 7].getIsClicked())
                     {
-                        Row11_Column7.Content = this.FindResource("clickedTile");
+                        Row11_Column7.Content = NeighbourContent(11, 7);
                         tileArray[11, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -174,31 +174,31 @@ namespace cyreLor
                     // Check all surrounding tiles
                     if (!tileArray[10, 6].getIsClicked())
                     {
-                        Row10_Column6.Content = this.FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 7].getIsClicked())
                     {
-                        Row10_Column7.Content = this.FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 8].getIsClicked())
                     {
-                        Row10_Column8.Content = this.FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 6].getIsClicked())
                     {
-                        Row11_Column6.Content = this.FindResource("clickedTile");
+                        Row11_Column6.Content = NeighbourContent(11, 6);
                         tileArray[11, 6].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 8].getIsClicked())
                     {
-                        Row11_Column8.Content = this.FindResource("clickedTile");
+                        Row11_Column8.Content = NeighbourContent(11, 8);
                         tileArray[11, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -288,31 +288,31 @@ namespace cyreLor
                     // Check all surrounding tiles
                     if (!tileArray[10, 9].getIsClicked())
                     {
-                        Row10_Column9.Content = this.FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 7].getIsClicked())
                     {
-                        Row10_Column7.Content = this.FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 8].getIsClicked())
                     {
-                        Row10_Column8.Content = this.FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 7].getIsClicked())
                     {
-                        Row11_Column7.Content = this.FindResource("clickedTile");
+                        Row11_Column7.Content = NeighbourContent(11, 7);
                         tileArray[11, 7].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 9].getIsClicked())
                     {
-                        Row11_Column9.Content = this.FindResource("clickedTile");
+                        Row11_Column9.Content = NeighbourContent(11, 9);
                         tileArray[11, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -402,31 +402,31 @@ namespace cyreLor
                     // Check all surrounding tiles
                     if (!tileArray[10, 9].getIsClicked())
                     {
-                        Row10_Column9.Content = this.FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 10].getIsClicked())
                     {
-                        Row10_Column10.Content = this.FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 8].getIsClicked())
                     {
-                        Row10_Column8.Content = this.FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 8].getIsClicked())
                     {
-                        Row11_Column8.Content = this.FindResource("clickedTile");
+                        Row11_Column8.Content = NeighbourContent(11, 8);
                         tileArray[11, 8].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 10].getIsClicked())
                     {
-                        Row11_Column10.Content = this.FindResource("clickedTile");
+                        Row11_Column10.Content = NeighbourContent(11, 10);
                         tileArray[11, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -513,33 +513,33 @@ namespace cyreLor
                     // Check all surrounding tiles
                     if (!tileArray[10, 9].getIsClicked())
                     {
-                        Row10_Column9.Content = this.FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 10].getIsClicked())
                     {
-                        Row10_Column10.Content = this.FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 11].getIsClicked())
                     {
-                        Row10_Column11.Content = this.FindResource("clickedTile");
+                        Row10_Column11.Content = NeighbourContent(10, 11);
                         tileArray[10, 11].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 9].getIsClicked())
                     {
-                        Row11_Column9.Content = this.FindResource("clickedTile");
+                        Row11_Column9.Content = NeighbourContent(11, 9);
                         tileArray[11, 9].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     // 11,11 is the corner tile. It is opened here like any other neighbour, with
-                    // the plain uncovered image, and counted once.
+                    // the image for its own count, and counted once.
                     if (!tileArray[11, 11].getIsClicked())
                     {
-                        Row11_Column11.Content = this.FindResource("clickedTile");
+                        Row11_Column11.Content = NeighbourContent(11, 11);
                         tileArray[11, 11].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
@@ -630,19 +630,19 @@ namespace cyreLor
                     // Check all surrounding tiles
                     if (!tileArray[10, 10].getIsClicked())
                     {
-                        Row10_Column10.Content = this.FindResource("clickedTile");
+                        Row10_Column10.Content = NeighbourContent(10, 10);
                         tileArray[10, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[10, 11].getIsClicked())
                     {
-                        Row10_Column11.Content = this.FindResource("clickedTile");
+                        Row10_Column11.Content = NeighbourContent(10, 11);
                         tileArray[10, 11].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }
                     if (!tileArray[11, 10].getIsClicked())
                     {
-                        Row11_Column10.Content = this.FindResource("clickedTile");
+                        Row11_Column10.Content = NeighbourContent(11, 10);
                         tileArray[11, 10].setIsClicked(true);
                         ++numSuccesfullClicks;
                     }

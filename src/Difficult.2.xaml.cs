@@ -35,21 +35,20 @@ namespace cyreLor
                 // touches no bombs does not open its own neighbours here.
                 if (!tileArray[0, 1].getIsClicked())
                 {
-                    // An opened neighbour gets the plain clickedTile image, whatever its own count
-                    // would be.
-                    Row0_Column1.Content = FindResource("clickedTile");
+                    // An opened neighbour gets the image for its own count.
+                    Row0_Column1.Content = NeighbourContent(0, 1);
                     tileArray[0, 1].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (!tileArray[1, 0].getIsClicked())
                 {
-                    Row1_Column0.Content = FindResource("clickedTile");
+                    Row1_Column0.Content = NeighbourContent(1, 0);
                     tileArray[1, 0].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (!tileArray[1, 1].getIsClicked())
                 {
-                    Row1_Column1.Content = FindResource("clickedTile");
+                    Row1_Column1.Content = NeighbourContent(1, 1);
                     tileArray[1, 1].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
@@ -111,31 +110,31 @@ namespace cyreLor
                 // shifted.
                 if (!tileArray[0, 0].getIsClicked())
                 {
-                    Row0_Column0.Content = FindResource("clickedTile");
+                    Row0_Column0.Content = NeighbourContent(0, 0);
                     tileArray[0, 0].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (!tileArray[0, 2].getIsClicked())
                 {
-                    Row0_Column2.Content = FindResource("clickedTile");
+                    Row0_Column2.Content = NeighbourContent(0, 2);
                     tileArray[0, 2].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (!tileArray[1, 0].getIsClicked())
                 {
-                    Row1_Column0.Content = FindResource("clickedTile");
+                    Row1_Column0.Content = NeighbourContent(1, 0);
                     tileArray[1, 0].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (!tileArray[1, 1].getIsClicked())
                 {
-                    Row1_Column1.Content = FindResource("clickedTile");
+                    Row1_Column1.Content = NeighbourContent(1, 1);
                     tileArray[1, 1].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (!tileArray[1, 2].getIsClicked())
                 {
-                    Row1_Column2.Content = FindResource("clickedTile");
+                    Row1_Column2.Content = NeighbourContent(1, 2);
                     tileArray[1, 2].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
@@ -232,31 +231,31 @@ namespace cyreLor
                     // Neighbours are columns 1 to 3 of rows 0 and 1, excluding (0,2) itself.
                     if (!tileArray[0, 1].getIsClicked())
                     {
-                        Row0_Column1.Content = FindResource("clickedTile");
+                        Row0_Column1.Content = NeighbourContent(0, 1);
                         tileArray[0, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[0, 3].getIsClicked())
                     {
-                        Row0_Column3.Content = FindResource("clickedTile");
+                        Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 1].getIsClicked())
                     {
-                        Row1_Column1.Content = FindResource("clickedTile");
+                        Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 2].getIsClicked())
                     {
-                        Row1_Column2.Content = FindResource("clickedTile");
+                        Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 3].getIsClicked())
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -347,31 +346,31 @@ namespace cyreLor
                     // Neighbours are columns 2 to 4 of rows 0 and 1.
                     if (!tileArray[0, 2].getIsClicked())
                     {
-                        Row0_Column2.Content = FindResource("clickedTile");
+                        Row0_Column2.Content = NeighbourContent(0, 2);
                         tileArray[0, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[0, 4].getIsClicked())
                     {
-                        Row0_Column4.Content = FindResource("clickedTile");
+                        Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 2].getIsClicked())
                     {
-                        Row1_Column2.Content = FindResource("clickedTile");
+                        Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 3].getIsClicked())
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 4].getIsClicked())
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -462,31 +461,31 @@ namespace cyreLor
                     // even if the player never clicked near them.
                     if (!tileArray[0, 3].getIsClicked())
                     {
-                        Row0_Column3.Content = FindResource("clickedTile");
+                        Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[0, 5].getIsClicked())
                     {
-                        Row0_Column5.Content = FindResource("clickedTile");
+                        Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 3].getIsClicked())
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 4].getIsClicked())
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 5].getIsClicked())
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -576,31 +575,31 @@ namespace cyreLor
                     // the tile clicked, so the five checks do not affect one another.
                     if (!tileArray[0, 4].getIsClicked())
                     {
-                        Row0_Column4.Content = FindResource("clickedTile");
+                        Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[0, 6].getIsClicked())
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 4].getIsClicked())
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 5].getIsClicked())
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 6].getIsClicked())
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -690,31 +689,31 @@ namespace cyreLor
                     // open.
                     if (!tileArray[0, 5].getIsClicked())
                     {
-                        Row0_Column5.Content = FindResource("clickedTile");
+                        Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[0, 7].getIsClicked())
                     {
-                        Row0_Column7.Content = FindResource("clickedTile");
+                        Row0_Column7.Content = NeighbourContent(0, 7);
                         tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 5].getIsClicked())
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 6].getIsClicked())
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 7].getIsClicked())
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -802,31 +801,31 @@ namespace cyreLor
                     // leaves it as it is.
                     if (!tileArray[0, 6].getIsClicked())
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[0, 8].getIsClicked())
                     {
-                        Row0_Column8.Content = FindResource("clickedTile");
+                        Row0_Column8.Content = NeighbourContent(0, 8);
                         tileArray[0, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 6].getIsClicked())
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 7].getIsClicked())
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 8].getIsClicked())
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -914,31 +913,31 @@ namespace cyreLor
                     // once over the whole game, because its flag is set here.
                     if (!tileArray[0, 7].getIsClicked())
                     {
-                        Row0_Column7.Content = FindResource("clickedTile");
+                        Row0_Column7.Content = NeighbourContent(0, 7);
                         tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[0, 9].getIsClicked())
                     {
-                        Row0_Column9.Content = FindResource("clickedTile");
+                        Row0_Column9.Content = NeighbourContent(0, 9);
                         tileArray[0, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 7].getIsClicked())
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 8].getIsClicked())
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 9].getIsClicked())
                     {
-                        Row1_Column9.Content = FindResource("clickedTile");
+                        Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1027,32 +1026,32 @@ namespace cyreLor
                     // Neighbours are columns 8 to 10 of rows 0 and 1.
                     if (!tileArray[0, 8].getIsClicked())
                     {
-                        Row0_Column8.Content = FindResource("clickedTile");
+                        Row0_Column8.Content = NeighbourContent(0, 8);
                         tileArray[0, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     // Column 10 is the highest column index used in this file.
                     if (!tileArray[0, 10].getIsClicked())
                     {
-                        Row0_Column10.Content = FindResource("clickedTile");
+                        Row0_Column10.Content = NeighbourContent(0, 10);
                         tileArray[0, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 8].getIsClicked())
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 9].getIsClicked())
                     {
-                        Row1_Column9.Content = FindResource("clickedTile");
+                        Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[1, 10].getIsClicked())
                     {
-                        Row1_Column10.Content = FindResource("clickedTile");
+                        Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

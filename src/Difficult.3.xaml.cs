@@ -51,7 +51,7 @@ namespace cyreLor
                     {
                         // These neighbours get no bomb check. Opening them relies on a count of 0
                         // meaning none of them holds a bomb.
-                        this.Row0_Column9.Content = this.FindResource("clickedTile");
+                        this.Row0_Column9.Content = NeighbourContent(0, 9);
                         tileArray[0, 9].setIsClicked(true);
                         // Each open adds exactly one. The getIsClicked guard above keeps a
                         // neighbour that is already open from being counted again.
@@ -61,7 +61,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 11].getIsClicked() == false)
                     {
-                        this.Row0_Column11.Content = this.FindResource("clickedTile");
+                        this.Row0_Column11.Content = NeighbourContent(0, 11);
                         tileArray[0, 11].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -69,7 +69,7 @@ namespace cyreLor
                     //checks tile next to it 
                     if (tileArray[1, 9].getIsClicked() == false)
                     {
-                        this.Row1_Column9.Content = this.FindResource("clickedTile");
+                        this.Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -77,7 +77,7 @@ namespace cyreLor
                     //checks tile next to it 
                     if (tileArray[1, 10].getIsClicked() == false)
                     {
-                        this.Row1_Column10.Content = this.FindResource("clickedTile");
+                        this.Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -85,7 +85,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 11].getIsClicked() == false)
                     {
-                        this.Row1_Column11.Content = this.FindResource("clickedTile");
+                        this.Row1_Column11.Content = NeighbourContent(1, 11);
                         tileArray[1, 11].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -204,7 +204,7 @@ namespace cyreLor
                         // A count of 0 is taken to mean no neighbour holds a bomb, so these tiles
                         // open without a bomb check. At most four tiles open in one click here:
                         // this one plus three.
-                        this.Row0_Column10.Content = this.FindResource("clickedTile");
+                        this.Row0_Column10.Content = NeighbourContent(0, 10);
                         tileArray[0, 10].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -212,7 +212,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 10].getIsClicked() == false)
                     {
-                        this.Row1_Column10.Content = this.FindResource("clickedTile");
+                        this.Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -220,7 +220,7 @@ namespace cyreLor
                     //checks tile next to it 
                     if (tileArray[1, 11].getIsClicked() == false)
                     {
-                        this.Row1_Column11.Content = this.FindResource("clickedTile");
+                        this.Row1_Column11.Content = NeighbourContent(1, 11);
                         tileArray[1, 11].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -314,9 +314,9 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 0].getIsClicked() == false)
                     {
-                        // Neighbours open with the plain clickedTile image and no bomb check. This
-                        // relies on a count of 0 meaning none of them holds a bomb.
-                        this.Row0_Column0.Content = this.FindResource("clickedTile");
+                        // Neighbours open with the image for their own count and no bomb check.
+                        // This relies on a count of 0 meaning none of them holds a bomb.
+                        this.Row0_Column0.Content = NeighbourContent(0, 0);
                         tileArray[0, 0].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -324,7 +324,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 1].getIsClicked() == false)
                     {
-                        this.Row0_Column1.Content = this.FindResource("clickedTile");
+                        this.Row0_Column1.Content = NeighbourContent(0, 1);
                         tileArray[0, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -332,7 +332,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 0].getIsClicked() == false)
                     {
-                        this.Row2_Column0.Content = this.FindResource("clickedTile");
+                        this.Row2_Column0.Content = NeighbourContent(2, 0);
                         tileArray[2, 0].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -340,7 +340,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
-                        this.Row2_Column1.Content = this.FindResource("clickedTile");
+                        this.Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -348,7 +348,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 1].getIsClicked() == false)
                     {
-                        this.Row1_Column1.Content = this.FindResource("clickedTile");
+                        this.Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -463,7 +463,7 @@ namespace cyreLor
                     {
                         // For example, with all eight neighbours closed, a 0 here raises the
                         // counter by 9 in one click.
-                        this.Row0_Column0.Content = this.FindResource("clickedTile");
+                        this.Row0_Column0.Content = NeighbourContent(0, 0);
                         tileArray[0, 0].setIsClicked(true);
                         // Each neighbour is counted once, because the guard above skips tiles
                         // already marked clicked.
@@ -473,7 +473,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 1].getIsClicked() == false)
                     {
-                        this.Row0_Column1.Content = this.FindResource("clickedTile");
+                        this.Row0_Column1.Content = NeighbourContent(0, 1);
                         tileArray[0, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -481,7 +481,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 2].getIsClicked() == false)
                     {
-                        this.Row0_Column2.Content = this.FindResource("clickedTile");
+                        this.Row0_Column2.Content = NeighbourContent(0, 2);
                         tileArray[0, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -489,7 +489,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 0].getIsClicked() == false)
                     {
-                        this.Row1_Column0.Content = this.FindResource("clickedTile");
+                        this.Row1_Column0.Content = NeighbourContent(1, 0);
                         tileArray[1, 0].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -497,7 +497,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 2].getIsClicked() == false)
                     {
-                        this.Row1_Column2.Content = this.FindResource("clickedTile");
+                        this.Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -505,7 +505,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 0].getIsClicked() == false)
                     {
-                        this.Row2_Column0.Content = this.FindResource("clickedTile");
+                        this.Row2_Column0.Content = NeighbourContent(2, 0);
                         tileArray[2, 0].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -513,7 +513,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
-                        this.Row2_Column1.Content = this.FindResource("clickedTile");
+                        this.Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -521,7 +521,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        this.Row2_Column2.Content = this.FindResource("clickedTile");
+                        this.Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -677,7 +677,7 @@ namespace cyreLor
                     {
                         // No bomb check is made on these neighbours. A count of 0 is relied on to
                         // mean none of them holds a bomb.
-                        this.Row0_Column1.Content = this.FindResource("clickedTile");
+                        this.Row0_Column1.Content = NeighbourContent(0, 1);
                         tileArray[0, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -685,7 +685,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 2].getIsClicked() == false)
                     {
-                        this.Row0_Column2.Content = this.FindResource("clickedTile");
+                        this.Row0_Column2.Content = NeighbourContent(0, 2);
                         tileArray[0, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -693,7 +693,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 3].getIsClicked() == false)
                     {
-                        this.Row0_Column3.Content = this.FindResource("clickedTile");
+                        this.Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -701,7 +701,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 1].getIsClicked() == false)
                     {
-                        this.Row1_Column1.Content = this.FindResource("clickedTile");
+                        this.Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -709,7 +709,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 3].getIsClicked() == false)
                     {
-                        this.Row1_Column3.Content = this.FindResource("clickedTile");
+                        this.Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -717,7 +717,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
-                        this.Row2_Column1.Content = this.FindResource("clickedTile");
+                        this.Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -725,7 +725,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        this.Row2_Column2.Content = this.FindResource("clickedTile");
+                        this.Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -733,7 +733,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        this.Row2_Column3.Content = this.FindResource("clickedTile");
+                        this.Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -885,7 +885,7 @@ namespace cyreLor
                     {
                         // These opens rely on a 0 count meaning no neighbour holds a bomb, since
                         // none of them is checked for one.
-                        this.Row0_Column2.Content = this.FindResource("clickedTile");
+                        this.Row0_Column2.Content = NeighbourContent(0, 2);
                         tileArray[0, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -893,7 +893,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 3].getIsClicked() == false)
                     {
-                        this.Row0_Column3.Content = this.FindResource("clickedTile");
+                        this.Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -901,7 +901,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 4].getIsClicked() == false)
                     {
-                        this.Row0_Column4.Content = this.FindResource("clickedTile");
+                        this.Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -909,7 +909,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 2].getIsClicked() == false)
                     {
-                        this.Row1_Column2.Content = this.FindResource("clickedTile");
+                        this.Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -917,7 +917,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 4].getIsClicked() == false)
                     {
-                        this.Row1_Column4.Content = this.FindResource("clickedTile");
+                        this.Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -925,7 +925,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        this.Row2_Column2.Content = this.FindResource("clickedTile");
+                        this.Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -933,7 +933,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        this.Row2_Column3.Content = this.FindResource("clickedTile");
+                        this.Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -941,7 +941,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        this.Row2_Column4.Content = this.FindResource("clickedTile");
+                        this.Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1093,7 +1093,7 @@ namespace cyreLor
                         // No bomb check is made on these neighbours, on the rule that a 0 count
                         // means none of them holds a bomb. Each one is guarded so it is counted
                         // once.
-                        this.Row0_Column3.Content = this.FindResource("clickedTile");
+                        this.Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1101,7 +1101,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 4].getIsClicked() == false)
                     {
-                        this.Row0_Column4.Content = this.FindResource("clickedTile");
+                        this.Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1109,7 +1109,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[0, 5].getIsClicked() == false)
                     {
-                        this.Row0_Column5.Content = this.FindResource("clickedTile");
+                        this.Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1117,7 +1117,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 3].getIsClicked() == false)
                     {
-                        this.Row1_Column3.Content = this.FindResource("clickedTile");
+                        this.Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1125,7 +1125,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[1, 5].getIsClicked() == false)
                     {
-                        this.Row1_Column5.Content = this.FindResource("clickedTile");
+                        this.Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1133,7 +1133,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        this.Row2_Column3.Content = this.FindResource("clickedTile");
+                        this.Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1141,7 +1141,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        this.Row2_Column4.Content = this.FindResource("clickedTile");
+                        this.Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }
@@ -1149,7 +1149,7 @@ namespace cyreLor
                     //checks tile next to it
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        this.Row2_Column5.Content = this.FindResource("clickedTile");
+                        this.Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
                     }

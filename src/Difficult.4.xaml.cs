@@ -47,9 +47,9 @@ namespace cyreLor
                     numSuccesfullClicks++;
 
 
-                    // Only the eight touching squares are opened; [0, 4] shows its own mine count
-                    // and the rest the plain clickedTile icon. Their own listeners are not run, so a touching square with no mines
-                    // around it does not open its neighbours in turn. Each one is skipped if
+                    // Only the eight touching squares are opened, each with the icon for its own
+                    // mine count. Their own listeners are not run, so a touching square with no
+                    // mines around it does not open its neighbours in turn. Each one is skipped if
                     // already opened, so a square is counted once however many zero squares border
                     // it.
                     if (tileArray[0, 4].getIsClicked() == false)
@@ -61,42 +61,42 @@ namespace cyreLor
 
                     if (tileArray[0, 5].getIsClicked() == false)
                     {
-                        Row0_Column5.Content = FindResource("clickedTile");
+                        Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 6].getIsClicked() == false)
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 4].getIsClicked() == false)
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 6].getIsClicked() == false)
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -105,7 +105,7 @@ namespace cyreLor
 
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -250,49 +250,49 @@ namespace cyreLor
                     // keeps it from being counted again.
                     if (tileArray[0, 5].getIsClicked() == false)
                     {
-                        Row0_Column5.Content = FindResource("clickedTile");
+                        Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 6].getIsClicked() == false)
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 7].getIsClicked() == false)
                     {
-                        Row0_Column7.Content = FindResource("clickedTile");
+                        Row0_Column7.Content = NeighbourContent(0, 7);
                         tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 5].getIsClicked() == false)
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 7].getIsClicked() == false)
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -301,7 +301,7 @@ namespace cyreLor
 
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -434,28 +434,28 @@ namespace cyreLor
 
                     if (tileArray[0, 6].getIsClicked() == false)
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 7].getIsClicked() == false)
                     {
-                        Row0_Column7.Content = FindResource("clickedTile");
+                        Row0_Column7.Content = NeighbourContent(0, 7);
                         tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 8].getIsClicked() == false)
                     {
-                        Row0_Column8.Content = FindResource("clickedTile");
+                        Row0_Column8.Content = NeighbourContent(0, 8);
                         tileArray[0, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 6].getIsClicked() == false)
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -473,21 +473,21 @@ namespace cyreLor
 
                     if (tileArray[1, 8].getIsClicked() == false)
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -496,7 +496,7 @@ namespace cyreLor
 
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -628,28 +628,28 @@ namespace cyreLor
 
                     if (tileArray[0, 7].getIsClicked() == false)
                     {
-                        Row0_Column7.Content = FindResource("clickedTile");
+                        Row0_Column7.Content = NeighbourContent(0, 7);
                         tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 8].getIsClicked() == false)
                     {
-                        Row0_Column8.Content = FindResource("clickedTile");
+                        Row0_Column8.Content = NeighbourContent(0, 8);
                         tileArray[0, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 9].getIsClicked() == false)
                     {
-                        Row0_Column9.Content = FindResource("clickedTile");
+                        Row0_Column9.Content = NeighbourContent(0, 9);
                         tileArray[0, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 7].getIsClicked() == false)
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -666,21 +666,21 @@ namespace cyreLor
 
                     if (tileArray[1, 9].getIsClicked() == false)
                     {
-                        Row1_Column9.Content = FindResource("clickedTile");
+                        Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -689,7 +689,7 @@ namespace cyreLor
 
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -822,28 +822,28 @@ namespace cyreLor
 
                     if (tileArray[0, 8].getIsClicked() == false)
                     {
-                        Row0_Column8.Content = FindResource("clickedTile");
+                        Row0_Column8.Content = NeighbourContent(0, 8);
                         tileArray[0, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 9].getIsClicked() == false)
                     {
-                        Row0_Column9.Content = FindResource("clickedTile");
+                        Row0_Column9.Content = NeighbourContent(0, 9);
                         tileArray[0, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 10].getIsClicked() == false)
                     {
-                        Row0_Column10.Content = FindResource("clickedTile");
+                        Row0_Column10.Content = NeighbourContent(0, 10);
                         tileArray[0, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 8].getIsClicked() == false)
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -859,28 +859,28 @@ namespace cyreLor
 
                     if (tileArray[1, 10].getIsClicked() == false)
                     {
-                        Row1_Column10.Content = FindResource("clickedTile");
+                        Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1014,28 +1014,28 @@ namespace cyreLor
 
                     if (tileArray[0, 9].getIsClicked() == false)
                     {
-                        Row0_Column9.Content = FindResource("clickedTile");
+                        Row0_Column9.Content = NeighbourContent(0, 9);
                         tileArray[0, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 10].getIsClicked() == false)
                     {
-                        Row0_Column10.Content = FindResource("clickedTile");
+                        Row0_Column10.Content = NeighbourContent(0, 10);
                         tileArray[0, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[0, 11].getIsClicked() == false)
                     {
-                        Row0_Column11.Content = FindResource("clickedTile");
+                        Row0_Column11.Content = NeighbourContent(0, 11);
                         tileArray[0, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[1, 9].getIsClicked() == false)
                     {
-                        Row1_Column9.Content = FindResource("clickedTile");
+                        Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1052,28 +1052,28 @@ namespace cyreLor
 
                     if (tileArray[1, 11].getIsClicked() == false)
                     {
-                        Row1_Column11.Content = FindResource("clickedTile");
+                        Row1_Column11.Content = NeighbourContent(1, 11);
                         tileArray[1, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (tileArray[2, 11].getIsClicked() == false)
                     {
-                        Row2_Column11.Content = FindResource("clickedTile");
+                        Row2_Column11.Content = NeighbourContent(2, 11);
                         tileArray[2, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

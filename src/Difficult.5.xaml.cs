@@ -48,23 +48,24 @@ namespace cyreLor
                     // opened later.
                     if (!tileArray[0, 10].getIsClicked())
                     {
-                        // Opened neighbours get the plain opened image and their own counts are
-                        // not checked, so the opening stops one square out from the click.
-                        Row0_Column10.Content = FindResource("clickedTile");
+                        // Opened neighbours get the image for their own count, but their own
+                        // neighbours are not opened, so the opening stops one square out from the
+                        // click.
+                        Row0_Column10.Content = NeighbourContent(0, 10);
                         tileArray[0, 10].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[0, 11].getIsClicked())
                     {
-                        Row0_Column11.Content = FindResource("clickedTile");
+                        Row0_Column11.Content = NeighbourContent(0, 11);
                         tileArray[0, 11].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 10].getIsClicked())
                     {
-                        Row1_Column10.Content = FindResource("clickedTile");
+                        Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -78,14 +79,14 @@ namespace cyreLor
 
                     if (!tileArray[2, 10].getIsClicked())
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 11].getIsClicked())
                     {
-                        Row2_Column11.Content = FindResource("clickedTile");
+                        Row2_Column11.Content = NeighbourContent(2, 11);
                         tileArray[2, 11].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -186,14 +187,14 @@ namespace cyreLor
                     // again.
                     if (!tileArray[1, 0].getIsClicked())
                     {
-                        Row1_Column0.Content = FindResource("clickedTile");
+                        Row1_Column0.Content = NeighbourContent(1, 0);
                         tileArray[1, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 1].getIsClicked())
                     {
-                        Row1_Column1.Content = FindResource("clickedTile");
+                        Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -207,21 +208,21 @@ namespace cyreLor
 
                     if (!tileArray[2, 1].getIsClicked())
                     {
-                        Row2_Column1.Content = FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 0].getIsClicked())
                     {
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 1].getIsClicked())
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -316,56 +317,56 @@ namespace cyreLor
                     // two zero squares next to each other are opened.
                     if (!tileArray[1, 0].getIsClicked())
                     {
-                        Row1_Column0.Content = FindResource("clickedTile");
+                        Row1_Column0.Content = NeighbourContent(1, 0);
                         tileArray[1, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 1].getIsClicked())
                     {
-                        Row1_Column1.Content = FindResource("clickedTile");
+                        Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 2].getIsClicked())
                     {
-                        Row1_Column2.Content = FindResource("clickedTile");
+                        Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 0].getIsClicked())
                     {
-                        Row2_Column0.Content = FindResource("clickedTile");
+                        Row2_Column0.Content = NeighbourContent(2, 0);
                         tileArray[2, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 2].getIsClicked())
                     {
-                        Row2_Column2.Content = FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 0].getIsClicked())
                     {
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 1].getIsClicked())
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 2].getIsClicked())
                     {
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -491,56 +492,56 @@ namespace cyreLor
                     // Already open neighbours are skipped so they are not counted again.
                     if (!tileArray[1, 1].getIsClicked())
                     {
-                        Row1_Column1.Content = FindResource("clickedTile");
+                        Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 2].getIsClicked())
                     {
-                        Row1_Column2.Content = FindResource("clickedTile");
+                        Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 3].getIsClicked())
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 1].getIsClicked())
                     {
-                        Row2_Column1.Content = FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 3].getIsClicked())
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 1].getIsClicked())
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 2].getIsClicked())
                     {
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -665,56 +666,56 @@ namespace cyreLor
                     // once through this path.
                     if (!tileArray[1, 2].getIsClicked())
                     {
-                        Row1_Column2.Content = FindResource("clickedTile");
+                        Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 3].getIsClicked())
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 4].getIsClicked())
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 2].getIsClicked())
                     {
-                        Row2_Column2.Content = FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 4].getIsClicked())
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 2].getIsClicked())
                     {
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -838,56 +839,56 @@ namespace cyreLor
                     // Already open neighbours are skipped so they add nothing to the count.
                     if (!tileArray[1, 3].getIsClicked())
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 4].getIsClicked())
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 5].getIsClicked())
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 3].getIsClicked())
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 5].getIsClicked())
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -1010,56 +1011,56 @@ namespace cyreLor
                     // Already open neighbours are skipped so they add nothing to the count.
                     if (!tileArray[1, 4].getIsClicked())
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 5].getIsClicked())
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[1, 6].getIsClicked())
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 4].getIsClicked())
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[2, 6].getIsClicked())
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
 
                     if (!tileArray[3, 6].getIsClicked())
                     {
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }

@@ -49,43 +49,43 @@ namespace cyreLor
                     }
                     if (tileArray[1, 6].getIsClicked() == false)
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 7].getIsClicked() == false)
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 5].getIsClicked() == false)
                     {
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 6].getIsClicked() == false)
                     {
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 7].getIsClicked() == false)
                     {
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -223,49 +223,49 @@ namespace cyreLor
                     // being counted once per listener.
                     if (tileArray[1, 6].getIsClicked() == false)
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 7].getIsClicked() == false)
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 8].getIsClicked() == false)
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 6].getIsClicked() == false)
                     {
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 7].getIsClicked() == false)
                     {
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 8].getIsClicked() == false)
                     {
-                        Row3_Column8.Content = FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -393,49 +393,49 @@ namespace cyreLor
                     // them.
                     if (tileArray[1, 7].getIsClicked() == false)
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 8].getIsClicked() == false)
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 9].getIsClicked() == false)
                     {
-                        Row1_Column9.Content = FindResource("clickedTile");
+                        Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 7].getIsClicked() == false)
                     {
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 8].getIsClicked() == false)
                     {
-                        Row3_Column8.Content = FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -560,49 +560,49 @@ namespace cyreLor
                     // Row2_Column11 zero cases, so the guard matters for them as well.
                     if (tileArray[1, 8].getIsClicked() == false)
                     {
-                        Row1_Column8.Content = FindResource("clickedTile");
+                        Row1_Column8.Content = NeighbourContent(1, 8);
                         tileArray[1, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 9].getIsClicked() == false)
                     {
-                        Row1_Column9.Content = FindResource("clickedTile");
+                        Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 10].getIsClicked() == false)
                     {
-                        Row1_Column10.Content = FindResource("clickedTile");
+                        Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }                    
                     if (tileArray[3, 8].getIsClicked() == false)
                     {
-                        Row3_Column8.Content = FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -722,53 +722,53 @@ namespace cyreLor
                     tileArray[2, 10].setIsClicked(true);
                     numSuccesfullClicks++;
 
-                    // Opened tiles get only the plain clicked icon, and their own isClicked flag
+                    // Opened tiles get the icon for their own count, and their own isClicked flag
                     // is set, so they count toward the 126 exactly once.
                     if (tileArray[1, 9].getIsClicked() == false)
                     {
-                        Row1_Column9.Content = FindResource("clickedTile");
+                        Row1_Column9.Content = NeighbourContent(1, 9);
                         tileArray[1, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 10].getIsClicked() == false)
                     {
-                        Row1_Column10.Content = FindResource("clickedTile");
+                        Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 11].getIsClicked() == false)
                     {
-                        Row1_Column11.Content = FindResource("clickedTile");
+                        Row1_Column11.Content = NeighbourContent(1, 11);
                         tileArray[1, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 11].getIsClicked() == false)
                     {
-                        Row2_Column11.Content = FindResource("clickedTile");
+                        Row2_Column11.Content = NeighbourContent(2, 11);
                         tileArray[2, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 11].getIsClicked() == false)
                     {
-                        Row3_Column11.Content = FindResource("clickedTile");
+                        Row3_Column11.Content = NeighbourContent(3, 11);
                         tileArray[3, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -893,19 +893,19 @@ namespace cyreLor
                     // neighbourhood of an edge tile in row 2.
                     if (tileArray[1, 10].getIsClicked() == false)
                     {
-                        Row1_Column10.Content = FindResource("clickedTile");
+                        Row1_Column10.Content = NeighbourContent(1, 10);
                         tileArray[1, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 11].getIsClicked() == false)
                     {
-                        Row1_Column11.Content = FindResource("clickedTile");
+                        Row1_Column11.Content = NeighbourContent(1, 11);
                         tileArray[1, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }                
@@ -913,13 +913,13 @@ namespace cyreLor
                     // down.
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 11].getIsClicked() == false)
                     {
-                        Row3_Column11.Content = FindResource("clickedTile");
+                        Row3_Column11.Content = NeighbourContent(3, 11);
                         tileArray[3, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1014,31 +1014,31 @@ namespace cyreLor
                     // rows above and below, and the column to the right.
                     if (tileArray[2, 0].getIsClicked() == false)
                     {
-                        Row2_Column0.Content = FindResource("clickedTile");
+                        Row2_Column0.Content = NeighbourContent(2, 0);
                         tileArray[2, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
-                        Row2_Column1.Content = FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }                    
                     if (tileArray[3, 1].getIsClicked() == false)
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 0].getIsClicked() == false)
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

@@ -166,9 +166,8 @@ namespace cyreLor
                     // resources exactly. FindResource throws when no resource has that key.
                     Row3_Column1.Content = this.FindResource("number 2 icon");
 
-                    // A numbered tile is marked clicked so that a neighbouring blank tile's
-                    // opening leaves it alone. Without the flag, the opening would replace the
-                    // number with clickedTile and count the tile again.
+                    // A numbered tile is marked clicked so that a neighbouring blank tile's opening
+                    // leaves it alone. Without the flag, the opening would count the tile again.
                     tileArray[3, 1].setIsClicked(true);
 
                     numSuccesfullClicks++;

@@ -42,49 +42,49 @@ namespace cyreLor
                     // adding to numSuccesfullClicks a second time.
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 6].getIsClicked() == false)
                     {
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 8].getIsClicked() == false)
                     {
-                        Row3_Column8.Content = FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 6].getIsClicked() == false)
                     {
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 7].getIsClicked() == false)
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 8].getIsClicked() == false)
                     {
-                        Row4_Column8.Content = FindResource("clickedTile");
+                        Row4_Column8.Content = NeighbourContent(4, 8);
                         tileArray[4, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -216,8 +216,8 @@ namespace cyreLor
                 // neighbour holds a bomb.
                 if (numOfBombs == 0)
                 { //If the value returned is a 0, then flood the empty spaces with a light gray color.
-                    // The clicked tile gets the same plain icon that its opened neighbours get
-                    // below.
+                    // The clicked tile gets the plain icon, since no bomb is next to it. Its opened
+                    // neighbours below get the icon for their own count.
                     Row3_Column8.Content = FindResource("clickedTile");
                     tileArray[3, 8].setIsClicked(true); //Also, if the tile is clicked & succesful, set it's isClicked property to true so that you don't recount the Tile.
                     numSuccesfullClicks++;
@@ -227,49 +227,49 @@ namespace cyreLor
                     // overlapping floods from counting a shared tile twice.
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 7].getIsClicked() == false)
                     {
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 7].getIsClicked() == false)
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 8].getIsClicked() == false)
                     {
-                        Row4_Column8.Content = FindResource("clickedTile");
+                        Row4_Column8.Content = NeighbourContent(4, 8);
                         tileArray[4, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 9].getIsClicked() == false)
                     {
-                        Row4_Column9.Content = FindResource("clickedTile");
+                        Row4_Column9.Content = NeighbourContent(4, 9);
                         tileArray[4, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -403,49 +403,49 @@ namespace cyreLor
                     // is still closed.
                     if (tileArray[2, 8].getIsClicked() == false)
                     {
-                        Row2_Column8.Content = FindResource("clickedTile");
+                        Row2_Column8.Content = NeighbourContent(2, 8);
                         tileArray[2, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 8].getIsClicked() == false)
                     {
-                        Row3_Column8.Content = FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 8].getIsClicked() == false)
                     {
-                        Row4_Column8.Content = FindResource("clickedTile");
+                        Row4_Column8.Content = NeighbourContent(4, 8);
                         tileArray[4, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 9].getIsClicked() == false)
                     {
-                        Row4_Column9.Content = FindResource("clickedTile");
+                        Row4_Column9.Content = NeighbourContent(4, 9);
                         tileArray[4, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 10].getIsClicked() == false)
                     {
-                        Row4_Column10.Content = FindResource("clickedTile");
+                        Row4_Column10.Content = NeighbourContent(4, 10);
                         tileArray[4, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -576,49 +576,49 @@ namespace cyreLor
                     // the edge, so no column beyond it is listed.
                     if (tileArray[2, 9].getIsClicked() == false)
                     {
-                        Row2_Column9.Content = FindResource("clickedTile");
+                        Row2_Column9.Content = NeighbourContent(2, 9);
                         tileArray[2, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 11].getIsClicked() == false)
                     {
-                        Row2_Column11.Content = FindResource("clickedTile");
+                        Row2_Column11.Content = NeighbourContent(2, 11);
                         tileArray[2, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 11].getIsClicked() == false)
                     {
-                        Row3_Column11.Content = FindResource("clickedTile");
+                        Row3_Column11.Content = NeighbourContent(3, 11);
                         tileArray[3, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 9].getIsClicked() == false)
                     {
-                        Row4_Column9.Content = FindResource("clickedTile");
+                        Row4_Column9.Content = NeighbourContent(4, 9);
                         tileArray[4, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 10].getIsClicked() == false)
                     {
-                        Row4_Column10.Content = FindResource("clickedTile");
+                        Row4_Column10.Content = NeighbourContent(4, 10);
                         tileArray[4, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 11].getIsClicked() == false)
                     {
-                        Row4_Column11.Content = FindResource("clickedTile");
+                        Row4_Column11.Content = NeighbourContent(4, 11);
                         tileArray[4, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -748,31 +748,31 @@ namespace cyreLor
                     // plus at most five neighbours.
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
-                        Row2_Column10.Content = FindResource("clickedTile");
+                        Row2_Column10.Content = NeighbourContent(2, 10);
                         tileArray[2, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 11].getIsClicked() == false)
                     {
-                        Row2_Column11.Content = FindResource("clickedTile");
+                        Row2_Column11.Content = NeighbourContent(2, 11);
                         tileArray[2, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 10].getIsClicked() == false)
                     {
-                        Row4_Column10.Content = FindResource("clickedTile");
+                        Row4_Column10.Content = NeighbourContent(4, 10);
                         tileArray[4, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 11].getIsClicked() == false)
                     {
-                        Row4_Column11.Content = FindResource("clickedTile");
+                        Row4_Column11.Content = NeighbourContent(4, 11);
                         tileArray[4, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -876,31 +876,31 @@ namespace cyreLor
                     // Rows 3 and 5 are both included, so the tile is not in a corner.
                     if (tileArray[3, 0].getIsClicked() == false)
                     {
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 1].getIsClicked() == false)
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 0].getIsClicked() == false)
                     {
-                        Row5_Column0.Content = FindResource("clickedTile");
+                        Row5_Column0.Content = NeighbourContent(5, 0);
                         tileArray[5, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 1].getIsClicked() == false)
                     {
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1002,19 +1002,19 @@ namespace cyreLor
                     // both floods run.
                     if (tileArray[3, 0].getIsClicked() == false)
                     {
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 1].getIsClicked() == false)
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 2].getIsClicked() == false)
                     {
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1022,31 +1022,31 @@ namespace cyreLor
                     // skips tiles that this one already counted.
                     if (tileArray[4, 0].getIsClicked() == false)
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 0].getIsClicked() == false)
                     {
-                        Row5_Column0.Content = FindResource("clickedTile");
+                        Row5_Column0.Content = NeighbourContent(5, 0);
                         tileArray[5, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 1].getIsClicked() == false)
                     {
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 2].getIsClicked() == false)
                     {
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

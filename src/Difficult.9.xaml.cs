@@ -46,56 +46,56 @@ namespace cyreLor
                     // only thing checked before these eight tiles are opened.
                     if (!tileArray[3, 1].getIsClicked())
                     {
-                        Row3_Column1.Content = this.FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 2].getIsClicked())
                     {
-                        Row3_Column2.Content = this.FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = this.FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[4, 1].getIsClicked())
                     {
-                        Row4_Column1.Content = this.FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = this.FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 1].getIsClicked())
                     {
-                        Row5_Column1.Content = this.FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 2].getIsClicked())
                     {
-                        Row5_Column2.Content = this.FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 3].getIsClicked())
                     {
-                        Row5_Column3.Content = this.FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -229,21 +229,21 @@ namespace cyreLor
                     // This keeps the 126 total from counting the same tile twice.
                     if (!tileArray[3, 2].getIsClicked())
                     {
-                        Row3_Column2.Content = this.FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = this.FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = this.FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -252,35 +252,35 @@ namespace cyreLor
                     // tile was revealed earlier, this guard skips it so it is not counted twice.
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = this.FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = this.FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 2].getIsClicked())
                     {
-                        Row5_Column2.Content = this.FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 3].getIsClicked())
                     {
-                        Row5_Column3.Content = this.FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = this.FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -408,21 +408,21 @@ namespace cyreLor
                     // count twice through this path.
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = this.FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = this.FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        Row3_Column5.Content = this.FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -431,35 +431,35 @@ namespace cyreLor
                     // flag decides whether it is counted here.
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = this.FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = this.FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 3].getIsClicked())
                     {
-                        Row5_Column3.Content = this.FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = this.FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = this.FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -584,21 +584,21 @@ namespace cyreLor
                     // again.
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = this.FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        Row3_Column5.Content = this.FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 6].getIsClicked())
                     {
-                        Row3_Column6.Content = this.FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -607,35 +607,35 @@ namespace cyreLor
                     // there is what stops a double count here.
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = this.FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = this.FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = this.FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = this.FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = this.FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -760,21 +760,21 @@ namespace cyreLor
                     // the 126 total at one.
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        Row3_Column5.Content = this.FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 6].getIsClicked())
                     {
-                        Row3_Column6.Content = this.FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 7].getIsClicked())
                     {
-                        Row3_Column7.Content = this.FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -783,35 +783,35 @@ namespace cyreLor
                     // is shared. An earlier reveal there means nothing is added here.
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = this.FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[4, 7].getIsClicked())
                     {
-                        Row4_Column7.Content = this.FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = this.FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = this.FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = this.FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -936,21 +936,21 @@ namespace cyreLor
                     // This avoids double counts with the listeners of adjacent tiles.
                     if (!tileArray[3, 6].getIsClicked())
                     {
-                        Row3_Column6.Content = this.FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 7].getIsClicked())
                     {
-                        Row3_Column7.Content = this.FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[3, 8].getIsClicked())
                     {
-                        Row3_Column8.Content = this.FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -959,35 +959,35 @@ namespace cyreLor
                     // first, this guard skips it.
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = this.FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[4, 8].getIsClicked())
                     {
-                        Row4_Column8.Content = this.FindResource("clickedTile");
+                        Row4_Column8.Content = NeighbourContent(4, 8);
                         tileArray[4, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = this.FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = this.FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (!tileArray[5, 8].getIsClicked())
                     {
-                        Row5_Column8.Content = this.FindResource("clickedTile");
+                        Row5_Column8.Content = NeighbourContent(5, 8);
                         tileArray[5, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

@@ -66,46 +66,45 @@ namespace cyreLor
                         // Each button name has to match the array index it updates. Row8_Column2
                         // pairs with tileArray[8, 2]; a mismatch would show one tile as open and
                         // mark another.
-                        Row8_Column2.Content = this.FindResource("clickedTile");
+                        Row8_Column2.Content = NeighbourContent(8, 2);
                         tileArray[8, 2].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 3].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column3.Content = this.FindResource("clickedTile");
+                        Row8_Column3.Content = NeighbourContent(8, 3);
                         tileArray[8, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
-                    // Neighbours get the plain clickedTile image, not their own tally. They are
-                    // not checked for zero neighbours of their own, so the opening stops one ring
-                    // out.
+                    // Neighbours get the image for their own tally. They are not checked for zero
+                    // neighbours of their own, so the opening stops one ring out.
                     if (tileArray[9, 1].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column1.Content = this.FindResource("clickedTile");
+                        Row9_Column1.Content = NeighbourContent(9, 1);
                         tileArray[9, 1].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 3].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column3.Content = this.FindResource("clickedTile");
+                        Row9_Column3.Content = NeighbourContent(9, 3);
                         tileArray[9, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 1].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column1.Content = this.FindResource("clickedTile");
+                        Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 2].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column2.Content = this.FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 3].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column3.Content = this.FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
@@ -253,7 +252,7 @@ namespace cyreLor
                     // Check the surrounding 3x3 square of tiles
                     if (tileArray[8, 2].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column2.Content = this.FindResource("clickedTile");
+                        Row8_Column2.Content = NeighbourContent(8, 2);
                         // tileArray[8, 2] is also a neighbour in the column 2 and column 3
                         // handlers. This guard keeps it from being counted by both.
                         tileArray[8, 2].setIsClicked(true); // Updating the clicked tile field of the array element.
@@ -261,45 +260,45 @@ namespace cyreLor
                     }
                     if (tileArray[8, 3].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column3.Content = this.FindResource("clickedTile");
+                        Row8_Column3.Content = NeighbourContent(8, 3);
                         tileArray[8, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 4].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column4.Content = this.FindResource("clickedTile");
+                        Row8_Column4.Content = NeighbourContent(8, 4);
                         tileArray[8, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 2].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
                         // tileArray[9, 2] is another handler's own tile. Opening it here gives it
-                        // the plain image, not its own tally.
-                        Row9_Column2.Content = this.FindResource("clickedTile");
+                        // the image for its own tally.
+                        Row9_Column2.Content = NeighbourContent(9, 2);
                         tileArray[9, 2].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 4].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column4.Content = this.FindResource("clickedTile");
+                        Row9_Column4.Content = NeighbourContent(9, 4);
                         tileArray[9, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 2].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column2.Content = this.FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 3].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column3.Content = this.FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 4].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column4.Content = this.FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
@@ -439,19 +438,19 @@ namespace cyreLor
                     if (tileArray[8, 3].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
                         // Opened with no bomb check, on the strength of the zero tally for (9, 4).
-                        Row8_Column3.Content = this.FindResource("clickedTile");
+                        Row8_Column3.Content = NeighbourContent(8, 3);
                         tileArray[8, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 4].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column4.Content = this.FindResource("clickedTile");
+                        Row8_Column4.Content = NeighbourContent(8, 4);
                         tileArray[8, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 5].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column5.Content = this.FindResource("clickedTile");
+                        Row8_Column5.Content = NeighbourContent(8, 5);
                         tileArray[8, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
@@ -459,31 +458,31 @@ namespace cyreLor
                     {
                         // tileArray[9, 3] is also opened by the column 2 and column 4 handlers.
                         // Whichever runs first counts it, and the guard makes the other skip it.
-                        Row9_Column3.Content = this.FindResource("clickedTile");
+                        Row9_Column3.Content = NeighbourContent(9, 3);
                         tileArray[9, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 5].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column5.Content = this.FindResource("clickedTile");
+                        Row9_Column5.Content = NeighbourContent(9, 5);
                         tileArray[9, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 3].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column3.Content = this.FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 4].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column4.Content = this.FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 5].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column5.Content = this.FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
@@ -625,49 +624,49 @@ namespace cyreLor
                     {
                         // Each guarded open marks the tile and adds 1 as a pair. Splitting them
                         // would let the count and the flags drift apart.
-                        Row8_Column4.Content = this.FindResource("clickedTile");
+                        Row8_Column4.Content = NeighbourContent(8, 4);
                         tileArray[8, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 5].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column5.Content = this.FindResource("clickedTile");
+                        Row8_Column5.Content = NeighbourContent(8, 5);
                         tileArray[8, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column6.Content = this.FindResource("clickedTile");
+                        Row8_Column6.Content = NeighbourContent(8, 6);
                         tileArray[8, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 4].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column4.Content = this.FindResource("clickedTile");
+                        Row9_Column4.Content = NeighbourContent(9, 4);
                         tileArray[9, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column6.Content = this.FindResource("clickedTile");
+                        Row9_Column6.Content = NeighbourContent(9, 6);
                         tileArray[9, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 4].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column4.Content = this.FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 5].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column5.Content = this.FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column6.Content = this.FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
@@ -810,49 +809,49 @@ namespace cyreLor
                     {
                         // tileArray[8, 5] also sits in the ring of the column 4, 5 and 6 handlers.
                         // The clicked flag decides which one counts it.
-                        Row8_Column5.Content = this.FindResource("clickedTile");
+                        Row8_Column5.Content = NeighbourContent(8, 5);
                         tileArray[8, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column6.Content = this.FindResource("clickedTile");
+                        Row8_Column6.Content = NeighbourContent(8, 6);
                         tileArray[8, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 7].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column7.Content = this.FindResource("clickedTile");
+                        Row8_Column7.Content = NeighbourContent(8, 7);
                         tileArray[8, 7].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 5].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column5.Content = this.FindResource("clickedTile");
+                        Row9_Column5.Content = NeighbourContent(9, 5);
                         tileArray[9, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 7].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column7.Content = this.FindResource("clickedTile");
+                        Row9_Column7.Content = NeighbourContent(9, 7);
                         tileArray[9, 7].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 5].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column5.Content = this.FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column6.Content = this.FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 7].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column7.Content = this.FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
@@ -993,13 +992,13 @@ namespace cyreLor
                     // Check the surrounding 3x3 square of tiles
                     if (tileArray[8, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column6.Content = this.FindResource("clickedTile");
+                        Row8_Column6.Content = NeighbourContent(8, 6);
                         tileArray[8, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[8, 7].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row8_Column7.Content = this.FindResource("clickedTile");
+                        Row8_Column7.Content = NeighbourContent(8, 7);
                         tileArray[8, 7].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
@@ -1007,39 +1006,39 @@ namespace cyreLor
                     {
                         // Column 8 is reached only from this handler in this file. The button
                         // Row8_Column8 must pair with tileArray[8, 8].
-                        Row8_Column8.Content = this.FindResource("clickedTile");
+                        Row8_Column8.Content = NeighbourContent(8, 8);
                         tileArray[8, 8].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row9_Column6.Content = this.FindResource("clickedTile");
+                        Row9_Column6.Content = NeighbourContent(9, 6);
                         tileArray[9, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[9, 8].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        // tileArray[9, 8] gets the plain image here, not its own tally, because
-                        // the opening does not go past one ring.
-                        Row9_Column8.Content = this.FindResource("clickedTile");
+                        // tileArray[9, 8] gets the image for its own tally here; the opening does
+                        // not go past one ring.
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 6].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column6.Content = this.FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 7].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column7.Content = this.FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
                     if (tileArray[10, 8].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        Row10_Column8.Content = this.FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }

@@ -49,52 +49,52 @@ namespace cyreLor
                     // second time.
                     if (tileArray[3, 7].getIsClicked() == false)
                     {
-                        // Neighbours opened by the ring get the plain opened tile, and their own
-                        // handlers are not run. The opening therefore reaches one ring deep and no
-                        // further.
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        // Neighbours opened by the ring get the image for their own count, and
+                        // their own handlers are not run. The opening therefore reaches one ring
+                        // deep and no further.
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 8].getIsClicked() == false)
                     {
-                        Row3_Column8.Content = FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 7].getIsClicked() == false)
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 9].getIsClicked() == false)
                     {
-                        Row4_Column9.Content = FindResource("clickedTile");
+                        Row4_Column9.Content = NeighbourContent(4, 9);
                         tileArray[4, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 7].getIsClicked() == false)
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 8].getIsClicked() == false)
                     {
-                        Row5_Column8.Content = FindResource("clickedTile");
+                        Row5_Column8.Content = NeighbourContent(5, 8);
                         tileArray[5, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 9].getIsClicked() == false)
                     {
-                        Row5_Column9.Content = FindResource("clickedTile");
+                        Row5_Column9.Content = NeighbourContent(5, 9);
                         tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -114,7 +114,7 @@ namespace cyreLor
                     // FindResource throws when a key is not found.
                     Row4_Column8.Content = FindResource("number 1 icon");
                     // Marking a numbered cell clicked also keeps a neighbouring zero cell's ring
-                    // from replacing its number with the blank tile.
+                    // from counting it again.
                     tileArray[4, 8].setIsClicked(true);
                     numSuccesfullClicks++;
                     if (numSuccesfullClicks == 126)
@@ -225,19 +225,19 @@ namespace cyreLor
                     // as zero.
                     if (tileArray[3, 8].getIsClicked() == false)
                     {
-                        Row3_Column8.Content = FindResource("clickedTile");
+                        Row3_Column8.Content = NeighbourContent(3, 8);
                         tileArray[3, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -245,31 +245,31 @@ namespace cyreLor
                     // number in place.
                     if (tileArray[4, 8].getIsClicked() == false)
                     {
-                        Row4_Column8.Content = FindResource("clickedTile");
+                        Row4_Column8.Content = NeighbourContent(4, 8);
                         tileArray[4, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 10].getIsClicked() == false)
                     {
-                        Row4_Column10.Content = FindResource("clickedTile");
+                        Row4_Column10.Content = NeighbourContent(4, 10);
                         tileArray[4, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 8].getIsClicked() == false)
                     {
-                        Row5_Column8.Content = FindResource("clickedTile");
+                        Row5_Column8.Content = NeighbourContent(5, 8);
                         tileArray[5, 8].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 9].getIsClicked() == false)
                     {
-                        Row5_Column9.Content = FindResource("clickedTile");
+                        Row5_Column9.Content = NeighbourContent(5, 9);
                         tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 10].getIsClicked() == false)
                     {
-                        Row5_Column10.Content = FindResource("clickedTile");
+                        Row5_Column10.Content = NeighbourContent(5, 10);
                         tileArray[5, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -393,49 +393,49 @@ namespace cyreLor
                     // checking cells so that none is missed.
                     if (tileArray[3, 9].getIsClicked() == false)
                     {
-                        Row3_Column9.Content = FindResource("clickedTile");
+                        Row3_Column9.Content = NeighbourContent(3, 9);
                         tileArray[3, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 11].getIsClicked() == false)
                     {
-                        Row3_Column11.Content = FindResource("clickedTile");
+                        Row3_Column11.Content = NeighbourContent(3, 11);
                         tileArray[3, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 9].getIsClicked() == false)
                     {
-                        Row4_Column9.Content = FindResource("clickedTile");
+                        Row4_Column9.Content = NeighbourContent(4, 9);
                         tileArray[4, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 11].getIsClicked() == false)
                     {
-                        Row4_Column11.Content = FindResource("clickedTile");
+                        Row4_Column11.Content = NeighbourContent(4, 11);
                         tileArray[4, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 9].getIsClicked() == false)
                     {
-                        Row5_Column9.Content = FindResource("clickedTile");
+                        Row5_Column9.Content = NeighbourContent(5, 9);
                         tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 10].getIsClicked() == false)
                     {
-                        Row5_Column10.Content = FindResource("clickedTile");
+                        Row5_Column10.Content = NeighbourContent(5, 10);
                         tileArray[5, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 11].getIsClicked() == false)
                     {
-                        Row5_Column11.Content = FindResource("clickedTile");
+                        Row5_Column11.Content = NeighbourContent(5, 11);
                         tileArray[5, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -557,31 +557,31 @@ namespace cyreLor
                     // column.
                     if (tileArray[3, 10].getIsClicked() == false)
                     {
-                        Row3_Column10.Content = FindResource("clickedTile");
+                        Row3_Column10.Content = NeighbourContent(3, 10);
                         tileArray[3, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 11].getIsClicked() == false)
                     {
-                        Row3_Column11.Content = FindResource("clickedTile");
+                        Row3_Column11.Content = NeighbourContent(3, 11);
                         tileArray[3, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 10].getIsClicked() == false)
                     {
-                        Row4_Column10.Content = FindResource("clickedTile");
+                        Row4_Column10.Content = NeighbourContent(4, 10);
                         tileArray[4, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 10].getIsClicked() == false)
                     {
-                        Row5_Column10.Content = FindResource("clickedTile");
+                        Row5_Column10.Content = NeighbourContent(5, 10);
                         tileArray[5, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 11].getIsClicked() == false)
                     {
-                        Row5_Column11.Content = FindResource("clickedTile");
+                        Row5_Column11.Content = NeighbourContent(5, 11);
                         tileArray[5, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -675,31 +675,31 @@ namespace cyreLor
                     // cell.
                     if (tileArray[4, 0].getIsClicked() == false)
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 1].getIsClicked() == false)
                     {
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 0].getIsClicked() == false)
                     {
-                        Row6_Column0.Content = FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 1].getIsClicked() == false)
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -792,19 +792,19 @@ namespace cyreLor
                     // guard stops them from being counted twice when both cells open as zero.
                     if (tileArray[4, 0].getIsClicked() == false)
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -812,31 +812,31 @@ namespace cyreLor
                     // If so, the guard leaves it untouched.
                     if (tileArray[5, 0].getIsClicked() == false)
                     {
-                        Row5_Column0.Content = FindResource("clickedTile");
+                        Row5_Column0.Content = NeighbourContent(5, 0);
                         tileArray[5, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 2].getIsClicked() == false)
                     {
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 0].getIsClicked() == false)
                     {
-                        Row6_Column0.Content = FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 1].getIsClicked() == false)
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 2].getIsClicked() == false)
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -958,49 +958,49 @@ namespace cyreLor
                     // row 5, column 1. The guards keep the tally from counting them twice.
                     if (tileArray[4, 1].getIsClicked() == false)
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 2].getIsClicked() == false)
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[4, 3].getIsClicked() == false)
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 1].getIsClicked() == false)
                     {
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[5, 3].getIsClicked() == false)
                     {
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 1].getIsClicked() == false)
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 2].getIsClicked() == false)
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 3].getIsClicked() == false)
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

@@ -214,19 +214,19 @@ namespace cyreLor
 
           if (!tileArray[1, 1].getIsClicked())
           {
-            Row1_Column1.Content = FindResource("clickedTile");
+            Row1_Column1.Content = NeighbourContent(1, 1);
             tileArray[1, 1].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 2].getIsClicked())
           {
-            Row1_Column2.Content = FindResource("clickedTile");
+            Row1_Column2.Content = NeighbourContent(1, 2);
             tileArray[1, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 3].getIsClicked())
           {
-            Row1_Column3.Content = FindResource("clickedTile");
+            Row1_Column3.Content = NeighbourContent(1, 3);
             tileArray[1, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
@@ -235,31 +235,31 @@ namespace cyreLor
             // [2, 1] may already have been opened by its own handler or by another blank square.
             // The check keeps it from adding a second time to the total that must reach exactly
             // 54.
-            Row2_Column1.Content = FindResource("clickedTile");
+            Row2_Column1.Content = NeighbourContent(2, 1);
             tileArray[2, 1].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 3].getIsClicked())
           {
-            Row2_Column3.Content = FindResource("clickedTile");
+            Row2_Column3.Content = NeighbourContent(2, 3);
             tileArray[2, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 1].getIsClicked())
           {
-            Row3_Column1.Content = FindResource("clickedTile");
+            Row3_Column1.Content = NeighbourContent(3, 1);
             tileArray[3, 1].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 2].getIsClicked())
           {
-            Row3_Column2.Content = FindResource("clickedTile");
+            Row3_Column2.Content = NeighbourContent(3, 2);
             tileArray[3, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 3].getIsClicked())
           {
-            Row3_Column3.Content = FindResource("clickedTile");
+            Row3_Column3.Content = NeighbourContent(3, 3);
             tileArray[3, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
@@ -381,49 +381,49 @@ namespace cyreLor
 
           if (!tileArray[1, 2].getIsClicked())
           {
-            Row1_Column2.Content = FindResource("clickedTile");
+            Row1_Column2.Content = NeighbourContent(1, 2);
             tileArray[1, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 3].getIsClicked())
           {
-            Row1_Column3.Content = FindResource("clickedTile");
+            Row1_Column3.Content = NeighbourContent(1, 3);
             tileArray[1, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 4].getIsClicked())
           {
-            Row1_Column4.Content = FindResource("clickedTile");
+            Row1_Column4.Content = NeighbourContent(1, 4);
             tileArray[1, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 2].getIsClicked())
           {
-            Row2_Column2.Content = FindResource("clickedTile");
+            Row2_Column2.Content = NeighbourContent(2, 2);
             tileArray[2, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 4].getIsClicked())
           {
-            Row2_Column4.Content = FindResource("clickedTile");
+            Row2_Column4.Content = NeighbourContent(2, 4);
             tileArray[2, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 2].getIsClicked())
           {
-            Row3_Column2.Content = FindResource("clickedTile");
+            Row3_Column2.Content = NeighbourContent(3, 2);
             tileArray[3, 2].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 3].getIsClicked())
           {
-            Row3_Column3.Content = FindResource("clickedTile");
+            Row3_Column3.Content = NeighbourContent(3, 3);
             tileArray[3, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 4].getIsClicked())
           {
-            Row3_Column4.Content = FindResource("clickedTile");
+            Row3_Column4.Content = NeighbourContent(3, 4);
             tileArray[3, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
@@ -539,49 +539,49 @@ namespace cyreLor
 
           if (!tileArray[1, 3].getIsClicked())
           {
-            Row1_Column3.Content = FindResource("clickedTile");
+            Row1_Column3.Content = NeighbourContent(1, 3);
             tileArray[1, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 4].getIsClicked())
           {
-            Row1_Column4.Content = FindResource("clickedTile");
+            Row1_Column4.Content = NeighbourContent(1, 4);
             tileArray[1, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 5].getIsClicked())
           {
-            Row1_Column5.Content = FindResource("clickedTile");
+            Row1_Column5.Content = NeighbourContent(1, 5);
             tileArray[1, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 3].getIsClicked())
           {
-            Row2_Column3.Content = FindResource("clickedTile");
+            Row2_Column3.Content = NeighbourContent(2, 3);
             tileArray[2, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 5].getIsClicked())
           {
-            Row2_Column5.Content = FindResource("clickedTile");
+            Row2_Column5.Content = NeighbourContent(2, 5);
             tileArray[2, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 3].getIsClicked())
           {
-            Row3_Column3.Content = FindResource("clickedTile");
+            Row3_Column3.Content = NeighbourContent(3, 3);
             tileArray[3, 3].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 4].getIsClicked())
           {
-            Row3_Column4.Content = FindResource("clickedTile");
+            Row3_Column4.Content = NeighbourContent(3, 4);
             tileArray[3, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 5].getIsClicked())
           {
-            Row3_Column5.Content = FindResource("clickedTile");
+            Row3_Column5.Content = NeighbourContent(3, 5);
             tileArray[3, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
@@ -697,49 +697,49 @@ namespace cyreLor
 
           if (!tileArray[1, 4].getIsClicked())
           {
-            Row1_Column4.Content = FindResource("clickedTile");
+            Row1_Column4.Content = NeighbourContent(1, 4);
             tileArray[1, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 5].getIsClicked())
           {
-            Row1_Column5.Content = FindResource("clickedTile");
+            Row1_Column5.Content = NeighbourContent(1, 5);
             tileArray[1, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 6].getIsClicked())
           {
-            Row1_Column6.Content = FindResource("clickedTile");
+            Row1_Column6.Content = NeighbourContent(1, 6);
             tileArray[1, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 4].getIsClicked())
           {
-            Row2_Column4.Content = FindResource("clickedTile");
+            Row2_Column4.Content = NeighbourContent(2, 4);
             tileArray[2, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 6].getIsClicked())
           {
-            Row2_Column6.Content = FindResource("clickedTile");
+            Row2_Column6.Content = NeighbourContent(2, 6);
             tileArray[2, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 4].getIsClicked())
           {
-            Row3_Column4.Content = FindResource("clickedTile");
+            Row3_Column4.Content = NeighbourContent(3, 4);
             tileArray[3, 4].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 5].getIsClicked())
           {
-            Row3_Column5.Content = FindResource("clickedTile");
+            Row3_Column5.Content = NeighbourContent(3, 5);
             tileArray[3, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 6].getIsClicked())
           {
-            Row3_Column6.Content = FindResource("clickedTile");
+            Row3_Column6.Content = NeighbourContent(3, 6);
             tileArray[3, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
@@ -855,49 +855,49 @@ namespace cyreLor
 
           if (!tileArray[1, 5].getIsClicked())
           {
-            Row1_Column5.Content = FindResource("clickedTile");
+            Row1_Column5.Content = NeighbourContent(1, 5);
             tileArray[1, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 6].getIsClicked())
           {
-            Row1_Column6.Content = FindResource("clickedTile");
+            Row1_Column6.Content = NeighbourContent(1, 6);
             tileArray[1, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 7].getIsClicked())
           {
-            Row1_Column7.Content = FindResource("clickedTile");
+            Row1_Column7.Content = NeighbourContent(1, 7);
             tileArray[1, 7].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 5].getIsClicked())
           {
-            Row2_Column5.Content = FindResource("clickedTile");
+            Row2_Column5.Content = NeighbourContent(2, 5);
             tileArray[2, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 7].getIsClicked())
           {
-            Row2_Column7.Content = FindResource("clickedTile");
+            Row2_Column7.Content = NeighbourContent(2, 7);
             tileArray[2, 7].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 5].getIsClicked())
           {
-            Row3_Column5.Content = FindResource("clickedTile");
+            Row3_Column5.Content = NeighbourContent(3, 5);
             tileArray[3, 5].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 6].getIsClicked())
           {
-            Row3_Column6.Content = FindResource("clickedTile");
+            Row3_Column6.Content = NeighbourContent(3, 6);
             tileArray[3, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 7].getIsClicked())
           {
-            Row3_Column7.Content = FindResource("clickedTile");
+            Row3_Column7.Content = NeighbourContent(3, 7);
             tileArray[3, 7].setIsClicked(true);
             numSuccesfullClicks++;
           }
@@ -1017,31 +1017,31 @@ namespace cyreLor
 
           if (!tileArray[1, 6].getIsClicked())
           {
-            Row1_Column6.Content = FindResource("clickedTile");
+            Row1_Column6.Content = NeighbourContent(1, 6);
             tileArray[1, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[1, 7].getIsClicked())
           {
-            Row1_Column7.Content = FindResource("clickedTile");
+            Row1_Column7.Content = NeighbourContent(1, 7);
             tileArray[1, 7].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[2, 6].getIsClicked())
           {
-            Row2_Column6.Content = FindResource("clickedTile");
+            Row2_Column6.Content = NeighbourContent(2, 6);
             tileArray[2, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 6].getIsClicked())
           {
-            Row3_Column6.Content = FindResource("clickedTile");
+            Row3_Column6.Content = NeighbourContent(3, 6);
             tileArray[3, 6].setIsClicked(true);
             numSuccesfullClicks++;
           }
           if (!tileArray[3, 7].getIsClicked())
           {
-            Row3_Column7.Content = FindResource("clickedTile");
+            Row3_Column7.Content = NeighbourContent(3, 7);
             tileArray[3, 7].setIsClicked(true);
             numSuccesfullClicks++;
           }

@@ -31,25 +31,25 @@ namespace cyreLor
 
                 // A neighbour is revealed and counted only while it is not yet clicked. A tile
                 // uncovered earlier, by hand or by another cascade, never adds to the counter
-                // twice. Neighbours get the plain clicked image and are not expanded in turn, so
-                // only this one ring is uncovered.
+                // twice. Neighbours get the image for their own count and are not expanded in turn,
+                // so only this one ring is uncovered.
                 if(this.tileArray[0,1].getIsClicked()== false)
                 {
-                    this.Row0_Column1.Content = FindResource("clickedTile");
+                    this.Row0_Column1.Content = NeighbourContent(0, 1);
                     this.tileArray[0, 1].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
 
                 if (this.tileArray[1, 0].getIsClicked() == false)
                 {
-                    this.Row1_Column0.Content = FindResource("clickedTile");
+                    this.Row1_Column0.Content = NeighbourContent(1, 0);
                     this.tileArray[1, 0].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
 
                 if (this.tileArray[1, 1].getIsClicked() == false)
                 {
-                    this.Row1_Column1.Content = FindResource("clickedTile");
+                    this.Row1_Column1.Content = NeighbourContent(1, 1);
                     this.tileArray[1, 1].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
@@ -118,33 +118,33 @@ namespace cyreLor
                 // removing one changes how many tiles a zero press can add to the counter.
                 if (this.tileArray[0, 0].getIsClicked() == false)
                 {
-                    this.Row0_Column0.Content = FindResource("clickedTile");
+                    this.Row0_Column0.Content = NeighbourContent(0, 0);
                     this.tileArray[0, 0].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (this.tileArray[0, 2].getIsClicked() == false)
                 {
-                    this.Row0_Column2.Content = FindResource("clickedTile");
+                    this.Row0_Column2.Content = NeighbourContent(0, 2);
                     this.tileArray[0, 2].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
 
                 if (this.tileArray[1, 0].getIsClicked() == false)
                 {
-                    this.Row1_Column0.Content = FindResource("clickedTile");
+                    this.Row1_Column0.Content = NeighbourContent(1, 0);
                     this.tileArray[1, 0].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
 
                 if (this.tileArray[1, 1].getIsClicked() == false)
                 {
-                    this.Row1_Column1.Content = FindResource("clickedTile");
+                    this.Row1_Column1.Content = NeighbourContent(1, 1);
                     this.tileArray[1, 1].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
                 if (this.tileArray[1, 2].getIsClicked() == false)
                 {
-                    this.Row1_Column2.Content = FindResource("clickedTile");
+                    this.Row1_Column2.Content = NeighbourContent(1, 2);
                     this.tileArray[1, 2].setIsClicked(true);
                     numSuccesfullClicks++;
                 }
@@ -249,33 +249,33 @@ namespace cyreLor
                     // tiles in turn therefore counts their shared neighbours only once.
                     if (this.tileArray[0, 1].getIsClicked() == false)
                     {
-                        this.Row0_Column1.Content = FindResource("clickedTile");
+                        this.Row0_Column1.Content = NeighbourContent(0, 1);
                         this.tileArray[0, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[0, 3].getIsClicked() == false)
                     {
-                        this.Row0_Column3.Content = FindResource("clickedTile");
+                        this.Row0_Column3.Content = NeighbourContent(0, 3);
                         this.tileArray[0, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 1].getIsClicked() == false)
                     {
-                        this.Row1_Column1.Content = FindResource("clickedTile");
+                        this.Row1_Column1.Content = NeighbourContent(1, 1);
                         this.tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 2].getIsClicked() == false)
                     {
-                        this.Row1_Column2.Content = FindResource("clickedTile");
+                        this.Row1_Column2.Content = NeighbourContent(1, 2);
                         this.tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 3].getIsClicked() == false)
                     {
-                        this.Row1_Column3.Content = FindResource("clickedTile");
+                        this.Row1_Column3.Content = NeighbourContent(1, 3);
                         this.tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -373,32 +373,32 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (this.tileArray[0, 2].getIsClicked() == false)
                     {
-                        this.Row0_Column2.Content = FindResource("clickedTile");
+                        this.Row0_Column2.Content = NeighbourContent(0, 2);
                         this.tileArray[0, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[0, 4].getIsClicked() == false)
                     {
-                        this.Row0_Column4.Content = FindResource("clickedTile");
+                        this.Row0_Column4.Content = NeighbourContent(0, 4);
                         this.tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 2].getIsClicked() == false)
                     {
-                        this.Row1_Column2.Content = FindResource("clickedTile");
+                        this.Row1_Column2.Content = NeighbourContent(1, 2);
                         this.tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 3].getIsClicked() == false)
                     {
-                        this.Row1_Column3.Content = FindResource("clickedTile");
+                        this.Row1_Column3.Content = NeighbourContent(1, 3);
                         this.tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 4].getIsClicked() == false)
                     {
-                        this.Row1_Column4.Content = FindResource("clickedTile");
+                        this.Row1_Column4.Content = NeighbourContent(1, 4);
                         this.tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -491,32 +491,32 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (this.tileArray[0, 3].getIsClicked() == false)
                     {
-                        this.Row0_Column3.Content = FindResource("clickedTile");
+                        this.Row0_Column3.Content = NeighbourContent(0, 3);
                         this.tileArray[0, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[0, 5].getIsClicked() == false)
                     {
-                        this.Row0_Column5.Content = FindResource("clickedTile");
+                        this.Row0_Column5.Content = NeighbourContent(0, 5);
                         this.tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 3].getIsClicked() == false)
                     {
-                        this.Row1_Column3.Content = FindResource("clickedTile");
+                        this.Row1_Column3.Content = NeighbourContent(1, 3);
                         this.tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 4].getIsClicked() == false)
                     {
-                        this.Row1_Column4.Content = FindResource("clickedTile");
+                        this.Row1_Column4.Content = NeighbourContent(1, 4);
                         this.tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 5].getIsClicked() == false)
                     {
-                        this.Row1_Column5.Content = FindResource("clickedTile");
+                        this.Row1_Column5.Content = NeighbourContent(1, 5);
                         this.tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -608,32 +608,32 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (this.tileArray[0, 4].getIsClicked() == false)
                     {
-                        this.Row0_Column4.Content = FindResource("clickedTile");
+                        this.Row0_Column4.Content = NeighbourContent(0, 4);
                         this.tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[0, 6].getIsClicked() == false)
                     {
-                        this.Row0_Column6.Content = FindResource("clickedTile");
+                        this.Row0_Column6.Content = NeighbourContent(0, 6);
                         this.tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 4].getIsClicked() == false)
                     {
-                        this.Row1_Column4.Content = FindResource("clickedTile");
+                        this.Row1_Column4.Content = NeighbourContent(1, 4);
                         this.tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 5].getIsClicked() == false)
                     {
-                        this.Row1_Column5.Content = FindResource("clickedTile");
+                        this.Row1_Column5.Content = NeighbourContent(1, 5);
                         this.tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 6].getIsClicked() == false)
                     {
-                        this.Row1_Column6.Content = FindResource("clickedTile");
+                        this.Row1_Column6.Content = NeighbourContent(1, 6);
                         this.tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -726,32 +726,32 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (this.tileArray[0, 5].getIsClicked() == false)
                     {
-                        this.Row0_Column5.Content = FindResource("clickedTile");
+                        this.Row0_Column5.Content = NeighbourContent(0, 5);
                         this.tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[0, 7].getIsClicked() == false)
                     {
-                        this.Row0_Column7.Content = FindResource("clickedTile");
+                        this.Row0_Column7.Content = NeighbourContent(0, 7);
                         this.tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 5].getIsClicked() == false)
                     {
-                        this.Row1_Column5.Content = FindResource("clickedTile");
+                        this.Row1_Column5.Content = NeighbourContent(1, 5);
                         this.tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 6].getIsClicked() == false)
                     {
-                        this.Row1_Column6.Content = FindResource("clickedTile");
+                        this.Row1_Column6.Content = NeighbourContent(1, 6);
                         this.tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 7].getIsClicked() == false)
                     {
-                        this.Row1_Column7.Content = FindResource("clickedTile");
+                        this.Row1_Column7.Content = NeighbourContent(1, 7);
                         this.tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -849,20 +849,20 @@ namespace cyreLor
                     // to the counter.
                     if (this.tileArray[0, 6].getIsClicked() == false)
                     {
-                        this.Row0_Column6.Content = FindResource("clickedTile");
+                        this.Row0_Column6.Content = NeighbourContent(0, 6);
                         this.tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 6].getIsClicked() == false)
                     {
-                        this.Row1_Column6.Content = FindResource("clickedTile");
+                        this.Row1_Column6.Content = NeighbourContent(1, 6);
                         this.tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 7].getIsClicked() == false)
                     {
-                        this.Row1_Column7.Content = FindResource("clickedTile");
+                        this.Row1_Column7.Content = NeighbourContent(1, 7);
                         this.tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -952,33 +952,33 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (this.tileArray[0, 0].getIsClicked() == false)
                     {
-                        this.Row0_Column0.Content = FindResource("clickedTile");
+                        this.Row0_Column0.Content = NeighbourContent(0, 0);
                         this.tileArray[0, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[0, 1].getIsClicked() == false)
                     {
-                        this.Row0_Column1.Content = FindResource("clickedTile");
+                        this.Row0_Column1.Content = NeighbourContent(0, 1);
                         this.tileArray[0, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[2, 0].getIsClicked() == false)
                     {
-                        this.Row2_Column0.Content = FindResource("clickedTile");
+                        this.Row2_Column0.Content = NeighbourContent(2, 0);
                         this.tileArray[2, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[2, 1].getIsClicked() == false)
                     {
-                        this.Row2_Column1.Content = FindResource("clickedTile");
+                        this.Row2_Column1.Content = NeighbourContent(2, 1);
                         this.tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 1].getIsClicked() == false)
                     {
-                        this.Row1_Column1.Content = FindResource("clickedTile");
+                        this.Row1_Column1.Content = NeighbourContent(1, 1);
                         this.tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1079,53 +1079,53 @@ namespace cyreLor
                     // Each is guarded by its clicked flag, so no tile is ever counted twice.
                     if (this.tileArray[0, 0].getIsClicked() == false)
                     {
-                        this.Row0_Column0.Content = FindResource("clickedTile");
+                        this.Row0_Column0.Content = NeighbourContent(0, 0);
                         this.tileArray[0, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[0, 1].getIsClicked() == false)
                     {
-                        this.Row0_Column1.Content = FindResource("clickedTile");
+                        this.Row0_Column1.Content = NeighbourContent(0, 1);
                         this.tileArray[0, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[0, 2].getIsClicked() == false)
                     {
-                        this.Row0_Column2.Content = FindResource("clickedTile");
+                        this.Row0_Column2.Content = NeighbourContent(0, 2);
                         this.tileArray[0, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[1, 0].getIsClicked() == false)
                     {
-                        this.Row1_Column0.Content = FindResource("clickedTile");
+                        this.Row1_Column0.Content = NeighbourContent(1, 0);
                         this.tileArray[1, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[1, 2].getIsClicked() == false)
                     {
-                        this.Row1_Column2.Content = FindResource("clickedTile");
+                        this.Row1_Column2.Content = NeighbourContent(1, 2);
                         this.tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[2, 0].getIsClicked() == false)
                     {
-                        this.Row2_Column0.Content = FindResource("clickedTile");
+                        this.Row2_Column0.Content = NeighbourContent(2, 0);
                         this.tileArray[2, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (this.tileArray[2, 1].getIsClicked() == false)
                     {
-                        this.Row2_Column1.Content = FindResource("clickedTile");
+                        this.Row2_Column1.Content = NeighbourContent(2, 1);
                         this.tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
 
                     if (this.tileArray[2, 2].getIsClicked() == false)
                     {
-                        this.Row2_Column2.Content = FindResource("clickedTile");
+                        this.Row2_Column2.Content = NeighbourContent(2, 2);
                         this.tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

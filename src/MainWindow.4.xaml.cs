@@ -39,56 +39,55 @@ namespace cyreLor
                     numSuccesfullClicks++;//allows us to keep track of the total number of clicked tiles to compare it to a winning total
 
                     // Neighbours are opened without a bomb check of their own. This relies on a
-                    // zero count meaning none of them holds a bomb. Each one gets the plain
-                    // clicked image rather than its own number, and its own neighbours are not
-                    // opened in turn.
+                    // zero count meaning none of them holds a bomb. Each one gets the image for its
+                    // own count, and its own neighbours are not opened in turn.
                     if (tileArray[0, 1].getIsClicked() == false)
                     {
                         // Only covered neighbours are counted, so a tile opened by an earlier
                         // click is not added to the total again.
-                        Row0_Column1.Content = FindResource("clickedTile");
+                        Row0_Column1.Content = NeighbourContent(0, 1);
                         tileArray[0, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 2].getIsClicked()== false)
                     {
-                        Row0_Column2.Content = FindResource("clickedTile");
+                        Row0_Column2.Content = NeighbourContent(0, 2);
                         tileArray[0, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 3].getIsClicked() == false)
                     {
-                        Row0_Column3.Content = FindResource("clickedTile");
+                        Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 1].getIsClicked() == false)
                     {
-                        Row1_Column1.Content = FindResource("clickedTile");
+                        Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if(tileArray[1,3].getIsClicked() == false)
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if(tileArray[2,1].getIsClicked() == false)
                     {
-                        Row2_Column1.Content = FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        Row2_Column2.Content = FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -229,49 +228,49 @@ namespace cyreLor
                     // listener already opened them, they are skipped here and not counted twice.
                     if (tileArray[0, 2].getIsClicked() == false)
                     {
-                        Row0_Column2.Content = FindResource("clickedTile");
+                        Row0_Column2.Content = NeighbourContent(0, 2);
                         tileArray[0, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 3].getIsClicked() == false)
                     {
-                        Row0_Column3.Content = FindResource("clickedTile");
+                        Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 4].getIsClicked() == false)
                     {
-                        Row0_Column4.Content = FindResource("clickedTile");
+                        Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 2].getIsClicked() == false)
                     {
-                        Row1_Column2.Content = FindResource("clickedTile");
+                        Row1_Column2.Content = NeighbourContent(1, 2);
                         tileArray[1, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 4].getIsClicked() == false)
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 2].getIsClicked() == false)
                     {
-                        Row2_Column2.Content = FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -406,49 +405,49 @@ namespace cyreLor
                     // Already-opened neighbours are skipped so each tile adds to the total once.
                     if (tileArray[0, 3].getIsClicked() == false)
                     {
-                        Row0_Column3.Content = FindResource("clickedTile");
+                        Row0_Column3.Content = NeighbourContent(0, 3);
                         tileArray[0, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 4].getIsClicked() == false)
                     {
-                        Row0_Column4.Content = FindResource("clickedTile");
+                        Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 5].getIsClicked() == false)
                     {
-                        Row0_Column5.Content = FindResource("clickedTile");
+                        Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 3].getIsClicked() == false)
                     {
-                        Row1_Column3.Content = FindResource("clickedTile");
+                        Row1_Column3.Content = NeighbourContent(1, 3);
                         tileArray[1, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 5].getIsClicked() == false)
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 3].getIsClicked() == false)
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -579,49 +578,49 @@ namespace cyreLor
                     // itself has no nearby bombs does not open its own neighbours.
                     if (tileArray[0, 4].getIsClicked() == false)
                     {
-                        Row0_Column4.Content = FindResource("clickedTile");
+                        Row0_Column4.Content = NeighbourContent(0, 4);
                         tileArray[0, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 5].getIsClicked() == false)
                     {
-                        Row0_Column5.Content = FindResource("clickedTile");
+                        Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 6].getIsClicked() == false)
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 4].getIsClicked() == false)
                     {
-                        Row1_Column4.Content = FindResource("clickedTile");
+                        Row1_Column4.Content = NeighbourContent(1, 4);
                         tileArray[1, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 6].getIsClicked() == false)
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 4].getIsClicked() == false)
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -753,49 +752,49 @@ namespace cyreLor
                     {
                         // Opened without its own bomb check. This relies on the zero count meaning
                         // no neighbour holds a bomb.
-                        Row0_Column5.Content = FindResource("clickedTile");
+                        Row0_Column5.Content = NeighbourContent(0, 5);
                         tileArray[0, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 6].getIsClicked() == false)
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 7].getIsClicked() == false)
                     {
-                        Row0_Column7.Content = FindResource("clickedTile");
+                        Row0_Column7.Content = NeighbourContent(0, 7);
                         tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 5].getIsClicked() == false)
                     {
-                        Row1_Column5.Content = FindResource("clickedTile");
+                        Row1_Column5.Content = NeighbourContent(1, 5);
                         tileArray[1, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 7].getIsClicked() == false)
                     {
-                        Row1_Column7.Content = FindResource("clickedTile");
+                        Row1_Column7.Content = NeighbourContent(1, 7);
                         tileArray[1, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 5].getIsClicked() == false)
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -930,19 +929,19 @@ namespace cyreLor
                     // is added twice.
                     if (tileArray[0, 6].getIsClicked() == false)
                     {
-                        Row0_Column6.Content = FindResource("clickedTile");
+                        Row0_Column6.Content = NeighbourContent(0, 6);
                         tileArray[0, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[0, 7].getIsClicked() == false)
                     {
-                        Row0_Column7.Content = FindResource("clickedTile");
+                        Row0_Column7.Content = NeighbourContent(0, 7);
                         tileArray[0, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 6].getIsClicked() == false)
                     {
-                        Row1_Column6.Content = FindResource("clickedTile");
+                        Row1_Column6.Content = NeighbourContent(1, 6);
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -954,13 +953,13 @@ namespace cyreLor
                     }
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 7].getIsClicked() == false)
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -1060,31 +1059,31 @@ namespace cyreLor
                     // Each is counted only while still covered.
                     if (tileArray[1, 0].getIsClicked() == false)
                     {
-                        Row1_Column0.Content = FindResource("clickedTile");
+                        Row1_Column0.Content = NeighbourContent(1, 0);
                         tileArray[1, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[1, 1].getIsClicked() == false)
                     {
-                        Row1_Column1.Content = FindResource("clickedTile");
+                        Row1_Column1.Content = NeighbourContent(1, 1);
                         tileArray[1, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 0].getIsClicked() == false)
                     {
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[3, 1].getIsClicked() == false)
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
-                        Row2_Column1.Content = FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

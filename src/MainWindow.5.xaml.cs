@@ -41,34 +41,33 @@ namespace cyreLor
                     // open from adding to the tally a second time.
                     if (!tileArray[2, 0].getIsClicked())
                     {
-                        // Neighbours get the plain opened image and are not passed to their own
-                        // listeners. The opening therefore reaches only this one ring of tiles,
-                        // and a neighbour's own count is not shown.
-                        Row2_Column0.Content = FindResource("clickedTile");
+                        // Neighbours get the image for their own count and are not passed to their
+                        // own listeners. The opening therefore reaches only this one ring of tiles.
+                        Row2_Column0.Content = NeighbourContent(2, 0);
                         tileArray[2, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 1].getIsClicked())
                     {
-                        Row2_Column1.Content= FindResource("clickedTile");
+                        Row2_Column1.Content= NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if(!tileArray[3, 1].getIsClicked())
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if(!tileArray[4, 0].getIsClicked())
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 1].getIsClicked())
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -162,22 +161,22 @@ namespace cyreLor
                     tileArray[3, 1].setIsClicked(true);
                     numSuccesfullClicks++;
                     // Each of the eight neighbours is guarded on its own. With a count of zero,
-                    // none of them can be a bomb, so they all take the opened image.
+                    // none of them can be a bomb, so each takes the image for its own count.
                     if (!tileArray[2, 0].getIsClicked())
                     {
-                        Row2_Column0.Content = FindResource("clickedTile");
+                        Row2_Column0.Content = NeighbourContent(2, 0);
                         tileArray[2, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 1].getIsClicked())
                     {
-                        Row2_Column1.Content = FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 2].getIsClicked())
                     {
-                        Row2_Column2.Content = FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -186,31 +185,31 @@ namespace cyreLor
                         // Column 0 is in range here only because this tile sits in column 1. Each
                         // listener writes out its own neighbour list, and that list must match the
                         // tile's position in the grid.
-                        Row3_Column0.Content = FindResource("clickedTile");
+                        Row3_Column0.Content = NeighbourContent(3, 0);
                         tileArray[3, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 2].getIsClicked())
                     {
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 0].getIsClicked())
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 1].getIsClicked())
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -331,19 +330,19 @@ namespace cyreLor
                     // the tally, since each closed tile adds exactly one.
                     if (!tileArray[2, 1].getIsClicked())
                     {
-                        Row2_Column1.Content = FindResource("clickedTile");
+                        Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 2].getIsClicked())
                     {
-                        Row2_Column2.Content = FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 3].getIsClicked())
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -351,31 +350,31 @@ namespace cyreLor
                     // it, its guard skips it, so only newly opened tiles are counted.
                     if (!tileArray[3, 1].getIsClicked())
                     {
-                        Row3_Column1.Content = FindResource("clickedTile");
+                        Row3_Column1.Content = NeighbourContent(3, 1);
                         tileArray[3, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 1].getIsClicked())
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -499,49 +498,49 @@ namespace cyreLor
                     // guard makes sure a tile that is already open adds nothing.
                     if (!tileArray[2, 2].getIsClicked())
                     {
-                        Row2_Column2.Content = FindResource("clickedTile");
+                        Row2_Column2.Content = NeighbourContent(2, 2);
                         tileArray[2, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 3].getIsClicked())
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 4].getIsClicked())
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 2].getIsClicked())
                     {
-                        Row3_Column2.Content = FindResource("clickedTile");
+                        Row3_Column2.Content = NeighbourContent(3, 2);
                         tileArray[3, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -661,49 +660,49 @@ namespace cyreLor
                     // one column.
                     if (!tileArray[2, 3].getIsClicked())
                     {
-                        Row2_Column3.Content = FindResource("clickedTile");
+                        Row2_Column3.Content = NeighbourContent(2, 3);
                         tileArray[2, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 4].getIsClicked())
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 5].getIsClicked())
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 3].getIsClicked())
                     {
-                        Row3_Column3.Content = FindResource("clickedTile");
+                        Row3_Column3.Content = NeighbourContent(3, 3);
                         tileArray[3, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -825,49 +824,49 @@ namespace cyreLor
                     // guard, so the board and the flags stay in step.
                     if (!tileArray[2, 4].getIsClicked())
                     {
-                        Row2_Column4.Content = FindResource("clickedTile");
+                        Row2_Column4.Content = NeighbourContent(2, 4);
                         tileArray[2, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 5].getIsClicked())
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 6].getIsClicked())
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 4].getIsClicked())
                     {
-                        Row3_Column4.Content = FindResource("clickedTile");
+                        Row3_Column4.Content = NeighbourContent(3, 4);
                         tileArray[3, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 6].getIsClicked())
                     {
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -988,49 +987,49 @@ namespace cyreLor
                     // 7. Each guard keeps a tile that is already open from being counted twice.
                     if (!tileArray[2, 5].getIsClicked())
                     {
-                        Row2_Column5.Content = FindResource("clickedTile");
+                        Row2_Column5.Content = NeighbourContent(2, 5);
                         tileArray[2, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 6].getIsClicked())
                     {
-                        Row2_Column6.Content = FindResource("clickedTile");
+                        Row2_Column6.Content = NeighbourContent(2, 6);
                         tileArray[2, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[2, 7].getIsClicked())
                     {
-                        Row2_Column7.Content = FindResource("clickedTile");
+                        Row2_Column7.Content = NeighbourContent(2, 7);
                         tileArray[2, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[3, 7].getIsClicked())
                     {
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (!tileArray[4, 7].getIsClicked())
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

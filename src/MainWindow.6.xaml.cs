@@ -86,51 +86,50 @@ namespace cyreLor
                     // early, or jump past it and skip the exact equality test.
                     if (!tileArray[3, 5].getIsClicked())
                     {
-                        // A neighbour opened this way gets the blank image. Its own bomb count is
-                        // not worked out here.
-                        Row3_Column5.Content = FindResource("clickedTile");
+                        // A neighbour opened this way gets the image for its own bomb count.
+                        Row3_Column5.Content = NeighbourContent(3, 5);
                         tileArray[3, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[3, 6].getIsClicked())
                     {
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[3, 7].getIsClicked())
                     {
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 7].getIsClicked())
                     {
-                        Row4_Column7.Content = FindResource("clickedTile");
+                        Row4_Column7.Content = NeighbourContent(4, 7);
                         tileArray[4, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -283,32 +282,32 @@ namespace cyreLor
                     // A guarded neighbour adds to the count only if it has not already been shown.
                     if (!tileArray[3, 6].getIsClicked())
                     {
-                        Row3_Column6.Content = FindResource("clickedTile");
+                        Row3_Column6.Content = NeighbourContent(3, 6);
                         tileArray[3, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[3, 7].getIsClicked())
                     {
-                        Row3_Column7.Content = FindResource("clickedTile");
+                        Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 6].getIsClicked())
                     {
-                        Row4_Column6.Content = FindResource("clickedTile");
+                        Row4_Column6.Content = NeighbourContent(4, 6);
                         tileArray[4, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 6].getIsClicked())
                     {
-                        Row5_Column6.Content = FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 7].getIsClicked())
                     {
-                        Row5_Column7.Content = FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -426,31 +425,31 @@ namespace cyreLor
                     // the count to one per tile.
                     if (!tileArray[4, 0].getIsClicked())
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 1].getIsClicked())
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 1].getIsClicked())
                     {
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 0].getIsClicked())
                     {
-                        Row6_Column0.Content = FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 1].getIsClicked())
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -561,50 +560,50 @@ namespace cyreLor
                     // passed over so it is not counted again.
                     if (!tileArray[4, 0].getIsClicked())
                     {
-                        Row4_Column0.Content = FindResource("clickedTile");
+                        Row4_Column0.Content = NeighbourContent(4, 0);
                         tileArray[4, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 1].getIsClicked())
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
 
                     }
                     if (!tileArray[5, 0].getIsClicked())
                     {
-                        Row5_Column0.Content = FindResource("clickedTile");
+                        Row5_Column0.Content = NeighbourContent(5, 0);
                         tileArray[5, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 2].getIsClicked())
                     {
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 0].getIsClicked())
                     {
-                        Row6_Column0.Content = FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 1].getIsClicked())
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 2].getIsClicked())
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -753,49 +752,49 @@ namespace cyreLor
                     // change the result, because each one only sets its own flag and adds one.
                     if (!tileArray[4, 1].getIsClicked())
                     {
-                        Row4_Column1.Content = FindResource("clickedTile");
+                        Row4_Column1.Content = NeighbourContent(4, 1);
                         tileArray[4, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 1].getIsClicked())
                     {
-                        Row5_Column1.Content = FindResource("clickedTile");
+                        Row5_Column1.Content = NeighbourContent(5, 1);
                         tileArray[5, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 3].getIsClicked())
                     {
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 1].getIsClicked())
                     {
-                        Row6_Column1.Content = FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 2].getIsClicked())
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 3].getIsClicked())
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -943,49 +942,49 @@ namespace cyreLor
                     // The guard keeps a neighbour from being counted if it was opened earlier.
                     if (!tileArray[4, 2].getIsClicked())
                     {
-                        Row4_Column2.Content = FindResource("clickedTile");
+                        Row4_Column2.Content = NeighbourContent(4, 2);
                         tileArray[4, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 2].getIsClicked())
                     {
-                        Row5_Column2.Content = FindResource("clickedTile");
+                        Row5_Column2.Content = NeighbourContent(5, 2);
                         tileArray[5, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 4].getIsClicked())
                     {
-                        Row5_Column4.Content = FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 2].getIsClicked())
                     {
-                        Row6_Column2.Content = FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 3].getIsClicked())
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 4].getIsClicked())
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -1131,49 +1130,49 @@ namespace cyreLor
                     // Tiles already opened are left alone, so the count stays one per tile.
                     if (!tileArray[4, 3].getIsClicked())
                     {
-                        Row4_Column3.Content = FindResource("clickedTile");
+                        Row4_Column3.Content = NeighbourContent(4, 3);
                         tileArray[4, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 4].getIsClicked())
                     {
-                        Row4_Column4.Content = FindResource("clickedTile");
+                        Row4_Column4.Content = NeighbourContent(4, 4);
                         tileArray[4, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[4, 5].getIsClicked())
                     {
-                        Row4_Column5.Content = FindResource("clickedTile");
+                        Row4_Column5.Content = NeighbourContent(4, 5);
                         tileArray[4, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 3].getIsClicked())
                     {
-                        Row5_Column3.Content = FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[5, 5].getIsClicked())
                     {
-                        Row5_Column5.Content = FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 3].getIsClicked())
                     {
-                        Row6_Column3.Content = FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 4].getIsClicked())
                     {
-                        Row6_Column4.Content = FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (!tileArray[6, 5].getIsClicked())
                     {
-                        Row6_Column5.Content = FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }

@@ -46,52 +46,52 @@ namespace cyreLor
                         // below would never fire.
                         if (!tileArray[4, 4].getIsClicked())
                         {
-                            // The neighbour gets the blank clickedTile face directly, and its own
+                            // The neighbour gets the face for its own count directly, and its own
                             // listener is not called. The uncovering therefore stops at this one
                             // ring of eight.
-                            Row4_Column4.Content = FindResource("clickedTile");
+                            Row4_Column4.Content = NeighbourContent(4, 4);
                             tileArray[4, 4].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[4, 5].getIsClicked())
                         {
-                            Row4_Column5.Content = FindResource("clickedTile");
+                            Row4_Column5.Content = NeighbourContent(4, 5);
                             tileArray[4, 5].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[4, 6].getIsClicked())
                         {
-                            Row4_Column6.Content = FindResource("clickedTile");
+                            Row4_Column6.Content = NeighbourContent(4, 6);
                             tileArray[4, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 4].getIsClicked())
                         {
-                            Row5_Column4.Content = FindResource("clickedTile");
+                            Row5_Column4.Content = NeighbourContent(5, 4);
                             tileArray[5, 4].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 6].getIsClicked())
                         {
-                            Row5_Column6.Content = FindResource("clickedTile");
+                            Row5_Column6.Content = NeighbourContent(5, 6);
                             tileArray[5, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 4].getIsClicked())
                         {
-                            Row6_Column4.Content = FindResource("clickedTile");
+                            Row6_Column4.Content = NeighbourContent(6, 4);
                             tileArray[6, 4].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 5].getIsClicked())
                         {
-                            Row6_Column5.Content = FindResource("clickedTile");
+                            Row6_Column5.Content = NeighbourContent(6, 5);
                             tileArray[6, 5].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 6].getIsClicked())
                         {
-                            Row6_Column6.Content = FindResource("clickedTile");
+                            Row6_Column6.Content = NeighbourContent(6, 6);
                             tileArray[6, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
@@ -229,49 +229,49 @@ namespace cyreLor
                         // grows by one per tile.
                         if (!tileArray[4, 5].getIsClicked())
                         {
-                            Row4_Column5.Content = FindResource("clickedTile");
+                            Row4_Column5.Content = NeighbourContent(4, 5);
                             tileArray[4, 5].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[4, 6].getIsClicked())
                         {
-                            Row4_Column6.Content = FindResource("clickedTile");
+                            Row4_Column6.Content = NeighbourContent(4, 6);
                             tileArray[4, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[4, 7].getIsClicked())
                         {
-                            Row4_Column7.Content = FindResource("clickedTile");
+                            Row4_Column7.Content = NeighbourContent(4, 7);
                             tileArray[4, 7].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 5].getIsClicked())
                         {
-                            Row5_Column5.Content = FindResource("clickedTile");
+                            Row5_Column5.Content = NeighbourContent(5, 5);
                             tileArray[5, 5].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 7].getIsClicked())
                         {
-                            Row5_Column7.Content = FindResource("clickedTile");
+                            Row5_Column7.Content = NeighbourContent(5, 7);
                             tileArray[5, 7].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 5].getIsClicked())
                         {
-                            Row6_Column5.Content = FindResource("clickedTile");
+                            Row6_Column5.Content = NeighbourContent(6, 5);
                             tileArray[6, 5].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 6].getIsClicked())
                         {
-                            Row6_Column6.Content = FindResource("clickedTile");
+                            Row6_Column6.Content = NeighbourContent(6, 6);
                             tileArray[6, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 7].getIsClicked())
                         {
-                            Row6_Column7.Content = FindResource("clickedTile");
+                            Row6_Column7.Content = NeighbourContent(6, 7);
                             tileArray[6, 7].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
@@ -406,31 +406,31 @@ namespace cyreLor
                         // 0 to 7 range of an 8-column board.
                         if (!tileArray[4, 6].getIsClicked())
                         {
-                            Row4_Column6.Content = FindResource("clickedTile");
+                            Row4_Column6.Content = NeighbourContent(4, 6);
                             tileArray[4, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[4, 7].getIsClicked())
                         {
-                            Row4_Column7.Content = FindResource("clickedTile");
+                            Row4_Column7.Content = NeighbourContent(4, 7);
                             tileArray[4, 7].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 6].getIsClicked())
                         {
-                            Row5_Column6.Content = FindResource("clickedTile");
+                            Row5_Column6.Content = NeighbourContent(5, 6);
                             tileArray[5, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 6].getIsClicked())
                         {
-                            Row6_Column6.Content = FindResource("clickedTile");
+                            Row6_Column6.Content = NeighbourContent(6, 6);
                             tileArray[6, 6].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 7].getIsClicked())
                         {
-                            Row6_Column7.Content = FindResource("clickedTile");
+                            Row6_Column7.Content = NeighbourContent(6, 7);
                             tileArray[6, 7].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
@@ -534,31 +534,31 @@ namespace cyreLor
                         // is the bottom row and is still on the board.
                         if (!tileArray[5, 0].getIsClicked())
                         {
-                            Row5_Column0.Content = FindResource("clickedTile");
+                            Row5_Column0.Content = NeighbourContent(5, 0);
                             tileArray[5, 0].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 1].getIsClicked())
                         {
-                            Row5_Column1.Content = FindResource("clickedTile");
+                            Row5_Column1.Content = NeighbourContent(5, 1);
                             tileArray[5, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 1].getIsClicked())
                         {
-                            Row6_Column1.Content = FindResource("clickedTile");
+                            Row6_Column1.Content = NeighbourContent(6, 1);
                             tileArray[6, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 0].getIsClicked())
                         {
-                            Row7_Column0.Content = FindResource("clickedTile");
+                            Row7_Column0.Content = NeighbourContent(7, 0);
                             tileArray[7, 0].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 1].getIsClicked())
                         {
-                            Row7_Column1.Content = FindResource("clickedTile");
+                            Row7_Column1.Content = NeighbourContent(7, 1);
                             tileArray[7, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
@@ -660,49 +660,49 @@ namespace cyreLor
                         // The unclicked guard on each neighbour keeps the count at one per tile.
                         if (!tileArray[5, 0].getIsClicked())
                         {
-                            Row5_Column0.Content = FindResource("clickedTile");
+                            Row5_Column0.Content = NeighbourContent(5, 0);
                             tileArray[5, 0].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 1].getIsClicked())
                         {
-                            Row5_Column1.Content = FindResource("clickedTile");
+                            Row5_Column1.Content = NeighbourContent(5, 1);
                             tileArray[5, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 2].getIsClicked())
                         {
-                            Row5_Column2.Content = FindResource("clickedTile");
+                            Row5_Column2.Content = NeighbourContent(5, 2);
                             tileArray[5, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 0].getIsClicked())
                         {
-                            Row6_Column0.Content = FindResource("clickedTile");
+                            Row6_Column0.Content = NeighbourContent(6, 0);
                             tileArray[6, 0].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 2].getIsClicked())
                         {
-                            Row6_Column2.Content = FindResource("clickedTile");
+                            Row6_Column2.Content = NeighbourContent(6, 2);
                             tileArray[6, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 0].getIsClicked())
                         {
-                            Row7_Column0.Content = FindResource("clickedTile");
+                            Row7_Column0.Content = NeighbourContent(7, 0);
                             tileArray[7, 0].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 1].getIsClicked())
                         {
-                            Row7_Column1.Content = FindResource("clickedTile");
+                            Row7_Column1.Content = NeighbourContent(7, 1);
                             tileArray[7, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 2].getIsClicked())
                         {
-                            Row7_Column2.Content = FindResource("clickedTile");
+                            Row7_Column2.Content = NeighbourContent(7, 2);
                             tileArray[7, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
@@ -833,49 +833,49 @@ namespace cyreLor
                         // 3 is therefore counted once, whichever cascade reaches it first.
                         if (!tileArray[5, 1].getIsClicked())
                         {
-                            Row5_Column1.Content = FindResource("clickedTile");
+                            Row5_Column1.Content = NeighbourContent(5, 1);
                             tileArray[5, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 2].getIsClicked())
                         {
-                            Row5_Column2.Content = FindResource("clickedTile");
+                            Row5_Column2.Content = NeighbourContent(5, 2);
                             tileArray[5, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 3].getIsClicked())
                         {
-                            Row5_Column3.Content = FindResource("clickedTile");
+                            Row5_Column3.Content = NeighbourContent(5, 3);
                             tileArray[5, 3].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 1].getIsClicked())
                         {
-                            Row6_Column1.Content = FindResource("clickedTile");
+                            Row6_Column1.Content = NeighbourContent(6, 1);
                             tileArray[6, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 3].getIsClicked())
                         {
-                            Row6_Column3.Content = FindResource("clickedTile");
+                            Row6_Column3.Content = NeighbourContent(6, 3);
                             tileArray[6, 3].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 1].getIsClicked())
                         {
-                            Row7_Column1.Content = FindResource("clickedTile");
+                            Row7_Column1.Content = NeighbourContent(7, 1);
                             tileArray[7, 1].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 2].getIsClicked())
                         {
-                            Row7_Column2.Content = FindResource("clickedTile");
+                            Row7_Column2.Content = NeighbourContent(7, 2);
                             tileArray[7, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 3].getIsClicked())
                         {
-                            Row7_Column3.Content = FindResource("clickedTile");
+                            Row7_Column3.Content = NeighbourContent(7, 3);
                             tileArray[7, 3].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
@@ -1005,49 +1005,49 @@ namespace cyreLor
                         // unclicked guard keeps shared tiles from being counted twice.
                         if (!tileArray[5, 2].getIsClicked())
                         {
-                            Row5_Column2.Content = FindResource("clickedTile");
+                            Row5_Column2.Content = NeighbourContent(5, 2);
                             tileArray[5, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 3].getIsClicked())
                         {
-                            Row5_Column3.Content = FindResource("clickedTile");
+                            Row5_Column3.Content = NeighbourContent(5, 3);
                             tileArray[5, 3].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[5, 4].getIsClicked())
                         {
-                            Row5_Column4.Content = FindResource("clickedTile");
+                            Row5_Column4.Content = NeighbourContent(5, 4);
                             tileArray[5, 4].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 2].getIsClicked())
                         {
-                            Row6_Column2.Content = FindResource("clickedTile");
+                            Row6_Column2.Content = NeighbourContent(6, 2);
                             tileArray[6, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[6, 4].getIsClicked())
                         {
-                            Row6_Column4.Content = FindResource("clickedTile");
+                            Row6_Column4.Content = NeighbourContent(6, 4);
                             tileArray[6, 4].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 2].getIsClicked())
                         {
-                            Row7_Column2.Content = FindResource("clickedTile");
+                            Row7_Column2.Content = NeighbourContent(7, 2);
                             tileArray[7, 2].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 3].getIsClicked())
                         {
-                            Row7_Column3.Content = FindResource("clickedTile");
+                            Row7_Column3.Content = NeighbourContent(7, 3);
                             tileArray[7, 3].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
                         if (!tileArray[7, 4].getIsClicked())
                         {
-                            Row7_Column4.Content = FindResource("clickedTile");
+                            Row7_Column4.Content = NeighbourContent(7, 4);
                             tileArray[7, 4].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }

@@ -37,55 +37,55 @@ namespace cyreLor
                     // check that looks back at this tile then sees it as already uncovered.
                     tileArray[6, 4].setIsClicked(true);
                     numSuccesfullClicks += 1;
-                    // Each getIsClicked guard keeps a neighbour from being counted a second time
-                    // if an earlier click or reveal already uncovered it. Neighbours get the blank
-                    // icon and their own handlers are not called, so the reveal goes one ring deep
-                    // and no further.
+                    // Each getIsClicked guard keeps a neighbour from being counted a second time if
+                    // an earlier click or reveal already uncovered it. Neighbours get the icon for
+                    // their own count and their own handlers are not called, so the reveal goes one
+                    // ring deep and no further.
                     if (tileArray[5, 3].getIsClicked() == false) //If it does have no surrounding bombs, it will reveal all surrounding tiles as nonbombs
                     {
-                        Row5_Column3.Content = this.FindResource("clickedTile");
+                        Row5_Column3.Content = NeighbourContent(5, 3);
                         tileArray[5, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[5, 4].getIsClicked() == false)
                     {
-                        Row5_Column4.Content = this.FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[5, 5].getIsClicked() == false)
                     {
-                        Row5_Column5.Content = this.FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 3].getIsClicked() == false)
                     {
-                        Row6_Column3.Content = this.FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 5].getIsClicked() == false)
                     {
-                        Row6_Column5.Content = this.FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 3].getIsClicked() == false)
                     {
-                        Row7_Column3.Content = this.FindResource("clickedTile");
+                        Row7_Column3.Content = NeighbourContent(7, 3);
                         tileArray[7, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 4].getIsClicked() == false)
                     {
-                        Row7_Column4.Content = this.FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 5].getIsClicked() == false)
                     {
-                        Row7_Column5.Content = this.FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -197,51 +197,51 @@ namespace cyreLor
                     // tile already uncovered from that side from being counted again.
                     if (tileArray[5, 4].getIsClicked() == false)
                     {
-                        Row5_Column4.Content = this.FindResource("clickedTile");
+                        Row5_Column4.Content = NeighbourContent(5, 4);
                         tileArray[5, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[5, 5].getIsClicked() == false)
                     {
-                        Row5_Column5.Content = this.FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[5, 6].getIsClicked() == false)
                     {
-                        Row5_Column6.Content = this.FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 4].getIsClicked() == false)
                     {
-                        // Row 6, column 4 is uncovered here as a blank tile without running its
-                        // own handler. Its own neighbours stay as they are.
-                        Row6_Column4.Content = this.FindResource("clickedTile");
+                        // Row 6, column 4 is uncovered here, showing its own count, without running
+                        // its own handler. Its own neighbours stay as they are.
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 6].getIsClicked() == false)
                     {
-                        Row6_Column6.Content = this.FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 4].getIsClicked() == false)
                     {
-                        Row7_Column4.Content = this.FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 5].getIsClicked() == false)
                     {
-                        Row7_Column5.Content = this.FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 6].getIsClicked() == false)
                     {
-                        Row7_Column6.Content = this.FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -347,25 +347,25 @@ namespace cyreLor
                     // Guarded so a tile uncovered earlier adds nothing to the tally.
                     if (tileArray[5, 5].getIsClicked() == false)
                     {
-                        Row5_Column5.Content = this.FindResource("clickedTile");
+                        Row5_Column5.Content = NeighbourContent(5, 5);
                         tileArray[5, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[5, 6].getIsClicked() == false)
                     {
-                        Row5_Column6.Content = this.FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[5, 7].getIsClicked() == false)
                     {
-                        Row5_Column7.Content = this.FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 5].getIsClicked() == false)
                     {
-                        Row6_Column5.Content = this.FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -373,25 +373,25 @@ namespace cyreLor
                     {
                         // Row 6, column 7 is on the right edge. Uncovering it here does not run
                         // its handler or reveal its neighbours.
-                        Row6_Column7.Content = this.FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 5].getIsClicked() == false)
                     {
-                        Row7_Column5.Content = this.FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 6].getIsClicked() == false)
                     {
-                        Row7_Column6.Content = this.FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 7].getIsClicked() == false)
                     {
-                        Row7_Column7.Content = this.FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -500,31 +500,31 @@ namespace cyreLor
                     // column 6.
                     if (tileArray[5, 6].getIsClicked() == false)
                     {
-                        Row5_Column6.Content = this.FindResource("clickedTile");
+                        Row5_Column6.Content = NeighbourContent(5, 6);
                         tileArray[5, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[5, 7].getIsClicked() == false)
                     {
-                        Row5_Column7.Content = this.FindResource("clickedTile");
+                        Row5_Column7.Content = NeighbourContent(5, 7);
                         tileArray[5, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 6].getIsClicked() == false)
                     {
-                        Row6_Column6.Content = this.FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 6].getIsClicked() == false)
                     {
-                        Row7_Column6.Content = this.FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 7].getIsClicked() == false)
                     {
-                        Row7_Column7.Content = this.FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -607,19 +607,19 @@ namespace cyreLor
                     // Guarded so a neighbour already uncovered is not counted twice.
                     if (tileArray[6, 0].getIsClicked() == false)
                     {
-                        Row6_Column0.Content = this.FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 1].getIsClicked() == false)
                     {
-                        Row6_Column1.Content = this.FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 1].getIsClicked() == false)
                     {
-                        Row7_Column1.Content = this.FindResource("clickedTile");
+                        Row7_Column1.Content = NeighbourContent(7, 1);
                         tileArray[7, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -693,33 +693,33 @@ namespace cyreLor
                     // guards keep those from being counted twice.
                     if (tileArray[6, 0].getIsClicked() == false)
                     {
-                        Row6_Column0.Content = this.FindResource("clickedTile");
+                        Row6_Column0.Content = NeighbourContent(6, 0);
                         tileArray[6, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 1].getIsClicked() == false)
                     {
-                        Row6_Column1.Content = this.FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 2].getIsClicked() == false)
                     {
-                        Row6_Column2.Content = this.FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 0].getIsClicked() == false)
                     {
-                        // The corner tile is uncovered as blank here without running its own
-                        // handler.
-                        Row7_Column0.Content = this.FindResource("clickedTile");
+                        // The corner tile is uncovered here, showing its own count, without running
+                        // its own handler.
+                        Row7_Column0.Content = NeighbourContent(7, 0);
                         tileArray[7, 0].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 2].getIsClicked() == false)
                     {
-                        Row7_Column2.Content = this.FindResource("clickedTile");
+                        Row7_Column2.Content = NeighbourContent(7, 2);
                         tileArray[7, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -800,31 +800,31 @@ namespace cyreLor
                     // columns 1 and 3 on the bottom row.
                     if (tileArray[6, 1].getIsClicked() == false)
                     {
-                        Row6_Column1.Content = this.FindResource("clickedTile");
+                        Row6_Column1.Content = NeighbourContent(6, 1);
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 2].getIsClicked() == false)
                     {
-                        Row6_Column2.Content = this.FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 3].getIsClicked() == false)
                     {
-                        Row6_Column3.Content = this.FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 1].getIsClicked() == false)
                     {
-                        Row7_Column1.Content = this.FindResource("clickedTile");
+                        Row7_Column1.Content = NeighbourContent(7, 1);
                         tileArray[7, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 3].getIsClicked() == false)
                     {
-                        Row7_Column3.Content = this.FindResource("clickedTile");
+                        Row7_Column3.Content = NeighbourContent(7, 3);
                         tileArray[7, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
@@ -904,33 +904,33 @@ namespace cyreLor
                     // 7, column 2 or row 6, column 4, add nothing to the tally.
                     if (tileArray[6, 2].getIsClicked() == false)
                     {
-                        Row6_Column2.Content = this.FindResource("clickedTile");
+                        Row6_Column2.Content = NeighbourContent(6, 2);
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 3].getIsClicked() == false)
                     {
-                        Row6_Column3.Content = this.FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[6, 4].getIsClicked() == false)
                     {
-                        // Row 6, column 4 is uncovered here as blank without running its handler,
-                        // so its own neighbours are not revealed.
-                        Row6_Column4.Content = this.FindResource("clickedTile");
+                        // Row 6, column 4 is uncovered here, showing its own count, without running
+                        // its handler, so its own neighbours are not revealed.
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 2].getIsClicked() == false)
                     {
-                        Row7_Column2.Content = this.FindResource("clickedTile");
+                        Row7_Column2.Content = NeighbourContent(7, 2);
                         tileArray[7, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
                     if (tileArray[7, 4].getIsClicked() == false)
                     {
-                        Row7_Column4.Content = this.FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }

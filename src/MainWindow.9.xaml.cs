@@ -43,31 +43,31 @@ namespace cyreLor
                     // win value.
                     if(tileArray[6,3].getIsClicked()==false)
                     {
-                        Row6_Column3.Content = this.FindResource("clickedTile");
+                        Row6_Column3.Content = NeighbourContent(6, 3);
                         tileArray[6, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 4].getIsClicked() == false)
                     {
-                        Row6_Column4.Content = this.FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 5].getIsClicked() == false)
                     {
-                        Row6_Column5.Content = this.FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[7, 3].getIsClicked() == false)
                     {
-                        Row7_Column3.Content = this.FindResource("clickedTile");
+                        Row7_Column3.Content = NeighbourContent(7, 3);
                         tileArray[7, 3].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[7, 5].getIsClicked() == false)
                     {
-                        Row7_Column5.Content = this.FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -165,19 +165,19 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (tileArray[6, 4].getIsClicked() == false)
                     {
-                        Row6_Column4.Content = this.FindResource("clickedTile");
+                        Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 5].getIsClicked() == false)
                     {
-                        Row6_Column5.Content = this.FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 6].getIsClicked() == false)
                     {
-                        Row6_Column6.Content = this.FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -186,13 +186,13 @@ namespace cyreLor
                     // of distinct uncovered tiles.
                     if (tileArray[7, 4].getIsClicked() == false)
                     {
-                        Row7_Column4.Content = this.FindResource("clickedTile");
+                        Row7_Column4.Content = NeighbourContent(7, 4);
                         tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[7, 6].getIsClicked() == false)
                     {
-                        Row7_Column6.Content = this.FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -274,8 +274,7 @@ namespace cyreLor
             if (tileArray[7, 6].getHasBomb() == false)
             {
                 int numberOfSurroundingTiles = checkSurroundingTiles(7, 6);
-                // A zero count opens the neighbours shown as plain uncovered tiles. Their own
-                // neighbour counts are not computed here.
+                // A zero count opens the neighbours, each shown with its own count.
                 if (numberOfSurroundingTiles == 0)
                 {
                     Row7_Column6.Content = this.FindResource("clickedTile");
@@ -283,19 +282,19 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (tileArray[6, 5].getIsClicked() == false)
                     {
-                        Row6_Column5.Content = this.FindResource("clickedTile");
+                        Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 6].getIsClicked() == false)
                     {
-                        Row6_Column6.Content = this.FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 7].getIsClicked() == false)
                     {
-                        Row6_Column7.Content = this.FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -303,13 +302,13 @@ namespace cyreLor
                     // never counts toward the 54 needed for a win.
                     if (tileArray[7, 5].getIsClicked() == false)
                     {
-                        Row7_Column5.Content = this.FindResource("clickedTile");
+                        Row7_Column5.Content = NeighbourContent(7, 5);
                         tileArray[7, 5].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[7, 7].getIsClicked() == false)
                     {
-                        Row7_Column7.Content = this.FindResource("clickedTile");
+                        Row7_Column7.Content = NeighbourContent(7, 7);
                         tileArray[7, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
@@ -401,19 +400,19 @@ namespace cyreLor
                     numSuccesfullClicks++;
                     if (tileArray[6, 6].getIsClicked() == false)
                     {
-                        Row6_Column6.Content = this.FindResource("clickedTile");
+                        Row6_Column6.Content = NeighbourContent(6, 6);
                         tileArray[6, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[6, 7].getIsClicked() == false)
                     {
-                        Row6_Column7.Content = this.FindResource("clickedTile");
+                        Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
                     if (tileArray[7, 6].getIsClicked() == false)
                     {
-                        Row7_Column6.Content = this.FindResource("clickedTile");
+                        Row7_Column6.Content = NeighbourContent(7, 6);
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }

@@ -62,9 +62,8 @@ namespace cyreLor
 
 
                     // Neighbours open one level deep only. Each one gets the image for its own
-                    // count, and none of them goes on to open its own
-                    // neighbours. The getIsClicked test keeps a tile that is already open from
-                    // being counted a second time.
+                    // count, and none of them goes on to open its own neighbours. The getIsClicked
+                    // test keeps a tile that is already open from being counted a second time.
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
 

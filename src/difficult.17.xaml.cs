@@ -47,27 +47,27 @@ namespace cyreLor
                     // counted twice toward 126.
                     if (tileArray[9, 2].getIsClicked() == false)
                     {
-                        // Opened neighbours get the plain clickedTile image and are flagged and
+                        // Opened neighbours get the image for their own count and are flagged and
                         // counted right away, in the same step.
-                        Row9_Column2.Content = FindResource("clickedTile");
+                        Row9_Column2.Content = NeighbourContent(9, 2);
                         tileArray[9, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 3].getIsClicked() == false)
                     {
-                        Row9_Column3.Content = FindResource("clickedTile");
+                        Row9_Column3.Content = NeighbourContent(9, 3);
                         tileArray[9, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 4].getIsClicked() == false)
                     {
-                        Row9_Column4.Content = FindResource("clickedTile");
+                        Row9_Column4.Content = NeighbourContent(9, 4);
                         tileArray[9, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[10, 2].getIsClicked() == false)
                     {
-                        Row10_Column2.Content = FindResource("clickedTile");
+                        Row10_Column2.Content = NeighbourContent(10, 2);
                         tileArray[10, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -76,25 +76,25 @@ namespace cyreLor
                     // it first is the only one that counts it.
                     if (tileArray[10, 4].getIsClicked() == false)
                     {
-                        Row10_Column4.Content = FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 2].getIsClicked() == false)
                     {
-                        Row11_Column2.Content = FindResource("clickedTile");
+                        Row11_Column2.Content = NeighbourContent(11, 2);
                         tileArray[11, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 3].getIsClicked() == false)
                     {
-                        Row11_Column3.Content = FindResource("clickedTile");
+                        Row11_Column3.Content = NeighbourContent(11, 3);
                         tileArray[11, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 4].getIsClicked() == false)
                     {
-                        Row11_Column4.Content = FindResource("clickedTile");
+                        Row11_Column4.Content = NeighbourContent(11, 4);
                         tileArray[11, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -225,19 +225,19 @@ namespace cyreLor
                     #region condition checks for clearing surronding spaces
                     if (tileArray[9, 3].getIsClicked() == false)
                     {
-                        Row9_Column3.Content = FindResource("clickedTile");
+                        Row9_Column3.Content = NeighbourContent(9, 3);
                         tileArray[9, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 4].getIsClicked() == false)
                     {
-                        Row9_Column4.Content = FindResource("clickedTile");
+                        Row9_Column4.Content = NeighbourContent(9, 4);
                         tileArray[9, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 5].getIsClicked() == false)
                     {
-                        Row9_Column5.Content = FindResource("clickedTile");
+                        Row9_Column5.Content = NeighbourContent(9, 5);
                         tileArray[9, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -245,31 +245,31 @@ namespace cyreLor
                     // there and a zero count here from both adding it to the total.
                     if (tileArray[10, 3].getIsClicked() == false)
                     {
-                        Row10_Column3.Content = FindResource("clickedTile");
+                        Row10_Column3.Content = NeighbourContent(10, 3);
                         tileArray[10, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[10, 5].getIsClicked() == false)
                     {
-                        Row10_Column5.Content = FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 3].getIsClicked() == false)
                     {
-                        Row11_Column3.Content = FindResource("clickedTile");
+                        Row11_Column3.Content = NeighbourContent(11, 3);
                         tileArray[11, 3].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 4].getIsClicked() == false)
                     {
-                        Row11_Column4.Content = FindResource("clickedTile");
+                        Row11_Column4.Content = NeighbourContent(11, 4);
                         tileArray[11, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 5].getIsClicked() == false)
                     {
-                        Row11_Column5.Content = FindResource("clickedTile");
+                        Row11_Column5.Content = NeighbourContent(11, 5);
                         tileArray[11, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -394,19 +394,19 @@ namespace cyreLor
                     // final count.
                     if (tileArray[9, 6].getIsClicked() == false)
                     {
-                        Row9_Column6.Content = FindResource("clickedTile");
+                        Row9_Column6.Content = NeighbourContent(9, 6);
                         tileArray[9, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 4].getIsClicked() == false)
                     {
-                        Row9_Column4.Content = FindResource("clickedTile");
+                        Row9_Column4.Content = NeighbourContent(9, 4);
                         tileArray[9, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 5].getIsClicked() == false)
                     {
-                        Row9_Column5.Content = FindResource("clickedTile");
+                        Row9_Column5.Content = NeighbourContent(9, 5);
                         tileArray[9, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -414,31 +414,31 @@ namespace cyreLor
                     // the column 3 handler. The flag keeps it to one count among all three.
                     if (tileArray[10, 4].getIsClicked() == false)
                     {
-                        Row10_Column4.Content = FindResource("clickedTile");
+                        Row10_Column4.Content = NeighbourContent(10, 4);
                         tileArray[10, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[10, 6].getIsClicked() == false)
                     {
-                        Row10_Column6.Content = FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 6].getIsClicked() == false)
                     {
-                        Row11_Column6.Content = FindResource("clickedTile");
+                        Row11_Column6.Content = NeighbourContent(11, 6);
                         tileArray[11, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 4].getIsClicked() == false)
                     {
-                        Row11_Column4.Content = FindResource("clickedTile");
+                        Row11_Column4.Content = NeighbourContent(11, 4);
                         tileArray[11, 4].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 5].getIsClicked() == false)
                     {
-                        Row11_Column5.Content = FindResource("clickedTile");
+                        Row11_Column5.Content = NeighbourContent(11, 5);
                         tileArray[11, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -559,19 +559,19 @@ namespace cyreLor
                     #region condition checks for clearing surronding spaces
                     if (tileArray[9, 6].getIsClicked() == false)
                     {
-                        Row9_Column6.Content = FindResource("clickedTile");
+                        Row9_Column6.Content = NeighbourContent(9, 6);
                         tileArray[9, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 7].getIsClicked() == false)
                     {
-                        Row9_Column7.Content = FindResource("clickedTile");
+                        Row9_Column7.Content = NeighbourContent(9, 7);
                         tileArray[9, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 5].getIsClicked() == false)
                     {
-                        Row9_Column5.Content = FindResource("clickedTile");
+                        Row9_Column5.Content = NeighbourContent(9, 5);
                         tileArray[9, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -579,31 +579,31 @@ namespace cyreLor
                     // path to set its flag adds it to the count.
                     if (tileArray[10, 5].getIsClicked() == false)
                     {
-                        Row10_Column5.Content = FindResource("clickedTile");
+                        Row10_Column5.Content = NeighbourContent(10, 5);
                         tileArray[10, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[10, 7].getIsClicked() == false)
                     {
-                        Row10_Column7.Content = FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 6].getIsClicked() == false)
                     {
-                        Row11_Column6.Content = FindResource("clickedTile");
+                        Row11_Column6.Content = NeighbourContent(11, 6);
                         tileArray[11, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 7].getIsClicked() == false)
                     {
-                        Row11_Column7.Content = FindResource("clickedTile");
+                        Row11_Column7.Content = NeighbourContent(11, 7);
                         tileArray[11, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 5].getIsClicked() == false)
                     {
-                        Row11_Column5.Content = FindResource("clickedTile");
+                        Row11_Column5.Content = NeighbourContent(11, 5);
                         tileArray[11, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -726,19 +726,19 @@ namespace cyreLor
                     #region condition checks for clearing surronding spaces
                     if (tileArray[9, 6].getIsClicked() == false)
                     {
-                        Row9_Column6.Content = FindResource("clickedTile");
+                        Row9_Column6.Content = NeighbourContent(9, 6);
                         tileArray[9, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 7].getIsClicked() == false)
                     {
-                        Row9_Column7.Content = FindResource("clickedTile");
+                        Row9_Column7.Content = NeighbourContent(9, 7);
                         tileArray[9, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 8].getIsClicked() == false)
                     {
-                        Row9_Column8.Content = FindResource("clickedTile");
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -746,31 +746,31 @@ namespace cyreLor
                     // zero branch. In that case it is skipped here and the count stays unchanged.
                     if (tileArray[10, 6].getIsClicked() == false)
                     {
-                        Row10_Column6.Content = FindResource("clickedTile");
+                        Row10_Column6.Content = NeighbourContent(10, 6);
                         tileArray[10, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[10, 8].getIsClicked() == false)
                     {
-                        Row10_Column8.Content = FindResource("clickedTile");
+                        Row10_Column8.Content = NeighbourContent(10, 8);
                         tileArray[10, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 6].getIsClicked() == false)
                     {
-                        Row11_Column6.Content = FindResource("clickedTile");
+                        Row11_Column6.Content = NeighbourContent(11, 6);
                         tileArray[11, 6].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 7].getIsClicked() == false)
                     {
-                        Row11_Column7.Content = FindResource("clickedTile");
+                        Row11_Column7.Content = NeighbourContent(11, 7);
                         tileArray[11, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 8].getIsClicked() == false)
                     {
-                        Row11_Column8.Content = FindResource("clickedTile");
+                        Row11_Column8.Content = NeighbourContent(11, 8);
                         tileArray[11, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -895,19 +895,19 @@ namespace cyreLor
                     // every check reads and writes a distinct tile.
                     if (tileArray[9, 9].getIsClicked() == false)
                     {
-                        Row9_Column9.Content = FindResource("clickedTile");
+                        Row9_Column9.Content = NeighbourContent(9, 9);
                         tileArray[9, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 7].getIsClicked() == false)
                     {
-                        Row9_Column7.Content = FindResource("clickedTile");
+                        Row9_Column7.Content = NeighbourContent(9, 7);
                         tileArray[9, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[9, 8].getIsClicked() == false)
                     {
-                        Row9_Column8.Content = FindResource("clickedTile");
+                        Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
@@ -915,31 +915,31 @@ namespace cyreLor
                     // check keeps the count at one for it.
                     if (tileArray[10, 7].getIsClicked() == false)
                     {
-                        Row10_Column7.Content = FindResource("clickedTile");
+                        Row10_Column7.Content = NeighbourContent(10, 7);
                         tileArray[10, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[10, 9].getIsClicked() == false)
                     {
-                        Row10_Column9.Content = FindResource("clickedTile");
+                        Row10_Column9.Content = NeighbourContent(10, 9);
                         tileArray[10, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 9].getIsClicked() == false)
                     {
-                        Row11_Column9.Content = FindResource("clickedTile");
+                        Row11_Column9.Content = NeighbourContent(11, 9);
                         tileArray[11, 9].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 7].getIsClicked() == false)
                     {
-                        Row11_Column7.Content = FindResource("clickedTile");
+                        Row11_Column7.Content = NeighbourContent(11, 7);
                         tileArray[11, 7].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
                     if (tileArray[11, 8].getIsClicked() == false)
                     {
-                        Row11_Column8.Content = FindResource("clickedTile");
+                        Row11_Column8.Content = NeighbourContent(11, 8);
                         tileArray[11, 8].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
