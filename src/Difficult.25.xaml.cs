@@ -644,7 +644,7 @@ namespace cyreLor
             }
         }
 
-        private void MenuItem_Click(object sender, RoutedEventArgs e)
+        private void newGameItem_Click(object sender, RoutedEventArgs e)
         {
             // This menu item restarts the round through the same ResetGame path as the face.
             ResetGame();
@@ -655,14 +655,14 @@ namespace cyreLor
         /// Wired to Click rather than Checked, so every press of the face resets, not only the press
         /// that checks the button.
         /// </summary>
-        private void face_Checked(object sender, RoutedEventArgs e)
+        private void face_Click(object sender, RoutedEventArgs e)
         {
             // The face button and the restart menu item both go through ResetGame, so a new round
             // starts the same way from either entry.
             ResetGame();
         }
 
-        private void MenuItem_Click_2(object sender, RoutedEventArgs e)
+        private void easyItem_Click(object sender, RoutedEventArgs e)
         {
             // The home window is created and shown before this one closes. Under WPF's default
             // shutdown mode, closing the last open window ends the application, so reversing these
@@ -673,7 +673,7 @@ namespace cyreLor
             // to the home menu.
             this.Close();
         }
-        private void MenuItem_Click_3(object sender, RoutedEventArgs e)
+        private void highScoreItem_Click(object sender, RoutedEventArgs e)
         {
             // The high-score evaluation is run on request from the menu, separate from winning or
             // losing a round.

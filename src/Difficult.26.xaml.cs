@@ -244,7 +244,7 @@ namespace cyreLor
         /// clears tile text and restarts the stopwatch. Calling Stop and then Start restarts the
         /// one-second countdown, and the full reset also sets stopwatchTime back to 0.
         /// </summary>
-        private void face_Checked(object sender, RoutedEventArgs e)
+        private void face_Click(object sender, RoutedEventArgs e)
         {
             faceClicked = true;
             if (faceClicked == false)

@@ -84,11 +84,11 @@ namespace cyreLor
             menu = new Menu();
             DockPanel.SetDock(menu, Dock.Top);
             MenuItem easyItem = new MenuItem { Header = "Easy" };
-            easyItem.Click += MenuItem_Click_2;
+            easyItem.Click += easyItem_Click;
             MenuItem newGameItem = new MenuItem { Header = "New Game" };
-            newGameItem.Click += MenuItem_Click;
+            newGameItem.Click += newGameItem_Click;
             MenuItem highScoreItem = new MenuItem { Header = "High Scores" };
-            highScoreItem.Click += MenuItem_Click_3;
+            highScoreItem.Click += highScoreItem_Click;
             menu.Items.Add(easyItem);
             menu.Items.Add(newGameItem);
             menu.Items.Add(highScoreItem);
@@ -97,7 +97,7 @@ namespace cyreLor
             StackPanel header = new StackPanel { Orientation = Orientation.Horizontal, HorizontalAlignment = HorizontalAlignment.Center, Margin = new Thickness(5) };
             DockPanel.SetDock(header, Dock.Top);
             face = new ToggleButton { Width = 40, Height = 40, Margin = new Thickness(5) };
-            face.Click += face_Checked;
+            face.Click += face_Click;
             stopwatchDisplay = new TextBlock { FontSize = 20, VerticalAlignment = VerticalAlignment.Center, Margin = new Thickness(5) };
             header.Children.Add(face);
             header.Children.Add(stopwatchDisplay);

@@ -30,15 +30,15 @@ namespace cyreLor
             menu = new Menu();
             MenuItem newGameItem = new MenuItem();
             newGameItem.Header = "New Game";
-            newGameItem.Click += MenuItem_Click_2;
+            newGameItem.Click += newGameItem_Click;
             menu.Items.Add(newGameItem);
             MenuItem difficultyItem = new MenuItem();
             difficultyItem.Header = "Difficulty";
-            difficultyItem.Click += MenuItem_Click;
+            difficultyItem.Click += difficultyItem_Click;
             menu.Items.Add(difficultyItem);
             MenuItem highScoreItem = new MenuItem();
             highScoreItem.Header = "High Scores";
-            highScoreItem.Click += MenuItem_Click_3;
+            highScoreItem.Click += highScoreItem_Click;
             menu.Items.Add(highScoreItem);
             DockPanel.SetDock(menu, Dock.Top);
             root.Children.Add(menu);
@@ -49,7 +49,7 @@ namespace cyreLor
             face = new ToggleButton();
             face.Width = 30;
             face.Height = 30;
-            face.Click += face_Checked;
+            face.Click += face_Click;
             header.Children.Add(face);
             stopwatchDisplay = new TextBlock();
             stopwatchDisplay.Margin = new Thickness(10, 0, 0, 0);
@@ -176,7 +176,7 @@ namespace cyreLor
         /// Opens the difficulty window and closes this one, so the current board and timer are
         /// discarded.
         /// </summary>
-        private void MenuItem_Click(object sender, RoutedEventArgs e)
+        private void difficultyItem_Click(object sender, RoutedEventArgs e)
         {
             Difficult difficult = new Difficult();
             difficult.Show();
@@ -187,15 +187,15 @@ namespace cyreLor
         /// Wired to Click rather than Checked, so every press resets, not only the press that
         /// checks the button.
         /// </summary>
-        private void face_Checked(object sender, RoutedEventArgs e)
+        private void face_Click(object sender, RoutedEventArgs e)
         {
             ResetGame();
         }
-        private void MenuItem_Click_2(object sender, RoutedEventArgs e)
+        private void newGameItem_Click(object sender, RoutedEventArgs e)
         {
             ResetGame();
         }
-        private void MenuItem_Click_3(object sender, RoutedEventArgs e)
+        private void highScoreItem_Click(object sender, RoutedEventArgs e)
         {
             HighScoreEval();
         }
