@@ -690,6 +690,12 @@ namespace cyreLor
         // Row 0 Check Events (Normal Clicks)
         private void Row0_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[0, 0].getIsClicked())
+            {
+                return;
+            }
             // The tile is marked uncovered before the mine test, on both paths. A zero-count
             // neighbour opened later will then skip this tile instead of counting it. On the safe
             // path the listener sets the same bit again, which leaves it unchanged.
@@ -716,6 +722,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 1].getIsClicked())
+            {
+                return;
+            }
             // Marked before the mine test, so the tile counts as uncovered whichever way the test
             // goes.
             tileArray[0, 1].setIsClicked(true);
@@ -732,6 +742,10 @@ namespace cyreLor
         }
         private void Row0_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 2].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 2].setIsClicked(true);
 
             if (tileArray[0, 2].getHasBomb())
@@ -746,6 +760,10 @@ namespace cyreLor
         }
         private void Row0_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 3].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 3].setIsClicked(true);
 
             if (tileArray[0, 3].getHasBomb())
@@ -760,6 +778,10 @@ namespace cyreLor
         }
         private void Row0_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 4].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 4].setIsClicked(true);
             if (tileArray[0, 4].getHasBomb())
             {
@@ -773,6 +795,10 @@ namespace cyreLor
         }
         private void Row0_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 5].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 5].setIsClicked(true);
             if (tileArray[0, 5].getHasBomb())
             {
@@ -786,6 +812,10 @@ namespace cyreLor
         }
         private void Row0_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 6].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 6].setIsClicked(true);
             if (tileArray[0, 6].getHasBomb())
             {
@@ -799,6 +829,10 @@ namespace cyreLor
         }
         private void Row0_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 7].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 7].setIsClicked(true);
             if (tileArray[0, 7].getHasBomb())
             {
@@ -812,6 +846,10 @@ namespace cyreLor
         }
         private void Row0_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 8].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 8].setIsClicked(true);
             if (tileArray[0, 8].getHasBomb())
             {
@@ -825,6 +863,10 @@ namespace cyreLor
         }
         private void Row0_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 9].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 9].setIsClicked(true);
             if (tileArray[0, 9].getHasBomb())
             {
@@ -838,6 +880,10 @@ namespace cyreLor
         }
         private void Row0_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[0, 10].getIsClicked())
+            {
+                return;
+            }
             tileArray[0, 10].setIsClicked(true);
             if (tileArray[0, 10].getHasBomb())
             {

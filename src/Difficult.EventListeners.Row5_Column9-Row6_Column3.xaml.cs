@@ -244,7 +244,7 @@ namespace cyreLor
                         if (tileArray[5, 9].getIsClicked() == false)
                         {
                             // Row 5, column 9 gets the picture for its own count here, and it is
-                            // marked clicked. A later press on it still runs its own listener.
+                            // marked clicked. A later press on it opens nothing more.
                             Row5_Column9.Content = NeighbourContent(5, 9);
                             tileArray[5, 9].setIsClicked(true);
                             numSuccesfullClicks++;

@@ -248,9 +248,9 @@ namespace cyreLor
 
                     if (!tileArray[9, 9 - 1].getIsClicked())       //Row9_Column8
                     {
-                        // Row 9, column 8 can be opened here as a neighbour. Its own handler then
-                        // skips it only when its count is nonzero, because that handler does not
-                        // read the clicked flag of its own tile.
+                        // Row 9, column 8 can be opened here as a neighbour. A later press on it
+                        // then opens nothing, because its Checked handler returns for a tile that
+                        // is already open.
                         Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -1021,9 +1021,9 @@ namespace cyreLor
 
                     if (!tileArray[10, 2 - 1].getIsClicked())       //Row10_Column1
                     {
-                        // Row 10, column 1 can be opened here as a neighbour. Its own handler then
-                        // skips it only when its count is nonzero, because that handler does not
-                        // read the clicked flag of its own tile.
+                        // Row 10, column 1 can be opened here as a neighbour. A later press on it
+                        // then opens nothing, because its Checked handler returns for a tile that
+                        // is already open.
                         Row10_Column1.Content = NeighbourContent(10, 1);
                         tileArray[10, 1].setIsClicked(true);
                         numSuccesfullClicks++;

@@ -57,6 +57,12 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[0, 11].getIsClicked() == true)
+            {
+                return;
+            }
             // The tile is marked clicked before the mine test, so it is recorded as clicked on
             // both the mine path and the safe path.
             tileArray[0, 11].setIsClicked(true);
@@ -117,6 +123,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 0].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 0].setIsClicked(true);
 
             if (tileArray[1, 0].getHasBomb() == true)
@@ -167,6 +177,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 1].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 1].setIsClicked(true);
 
             if (tileArray[1, 1].getHasBomb() == true)
@@ -217,6 +231,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 2].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 2].setIsClicked(true);
 
             if (tileArray[1, 2].getHasBomb() == true)
@@ -266,6 +284,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 3].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 3].setIsClicked(true);
 
             if (tileArray[1, 3].getHasBomb() == true)
@@ -316,6 +338,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 4].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 4].setIsClicked(true);
 
             if (tileArray[1, 4].getHasBomb() == true)
@@ -365,6 +391,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 5].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 5].setIsClicked(true);
 
             if (tileArray[1, 5].getHasBomb() == true)
@@ -414,6 +444,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 6].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 6].setIsClicked(true);
 
             if (tileArray[1, 6].getHasBomb() == true)
@@ -464,6 +498,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 7].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 7].setIsClicked(true);
 
             if (tileArray[1, 7].getHasBomb() == true)
@@ -513,6 +551,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 8].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 8].setIsClicked(true);
 
             if (tileArray[1, 8].getHasBomb() == true)
@@ -562,6 +604,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 9].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 9].setIsClicked(true);
 
             if (tileArray[1, 9].getHasBomb() == true)
@@ -611,6 +657,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 10].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 10].setIsClicked(true);
 
             if (tileArray[1, 10].getHasBomb() == true)
@@ -660,6 +710,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[1, 11].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 11].setIsClicked(true);
 
             if (tileArray[1, 11].getHasBomb() == true)
@@ -709,6 +763,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 0].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 0].setIsClicked(true);
 
             if (tileArray[2, 0].getHasBomb() == true)
@@ -757,6 +815,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 1].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 1].setIsClicked(true);
 
             if (tileArray[2, 1].getHasBomb() == true)
@@ -805,6 +867,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 2].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 2].setIsClicked(true);
 
             if (tileArray[2, 2].getHasBomb() == true)
@@ -853,6 +919,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 3].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 3].setIsClicked(true);
 
             if (tileArray[2, 3].getHasBomb() == true)
@@ -901,6 +971,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 4].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 4].setIsClicked(true);
 
             if (tileArray[2, 4].getHasBomb() == true)
@@ -949,6 +1023,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 5].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 5].setIsClicked(true);
 
             if (tileArray[2, 5].getHasBomb() == true)
@@ -997,6 +1075,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 6].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 6].setIsClicked(true);
 
             if (tileArray[2, 6].getHasBomb() == true)
@@ -1045,6 +1127,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 7].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 7].setIsClicked(true);
 
             if (tileArray[2, 7].getHasBomb() == true)
@@ -1093,6 +1179,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 8].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 8].setIsClicked(true);
 
             if (tileArray[2, 8].getHasBomb() == true)
@@ -1141,6 +1231,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 9].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 9].setIsClicked(true);
 
             if (tileArray[2, 9].getHasBomb() == true)
@@ -1190,6 +1284,10 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[2, 10].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[2, 10].setIsClicked(true);
 
             if (tileArray[2, 10].getHasBomb() == true)

@@ -48,6 +48,12 @@ namespace cyreLor
         /// </summary>
         private void Row10_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[10, 11].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[10, 11].setIsClicked(true);
             if (tileArray[10, 11].getHasBomb() == true)
             {
@@ -106,6 +112,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 0].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 0].setIsClicked(true);
             if (tileArray[11, 0].getHasBomb() == true)
             {
@@ -152,6 +162,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 1].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 1].setIsClicked(true);
             if (tileArray[11, 1].getHasBomb() == true)
             {
@@ -197,6 +211,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 2].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 2].setIsClicked(true);
             if (tileArray[11, 2].getHasBomb() == true)
             {
@@ -242,6 +260,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 3].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 3].setIsClicked(true);
             if (tileArray[11, 3].getHasBomb() == true)
             {
@@ -287,6 +309,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 4].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 4].setIsClicked(true);
             if (tileArray[11, 4].getHasBomb() == true)
             {
@@ -332,6 +358,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 5].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 5].setIsClicked(true);
             if (tileArray[11, 5].getHasBomb() == true)
             {
@@ -377,6 +407,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 6].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 6].setIsClicked(true);
             if (tileArray[11, 6].getHasBomb() == true)
             {
@@ -422,6 +456,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 7].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 7].setIsClicked(true);
             if (tileArray[11, 7].getHasBomb() == true)
             {
@@ -467,6 +505,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 8].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 8].setIsClicked(true);
             if (tileArray[11, 8].getHasBomb() == true)
             {
@@ -512,6 +554,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 9].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 9].setIsClicked(true);
             if (tileArray[11, 9].getHasBomb() == true)
             {
@@ -557,6 +603,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 10].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 10].setIsClicked(true);
             if (tileArray[11, 10].getHasBomb() == true)
             {
@@ -603,6 +653,10 @@ namespace cyreLor
         /// </summary>
         private void Row11_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[11, 11].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[11, 11].setIsClicked(true);
             if (tileArray[11, 11].getHasBomb() == true)
             {

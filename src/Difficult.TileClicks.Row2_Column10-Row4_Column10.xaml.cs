@@ -49,6 +49,12 @@ namespace cyreLor
         /// </summary>
         private void Row2_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[2, 11].getIsClicked() == true)
+            {
+                return;
+            }
             // The tile is marked clicked before the mine test, so it is recorded as clicked on
             // both paths, including the losing one.
             tileArray[2, 11].setIsClicked(true);
@@ -107,6 +113,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 0].getIsClicked() == true)
+            {
+                return;
+            }
             // The clicked state is stored before the mine test, so it is already set whichever
             // path follows.
             tileArray[3, 0].setIsClicked(true);
@@ -159,6 +169,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 1].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 1].setIsClicked(true);
             if (tileArray[3, 1].getHasBomb() == true)
             {
@@ -202,6 +216,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 2].getIsClicked() == true)
+            {
+                return;
+            }
             // The tile is recorded as clicked before the outcome is known.
             tileArray[3, 2].setIsClicked(true);
             if (tileArray[3, 2].getHasBomb() == true)
@@ -243,6 +261,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 3].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 3].setIsClicked(true);
             if (tileArray[3, 3].getHasBomb() == true)
             {
@@ -284,6 +306,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 4].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 4].setIsClicked(true);
             if (tileArray[3, 4].getHasBomb() == true)
             {
@@ -325,6 +351,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 5].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 5].setIsClicked(true);
             if (tileArray[3, 5].getHasBomb() == true)
             {
@@ -366,6 +396,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 6].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 6].setIsClicked(true);
             if (tileArray[3, 6].getHasBomb() == true)
             {
@@ -406,6 +440,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 7].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 7].setIsClicked(true);
             if (tileArray[3, 7].getHasBomb() == true)
             {
@@ -448,6 +486,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 8].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 8].setIsClicked(true);
             if (tileArray[3, 8].getHasBomb() == true)
             {
@@ -488,6 +530,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 9].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 9].setIsClicked(true);
             if (tileArray[3, 9].getHasBomb() == true)
             {
@@ -528,6 +574,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 10].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 10].setIsClicked(true);
             if (tileArray[3, 10].getHasBomb() == true)
             {
@@ -569,6 +619,10 @@ namespace cyreLor
         /// </summary>
         private void Row3_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[3, 11].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[3, 11].setIsClicked(true);
             if (tileArray[3, 11].getHasBomb() == true)
             {
@@ -610,6 +664,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 0].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 0].setIsClicked(true);
             // A mine leads to the loss sequence. A safe tile calls only its own listener.
             if (tileArray[4, 0].getHasBomb() == true)
@@ -652,6 +710,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 1].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 1].setIsClicked(true);
             if (tileArray[4, 1].getHasBomb() == true)
             {
@@ -692,6 +754,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 2].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 2].setIsClicked(true);
             if (tileArray[4, 2].getHasBomb() == true)
             {
@@ -732,6 +798,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 3].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 3].setIsClicked(true);
             if (tileArray[4, 3].getHasBomb() == true)
             {
@@ -772,6 +842,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 4].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 4].setIsClicked(true);
             if (tileArray[4, 4].getHasBomb() == true)
             {
@@ -812,6 +886,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 5].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 5].setIsClicked(true);
             if (tileArray[4, 5].getHasBomb() == true)
             {
@@ -852,6 +930,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 6].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 6].setIsClicked(true);
             if (tileArray[4, 6].getHasBomb() == true)
             {
@@ -892,6 +974,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 7].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 7].setIsClicked(true);
             if (tileArray[4, 7].getHasBomb() == true)
             {
@@ -932,6 +1018,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 8].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 8].setIsClicked(true);
             if (tileArray[4, 8].getHasBomb() == true)
             {
@@ -972,6 +1062,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 9].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 9].setIsClicked(true);
             if (tileArray[4, 9].getHasBomb() == true)
             {
@@ -1013,6 +1107,10 @@ namespace cyreLor
         /// </summary>
         private void Row4_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[4, 10].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[4, 10].setIsClicked(true);
             if (tileArray[4, 10].getHasBomb() == true)
             {

@@ -38,6 +38,11 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row4_Column11_Checked(object sender, RoutedEventArgs e) {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[4, 11].getIsClicked()) {
+                return;
+            }
             // The tile is marked clicked before the mine test, so a mine tile also ends up marked
             // clicked when the game is lost.
             tileArray[4, 11].setIsClicked(true);
@@ -87,6 +92,9 @@ namespace cyreLor {
         /// all refer to this same tile.
         /// </summary>
         private void Row5_Column0_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 0].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 0].setIsClicked(true);
             if (tileArray[5, 0].getHasBomb()) {
@@ -122,6 +130,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column1_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 1].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 1].setIsClicked(true);
             if (tileArray[5, 1].getHasBomb()) {
@@ -157,6 +168,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column2_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 2].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 2].setIsClicked(true);
             if (tileArray[5, 2].getHasBomb()) {
@@ -192,6 +206,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column3_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 3].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 3].setIsClicked(true);
             if (tileArray[5, 3].getHasBomb()) {
@@ -227,6 +244,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column4_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 4].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 4].setIsClicked(true);
             if (tileArray[5, 4].getHasBomb()) {
@@ -262,6 +282,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column5_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 5].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 5].setIsClicked(true);
             if (tileArray[5, 5].getHasBomb()) {
@@ -297,6 +320,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column6_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 6].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 6].setIsClicked(true);
             if (tileArray[5, 6].getHasBomb()) {
@@ -332,6 +358,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column7_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 7].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 7].setIsClicked(true);
             if (tileArray[5, 7].getHasBomb()) {
@@ -367,6 +396,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column8_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 8].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 8].setIsClicked(true);
             if (tileArray[5, 8].getHasBomb()) {
@@ -402,6 +434,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column9_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 9].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 9].setIsClicked(true);
             if (tileArray[5, 9].getHasBomb()) {
@@ -437,6 +472,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column10_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 10].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 10].setIsClicked(true);
             if (tileArray[5, 10].getHasBomb()) {
@@ -472,6 +510,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row5_Column11_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[5, 11].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[5, 11].setIsClicked(true);
             if (tileArray[5, 11].getHasBomb()) {
@@ -512,6 +553,9 @@ namespace cyreLor {
         /// second the column, matching the control name.
         /// </summary>
         private void Row6_Column0_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 0].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 0].setIsClicked(true);
             if (tileArray[6, 0].getHasBomb()) {
@@ -547,6 +591,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column1_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 1].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 1].setIsClicked(true);
             if (tileArray[6, 1].getHasBomb()) {
@@ -582,6 +629,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column2_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 2].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 2].setIsClicked(true);
             if (tileArray[6, 2].getHasBomb()) {
@@ -617,6 +667,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column3_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 3].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 3].setIsClicked(true);
             if (tileArray[6, 3].getHasBomb()) {
@@ -652,6 +705,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column4_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 4].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 4].setIsClicked(true);
             if (tileArray[6, 4].getHasBomb()) {
@@ -687,6 +743,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column5_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 5].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 5].setIsClicked(true);
             if (tileArray[6, 5].getHasBomb()) {
@@ -722,6 +781,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column6_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 6].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 6].setIsClicked(true);
             if (tileArray[6, 6].getHasBomb()) {
@@ -757,6 +819,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column7_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 7].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 7].setIsClicked(true);
             if (tileArray[6, 7].getHasBomb()) {
@@ -792,6 +857,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column8_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 8].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 8].setIsClicked(true);
             if (tileArray[6, 8].getHasBomb()) {
@@ -827,6 +895,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column9_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 9].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 9].setIsClicked(true);
             if (tileArray[6, 9].getHasBomb()) {
@@ -862,6 +933,9 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row6_Column10_Checked(object sender, RoutedEventArgs e) {
+            if (tileArray[6, 10].getIsClicked()) {
+                return;
+            }
             // Set before the mine test, so a mine tile is also left marked clicked.
             tileArray[6, 10].setIsClicked(true);
             if (tileArray[6, 10].getHasBomb()) {

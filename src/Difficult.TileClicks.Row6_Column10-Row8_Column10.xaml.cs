@@ -633,6 +633,12 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[6, 11].getIsClicked())
+            {
+                return;
+            }
             // The square is marked as clicked before the mine check, so the state is already set
             // when ShowAllTiles or the listener runs after it.
             tileArray[6, 11].setIsClicked(true);
@@ -663,6 +669,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 0].getIsClicked())
+            {
+                return;
+            }
             // The clicked state is set first, before either branch, so it holds for both the mine
             // case and the safe case.
             tileArray[7, 0].setIsClicked(true);
@@ -687,6 +697,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 1].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 1].setIsClicked(true);
 
             if (tileArray[7, 1].getHasBomb())
@@ -707,6 +721,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 2].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 2].setIsClicked(true);
 
             if (tileArray[7, 2].getHasBomb())
@@ -727,6 +745,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 3].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 3].setIsClicked(true);
 
             if (tileArray[7, 3].getHasBomb())
@@ -747,6 +769,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 4].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 4].setIsClicked(true);
 
             if (tileArray[7, 4].getHasBomb())
@@ -767,6 +793,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 5].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 5].setIsClicked(true);
 
             if (tileArray[7, 5].getHasBomb())
@@ -787,6 +817,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 6].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 6].setIsClicked(true);
 
             if (tileArray[7, 6].getHasBomb())
@@ -807,6 +841,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 7].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 7].setIsClicked(true);
 
             if (tileArray[7, 7].getHasBomb())
@@ -827,6 +865,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 8].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 8].setIsClicked(true);
 
             if (tileArray[7, 8].getHasBomb())
@@ -847,6 +889,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 9].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 9].setIsClicked(true);
 
             if (tileArray[7, 9].getHasBomb())
@@ -867,6 +913,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 10].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 10].setIsClicked(true);
 
             if (tileArray[7, 10].getHasBomb())
@@ -887,6 +937,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 11].getIsClicked())
+            {
+                return;
+            }
             tileArray[7, 11].setIsClicked(true);
 
             if (tileArray[7, 11].getHasBomb())
@@ -907,6 +961,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 0].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 0].setIsClicked(true);
 
             if (tileArray[8, 0].getHasBomb())
@@ -927,6 +985,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 1].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 1].setIsClicked(true);
 
             if (tileArray[8, 1].getHasBomb())
@@ -947,6 +1009,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 2].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 2].setIsClicked(true);
 
             if (tileArray[8, 2].getHasBomb())
@@ -967,6 +1033,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 3].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 3].setIsClicked(true);
 
             if (tileArray[8, 3].getHasBomb())
@@ -987,6 +1057,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 4].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 4].setIsClicked(true);
 
             if (tileArray[8, 4].getHasBomb())
@@ -1007,6 +1081,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 5].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 5].setIsClicked(true);
 
             if (tileArray[8, 5].getHasBomb())
@@ -1027,6 +1105,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 6].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 6].setIsClicked(true);
 
             if (tileArray[8, 6].getHasBomb())
@@ -1047,6 +1129,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 7].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 7].setIsClicked(true);
 
             if (tileArray[8, 7].getHasBomb())
@@ -1067,6 +1153,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 8].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 8].setIsClicked(true);
 
             if (tileArray[8, 8].getHasBomb())
@@ -1087,6 +1177,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 9].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 9].setIsClicked(true);
 
             if (tileArray[8, 9].getHasBomb())
@@ -1108,6 +1202,10 @@ namespace cyreLor
         /// </summary>
         private void Row8_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[8, 10].getIsClicked())
+            {
+                return;
+            }
             tileArray[8, 10].setIsClicked(true);
 
             if (tileArray[8, 10].getHasBomb())

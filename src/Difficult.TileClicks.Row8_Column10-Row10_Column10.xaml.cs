@@ -59,6 +59,12 @@ namespace cyreLor
 		//begin row 8 column 11 button functions
 		private void Row8_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[8, 11].getIsClicked() == true)
+            {
+                return;
+            }
             // Left-click reveal for row 8, column 11. The tile is marked clicked before the mine
             // test, so a tile that ends the round is also recorded as clicked.
             tileArray[8, 11].setIsClicked(true);
@@ -115,6 +121,10 @@ namespace cyreLor
         //begin row 9 column 0 button functions
         private void Row9_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 0].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 0 is the first tile of row 9. Indices are [row, column], matching the
             // control name.
             tileArray[9, 0].setIsClicked(true);
@@ -164,6 +174,10 @@ namespace cyreLor
 		//begin row9 column 1 button functions
         private void Row9_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 1].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 1. The clicked state is set first, whether or not the tile holds a
             // mine.
             tileArray[9, 1].setIsClicked(true);
@@ -210,6 +224,10 @@ namespace cyreLor
 		//begin row 9 column 2 button functions
         private void Row9_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 2].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 2. The tile is recorded as clicked before the mine check.
             tileArray[9, 2].setIsClicked(true);
             if (tileArray[9, 2].getHasBomb() == true)
@@ -252,6 +270,10 @@ namespace cyreLor
 		//begin row 9 column 3 button functions
         private void Row9_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 3].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 3 reveal. A mine-free tile is handed to Row9_Column3_EventListener.
             tileArray[9, 3].setIsClicked(true);
             if (tileArray[9, 3].getHasBomb() == true)
@@ -293,6 +315,10 @@ namespace cyreLor
         //begin row 9 column 4 button functions
         private void Row9_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 4].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 4 reveal. The index pair is [9, 4], and the same pair is used on every
             // line of this handler.
             tileArray[9, 4].setIsClicked(true);
@@ -335,6 +361,10 @@ namespace cyreLor
 		//begin row 9 column 5 button functions
         private void Row9_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 5].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 5 reveal. Hitting a mine changes the face, the count and the whole
             // board in that order.
             tileArray[9, 5].setIsClicked(true);
@@ -377,6 +407,10 @@ namespace cyreLor
 		//begin row 9 column 6 button functions
         private void Row9_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 6].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 6 reveal.
             tileArray[9, 6].setIsClicked(true);
             if (tileArray[9, 6].getHasBomb() == true)
@@ -418,6 +452,10 @@ namespace cyreLor
 		//begin row 9 column 7 button functions
         private void Row9_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 7].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 7 reveal.
             tileArray[9, 7].setIsClicked(true);
             if (tileArray[9, 7].getHasBomb() == true)
@@ -459,6 +497,10 @@ namespace cyreLor
 		//begin row 9 column 8 button functions
         private void Row9_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 8].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 8 reveal.
             tileArray[9, 8].setIsClicked(true);
             if (tileArray[9, 8].getHasBomb() == true)
@@ -500,6 +542,10 @@ namespace cyreLor
         //begin row 9 column 9 button functions
         private void Row9_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 9].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 9 reveal.
             tileArray[9, 9].setIsClicked(true);
             if (tileArray[9, 9].getHasBomb() == true)
@@ -541,6 +587,10 @@ namespace cyreLor
 		//begin row 9 column 10 button functions
         private void Row9_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 10].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 10 reveal.
             tileArray[9, 10].setIsClicked(true);
             if (tileArray[9, 10].getHasBomb() == true)
@@ -582,6 +632,10 @@ namespace cyreLor
 		//begin row 9 column 11 button functions
         private void Row9_Column11_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[9, 11].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 9, column 11 reveal. Column 11 is the highest column index used in this part of
             // the class.
             tileArray[9, 11].setIsClicked(true);
@@ -624,6 +678,10 @@ namespace cyreLor
         //begin row 10 column 0 button functions
         private void Row10_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 0].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 0 starts row 10. The first index moves to 10 while the column index
             // starts again at 0.
             tileArray[10, 0].setIsClicked(true);
@@ -666,6 +724,10 @@ namespace cyreLor
 		//begin row 10 column 1 button functions
         private void Row10_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 1].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 1 reveal.
             tileArray[10, 1].setIsClicked(true);
             if (tileArray[10, 1].getHasBomb() == true)
@@ -707,6 +769,10 @@ namespace cyreLor
 		//begin row 10 column 2 button functions
         private void Row10_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 2].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 2 reveal.
             tileArray[10, 2].setIsClicked(true);
             if (tileArray[10, 2].getHasBomb() == true)
@@ -748,6 +814,10 @@ namespace cyreLor
 		//begin row 10 column 3 button functions
         private void Row10_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 3].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 3 reveal.
             tileArray[10, 3].setIsClicked(true);
             if (tileArray[10, 3].getHasBomb() == true)
@@ -789,6 +859,10 @@ namespace cyreLor
         //begin row 10 column 4 button functions
         private void Row10_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 4].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 4 reveal.
             tileArray[10, 4].setIsClicked(true);
             if (tileArray[10, 4].getHasBomb() == true)
@@ -830,6 +904,10 @@ namespace cyreLor
 		//begin row 10 column 5 button functions
         private void Row10_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 5].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 5 reveal.
             tileArray[10, 5].setIsClicked(true);
             if (tileArray[10, 5].getHasBomb() == true)
@@ -871,6 +949,10 @@ namespace cyreLor
 		//begin row 10 column 6 button functions
         private void Row10_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 6].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 6 reveal.
             tileArray[10, 6].setIsClicked(true);
             if (tileArray[10, 6].getHasBomb() == true)
@@ -912,6 +994,10 @@ namespace cyreLor
 		//begin row 10 column 7 button functions
         private void Row10_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 7].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 7 reveal.
             tileArray[10, 7].setIsClicked(true);
             if (tileArray[10, 7].getHasBomb() == true)
@@ -953,6 +1039,10 @@ namespace cyreLor
 		//begin row 10 column 8 button functions
         private void Row10_Column8_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 8].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 8 reveal.
             tileArray[10, 8].setIsClicked(true);
             if (tileArray[10, 8].getHasBomb() == true)
@@ -994,6 +1084,10 @@ namespace cyreLor
         //begin row 10 column 9 button functions
         private void Row10_Column9_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 9].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 9 reveal.
             tileArray[10, 9].setIsClicked(true);
             if (tileArray[10, 9].getHasBomb() == true)
@@ -1035,6 +1129,10 @@ namespace cyreLor
 		//begin row 10 column 10 button functions
         private void Row10_Column10_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[10, 10].getIsClicked() == true)
+            {
+                return;
+            }
             // Row 10, column 10 reveal. As in every handler, the control name, the array indices
             // and the listener name must all refer to the same tile. A mismatch would update one
             // tile's state while showing another.

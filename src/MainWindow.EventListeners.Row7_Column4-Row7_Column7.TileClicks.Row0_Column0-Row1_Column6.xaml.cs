@@ -36,7 +36,8 @@ namespace cyreLor
                     Row7_Column4.Content = this.FindResource("clickedTile");
                     tileArray[7, 4].setIsClicked(true);
                     // The tile's own increment does not check getIsClicked, because the Checked
-                    // handler has always set it to true before this runs.
+                    // handler returns for a tile that was already open, and sets it to true
+                    // before this runs.
                     numSuccesfullClicks++;
                     // Each neighbour is counted only if it was still covered. Without this check,
                     // the same tile could add to numSuccesfullClicks twice and push it past the
@@ -464,6 +465,12 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column0_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[0, 0].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 0].setIsClicked(true);
             // Mine path: this handler, not the listener, calls ShowAllTiles. The listener's own
             // mine branch never runs from here, because the method returns first.
@@ -521,6 +528,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column1_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[0, 1].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 1].setIsClicked(true);
             if (tileArray[0, 1].getHasBomb() == true)
             {
@@ -564,6 +575,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column2_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[0, 2].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 2].setIsClicked(true);
             if (tileArray[0, 2].getHasBomb() == true)
             {
@@ -607,6 +622,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column3_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[0, 3].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 3].setIsClicked(true);
             if (tileArray[0, 3].getHasBomb() == true)
             {
@@ -650,6 +669,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column4_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[0, 4].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 4].setIsClicked(true);
             if (tileArray[0, 4].getHasBomb() == true)
             {
@@ -692,6 +715,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column5_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[0, 5].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 5].setIsClicked(true);
             if (tileArray[0, 5].getHasBomb() == true)
             {
@@ -734,6 +761,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column6_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[0, 6].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 6].setIsClicked(true);
             if (tileArray[0, 6].getHasBomb() == true)
             {
@@ -777,6 +808,10 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column7_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[0, 7].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[0, 7].setIsClicked(true);
             if (tileArray[0, 7].getHasBomb() == true)
             {
@@ -820,6 +855,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column0_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[1, 0].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 0].setIsClicked(true);
             if (tileArray[1, 0].getHasBomb() == true)
             {
@@ -864,6 +903,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column1_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[1, 1].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 1].setIsClicked(true);
             if (tileArray[1, 1].getHasBomb() == true)
             {
@@ -906,6 +949,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column2_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[1, 2].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 2].setIsClicked(true);
             if (tileArray[1, 2].getHasBomb() == true)
             {
@@ -948,6 +995,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column3_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[1, 3].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 3].setIsClicked(true);
             if (tileArray[1, 3].getHasBomb() == true)
             {
@@ -990,6 +1041,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column4_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[1, 4].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 4].setIsClicked(true);
             if (tileArray[1, 4].getHasBomb() == true)
             {
@@ -1032,6 +1087,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column5_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[1, 5].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 5].setIsClicked(true);
             if (tileArray[1, 5].getHasBomb() == true)
             {
@@ -1074,6 +1133,10 @@ namespace cyreLor
         /// </summary>
         private void Row1_Column6_Checked(object sender, RoutedEventArgs e)//onClick)
         {
+            if (tileArray[1, 6].getIsClicked() == true)
+            {
+                return;
+            }
             tileArray[1, 6].setIsClicked(true);
             if (tileArray[1, 6].getHasBomb() == true)
             {

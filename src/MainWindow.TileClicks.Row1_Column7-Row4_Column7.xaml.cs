@@ -17,6 +17,12 @@ namespace cyreLor
     //
     private void Row1_Column7_Checked(object sender, RoutedEventArgs e)
     {
+        // A tile that is already open, whether pressed before or opened by a neighbour, is
+        // not opened or counted again.
+        if (tileArray[1, 7].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked as clicked before the bomb check, so a tile that held a bomb also
         // counts as clicked once the round ends.
         tileArray[1, 7].setIsClicked(true); 
@@ -74,6 +80,10 @@ namespace cyreLor
 
     private void Row2_Column0_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 0].getIsClicked())
+        {
+            return;
+        }
         // Row 2, column 0 is marked clicked first, so a bomb tile also counts as clicked.
         tileArray[2, 0].setIsClicked(true); 
         if (tileArray[2, 0].getHasBomb())
@@ -120,6 +130,10 @@ namespace cyreLor
 
     private void Row2_Column1_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 1].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is set before checking for a bomb, as in every tile handler.
         tileArray[2, 1].setIsClicked(true); 
         if (tileArray[2, 1].getHasBomb())
@@ -161,6 +175,10 @@ namespace cyreLor
 
     private void Row2_Column2_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 2].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked even when it holds a bomb.
         tileArray[2, 2].setIsClicked(true); 
         if (tileArray[2, 2].getHasBomb())
@@ -202,6 +220,10 @@ namespace cyreLor
 
     private void Row2_Column3_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 3].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked before the bomb test.
         tileArray[2, 3].setIsClicked(true); 
         if (tileArray[2, 3].getHasBomb())
@@ -243,6 +265,10 @@ namespace cyreLor
 
     private void Row2_Column4_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 4].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is set before the bomb test, even for a losing click.
         tileArray[2, 4].setIsClicked(true); 
         if (tileArray[2, 4].getHasBomb())
@@ -283,6 +309,10 @@ namespace cyreLor
 
     private void Row2_Column5_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 5].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked before the bomb check.
         tileArray[2, 5].setIsClicked(true); 
         if (tileArray[2, 5].getHasBomb())
@@ -323,6 +353,10 @@ namespace cyreLor
 
     private void Row2_Column6_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 6].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is recorded whether or not the tile holds a bomb.
         tileArray[2, 6].setIsClicked(true); 
         if (tileArray[2, 6].getHasBomb())
@@ -364,6 +398,10 @@ namespace cyreLor
 
     private void Row2_Column7_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[2, 7].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked before the bomb check.
         tileArray[2, 7].setIsClicked(true); 
         if (tileArray[2, 7].getHasBomb())
@@ -404,6 +442,10 @@ namespace cyreLor
 
     private void Row3_Column0_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 0].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is set before the bomb test.
         tileArray[3, 0].setIsClicked(true); 
         if (tileArray[3, 0].getHasBomb())
@@ -445,6 +487,10 @@ namespace cyreLor
 
     private void Row3_Column1_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 1].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked first, so a bomb tile also counts as clicked.
         tileArray[3, 1].setIsClicked(true); 
         if (tileArray[3, 1].getHasBomb())
@@ -485,6 +531,10 @@ namespace cyreLor
 
     private void Row3_Column2_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 2].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is recorded before the bomb test.
         tileArray[3, 2].setIsClicked(true); 
         if (tileArray[3, 2].getHasBomb())
@@ -525,6 +575,10 @@ namespace cyreLor
 
     private void Row3_Column3_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 3].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked even on a losing click.
         tileArray[3, 3].setIsClicked(true); 
         if (tileArray[3, 3].getHasBomb())
@@ -565,6 +619,10 @@ namespace cyreLor
 
     private void Row3_Column4_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 4].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is set before checking for a bomb.
         tileArray[3, 4].setIsClicked(true); 
         if (tileArray[3, 4].getHasBomb())
@@ -605,6 +663,10 @@ namespace cyreLor
 
     private void Row3_Column5_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 5].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked before the bomb test.
         tileArray[3, 5].setIsClicked(true); 
         if (tileArray[3, 5].getHasBomb())
@@ -645,6 +707,10 @@ namespace cyreLor
 
     private void Row3_Column6_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 6].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is recorded whether or not the tile holds a bomb.
         tileArray[3, 6].setIsClicked(true); 
         if (tileArray[3, 6].getHasBomb())
@@ -685,6 +751,10 @@ namespace cyreLor
 
     private void Row3_Column7_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[3, 7].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked before the bomb check.
         tileArray[3, 7].setIsClicked(true); 
         if (tileArray[3, 7].getHasBomb())
@@ -725,6 +795,10 @@ namespace cyreLor
 
     private void Row4_Column0_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 0].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is set before the bomb test.
         tileArray[4, 0].setIsClicked(true); 
         if (tileArray[4, 0].getHasBomb())
@@ -765,6 +839,10 @@ namespace cyreLor
 
     private void Row4_Column1_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 1].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked even when it holds a bomb.
         tileArray[4, 1].setIsClicked(true); 
         if (tileArray[4, 1].getHasBomb())
@@ -805,6 +883,10 @@ namespace cyreLor
 
     private void Row4_Column2_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 2].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is recorded before the bomb check.
         tileArray[4, 2].setIsClicked(true); 
         if (tileArray[4, 2].getHasBomb())
@@ -845,6 +927,10 @@ namespace cyreLor
 
     private void Row4_Column3_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 3].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked before the bomb test.
         tileArray[4, 3].setIsClicked(true); 
         if (tileArray[4, 3].getHasBomb())
@@ -885,6 +971,10 @@ namespace cyreLor
 
     private void Row4_Column4_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 4].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is set before checking for a bomb.
         tileArray[4, 4].setIsClicked(true); 
         if (tileArray[4, 4].getHasBomb())
@@ -925,6 +1015,10 @@ namespace cyreLor
 
     private void Row4_Column5_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 5].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked even on a losing click.
         tileArray[4, 5].setIsClicked(true); 
         if (tileArray[4, 5].getHasBomb())
@@ -965,6 +1059,10 @@ namespace cyreLor
 
     private void Row4_Column6_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 6].getIsClicked())
+        {
+            return;
+        }
         // The clicked state is recorded before the bomb test.
         tileArray[4, 6].setIsClicked(true); 
         if (tileArray[4, 6].getHasBomb())
@@ -1005,6 +1103,10 @@ namespace cyreLor
 
     private void Row4_Column7_Checked(object sender, RoutedEventArgs e)
     {
+        if (tileArray[4, 7].getIsClicked())
+        {
+            return;
+        }
         // The tile is marked clicked before the bomb check, as in every tile handler.
         tileArray[4, 7].setIsClicked(true); 
         if (tileArray[4, 7].getHasBomb())

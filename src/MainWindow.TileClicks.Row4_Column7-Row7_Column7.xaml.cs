@@ -60,6 +60,12 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            // A tile that is already open, whether pressed before or opened by a neighbour, is
+            // not opened or counted again.
+            if (tileArray[5, 0].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 0].setIsClicked(true);
 
@@ -128,6 +134,10 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[5, 1].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 1].setIsClicked(true);
 
@@ -187,6 +197,10 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[5, 2].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 2].setIsClicked(true);
 
@@ -244,6 +258,10 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[5, 3].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 3].setIsClicked(true);
 
@@ -301,6 +319,10 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[5, 4].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 4].setIsClicked(true);
 
@@ -358,6 +380,10 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[5, 5].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 5].setIsClicked(true);
 
@@ -415,6 +441,10 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[5, 6].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 6].setIsClicked(true);
 
@@ -472,6 +502,10 @@ namespace cyreLor
         /// </summary>
         private void Row5_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[5, 7].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[5, 7].setIsClicked(true);
 
@@ -529,6 +563,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 0].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 0].setIsClicked(true);
 
@@ -585,6 +623,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 1].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 1].setIsClicked(true);
 
@@ -642,6 +684,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 2].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 2].setIsClicked(true);
 
@@ -699,6 +745,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 3].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 3].setIsClicked(true);
 
@@ -754,6 +804,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 4].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 4].setIsClicked(true);
 
@@ -811,6 +865,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 5].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 5].setIsClicked(true);
 
@@ -868,6 +926,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 6].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 6].setIsClicked(true);
 
@@ -925,6 +987,10 @@ namespace cyreLor
         /// </summary>
         private void Row6_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[6, 7].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[6, 7].setIsClicked(true);
 
@@ -981,6 +1047,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column0_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 0].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 0].setIsClicked(true);
 
@@ -1038,6 +1108,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column1_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 1].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 1].setIsClicked(true);
 
@@ -1094,6 +1168,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column2_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 2].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 2].setIsClicked(true);
 
@@ -1149,6 +1227,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column3_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 3].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 3].setIsClicked(true);
 
@@ -1206,6 +1288,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column4_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 4].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 4].setIsClicked(true);
 
@@ -1262,6 +1348,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column5_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 5].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 5].setIsClicked(true);
 
@@ -1318,6 +1408,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column6_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 6].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 6].setIsClicked(true);
 
@@ -1375,6 +1469,10 @@ namespace cyreLor
         /// </summary>
         private void Row7_Column7_Checked(object sender, RoutedEventArgs e)
         {
+            if (tileArray[7, 7].getIsClicked() == true)
+            {
+                return;
+            }
             // set the var on the clicked to true because it was just clicked
             tileArray[7, 7].setIsClicked(true);
 
