@@ -38,8 +38,8 @@ namespace cyreLor {
         }
         //Left Mouse Clicker
         private void Row4_Column11_Checked(object sender, RoutedEventArgs e) {
-            // A tile that is already open, whether pressed before or opened by a neighbour, is
-            // not opened or counted again.
+            // A tile that is already open, whether pressed before, opened by a neighbour or
+            // shown at the end of the round, is not opened or counted again.
             if (tileArray[4, 11].getIsClicked()) {
                 return;
             }

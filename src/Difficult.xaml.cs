@@ -436,7 +436,9 @@ namespace cyreLor
         /// <summary>
         /// Reveals the board at the end of a round. A bomb that was not clicked shows
         /// "unclickedBomb", a safe tile shows its count of neighbouring bombs, and a clicked bomb
-        /// keeps its picture. Each button is found by the name that CreateTile registered.
+        /// keeps its picture. Each button is found by the name that CreateTile registered. Every
+        /// tile is then marked open, so the Checked handlers take no more presses until ResetGame
+        /// clears the marks.
         /// </summary>
         private void ShowAllTiles()
         {
@@ -457,6 +459,7 @@ namespace cyreLor
                         else
                             tileButton.Content = FindResource("number " + temp + " icon");
                     }
+                    tileArray[i, j].setIsClicked(true);
                 }
             }
         }

@@ -465,8 +465,8 @@ namespace cyreLor
         /// </summary>
         private void Row0_Column0_Checked(object sender, RoutedEventArgs e)//onClick)
         {
-            // A tile that is already open, whether pressed before or opened by a neighbour, is
-            // not opened or counted again.
+            // A tile that is already open, whether pressed before, opened by a neighbour or
+            // shown at the end of the round, is not opened or counted again.
             if (tileArray[0, 0].getIsClicked() == true)
             {
                 return;

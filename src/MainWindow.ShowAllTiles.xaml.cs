@@ -1576,6 +1576,15 @@ namespace cyreLor
                 else if (temp == 3)
                     Row7_Column7.Content = FindResource("number 3 icon");                
             }
+            // The round is over: every tile now counts as open, so the Checked handlers take no
+            // more presses until ResetGame clears the marks.
+            for (int row = 0; row < 8; row++)
+            {
+                for (int column = 0; column < 8; column++)
+                {
+                    tileArray[row, column].setIsClicked(true);
+                }
+            }
         }
 
         #endregion

@@ -17,8 +17,8 @@ namespace cyreLor
     //
     private void Row1_Column7_Checked(object sender, RoutedEventArgs e)
     {
-        // A tile that is already open, whether pressed before or opened by a neighbour, is
-        // not opened or counted again.
+        // A tile that is already open, whether pressed before, opened by a neighbour or
+        // shown at the end of the round, is not opened or counted again.
         if (tileArray[1, 7].getIsClicked())
         {
             return;
