@@ -31,8 +31,8 @@ namespace cyreLor
                 tileArray[0, 0].setIsClicked(true);
                 numSuccesfullClicks++;
                 // Neighbours that are already open are skipped, so each tile adds to
-                // numSuccesfullClicks only once. Opening goes one ring deep: a neighbour that also
-                // touches no bombs does not open its own neighbours here.
+                // numSuccesfullClicks only once. A neighbour that also touches no bombs opens its
+                // own neighbours in turn, through NeighbourContent.
                 if (!tileArray[0, 1].getIsClicked())
                 {
                     // An opened neighbour gets the image for its own count.
@@ -139,7 +139,7 @@ namespace cyreLor
                     numSuccesfullClicks++;
                 }
                 // With no neighbour open yet, a zero on this tile adds 6: one for itself and one
-                // for each of its five neighbours.
+                // for each of its five neighbours, plus what a blank neighbour opens in turn.
                 if (numSuccesfullClicks == 126)
                 {
                     Win();
@@ -490,7 +490,8 @@ namespace cyreLor
                         numSuccesfullClicks++;
                     }
                     // Example: if (0,3) and (1,4) are already open, a zero here adds 4: one for
-                    // itself and three for the closed neighbours.
+                    // itself and three for the closed neighbours, plus what a blank one of them
+                    // opens in turn.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();
@@ -603,8 +604,9 @@ namespace cyreLor
                         tileArray[1, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    // A top-row tile can add at most 6 in one click, so the count may move from
-                    // below 126 to 126 only through this single test.
+                    // A zero click adds this tile, its neighbours and what a blank neighbour opens
+                    // in turn, so the count may move from below 126 to 126 only through this
+                    // single test.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();
@@ -1055,8 +1057,8 @@ namespace cyreLor
                         tileArray[1, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    // With no neighbour open yet, a zero here adds 6, the most any top-row click
-                    // can add.
+                    // With no neighbour open yet, a zero here adds 6 for its own ring, plus what a
+                    // blank neighbour opens in turn.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();

@@ -202,8 +202,8 @@ namespace cyreLor
                     if (tileArray[0, 10].getIsClicked() == false)
                     {
                         // A count of 0 is taken to mean no neighbour holds a bomb, so these tiles
-                        // open without a bomb check. At most four tiles open in one click here:
-                        // this one plus three.
+                        // open without a bomb check. Four tiles of this ring open in one click
+                        // here, this one plus three, and a blank neighbour opens its own in turn.
                         this.Row0_Column10.Content = NeighbourContent(0, 10);
                         tileArray[0, 10].setIsClicked(true);
                         this.numSuccesfullClicks += 1;
@@ -1157,8 +1157,8 @@ namespace cyreLor
                     //win statement
                     if (this.numSuccesfullClicks == 126)
                     {
-                        // At most nine opens can land before this check in one click: this tile
-                        // and eight neighbours.
+                        // All of this click's opens land before this check: this tile, eight
+                        // neighbours and what a blank neighbour opens in turn.
                         Win();
                     }
                 }

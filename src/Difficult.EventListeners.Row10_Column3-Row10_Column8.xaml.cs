@@ -100,8 +100,8 @@ namespace cyreLor
                     }
                     // Win is tested once, after the centre tile and every newly opened neighbour
                     // have been added. A single zero-count click can therefore raise the total by
-                    // as many as 9 (1 for this tile plus 8 neighbours) before it is compared with
-                    // 126.
+                    // 9 (1 for this tile plus 8 neighbours), and more when a blank neighbour opens
+                    // its own in turn, before it is compared with 126.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();
@@ -219,7 +219,7 @@ namespace cyreLor
                 {
                     Row10_Column4.Content = FindResource("clickedTile");
                     // The centre is flagged and counted first; the neighbour block then adds 0 to
-                    // 8 more.
+                    // 8 more, plus what a blank neighbour opens in turn.
                     tileArray[10, 4].setIsClicked(true);
                     numSuccesfullClicks = numSuccesfullClicks + 1;
                     #region condition checks for clearing surronding spaces
@@ -720,7 +720,7 @@ namespace cyreLor
                 {
                     Row10_Column7.Content = FindResource("clickedTile");
                     // The centre adds 1. A fully unopened neighbourhood brings the click's total
-                    // to 9.
+                    // to 9, plus what a blank neighbour opens in turn.
                     tileArray[10, 7].setIsClicked(true);
                     numSuccesfullClicks = numSuccesfullClicks + 1;
                     #region condition checks for clearing surronding spaces
@@ -887,7 +887,7 @@ namespace cyreLor
                 {
                     Row10_Column8.Content = FindResource("clickedTile");
                     // The clicked tile is counted before the neighbour checks, which may add up to
-                    // 8 more.
+                    // 8 more, plus what a blank neighbour opens in turn.
                     tileArray[10, 8].setIsClicked(true);
                     numSuccesfullClicks = numSuccesfullClicks + 1;
                     #region condition checks for clearing surronding spaces

@@ -41,7 +41,7 @@ namespace cyreLor
                     // gets the clicked image, the flag and one increment. A tile already
                     // uncovered, by its own click or by another tile's opening, is never counted
                     // twice. Example: with 9,9 and 10,8 already open, this call adds 1 for 10,9
-                    // plus 6 for the rest, 7 in all.
+                    // plus 6 for the rest, 7 in all when none of the six is blank.
                     if (tileArray[9, 9].getIsClicked() == false)
                     {
                         Row9_Column9.Content = NeighbourContent(9, 9);
@@ -450,8 +450,8 @@ namespace cyreLor
 
         /// <summary>
         /// Handles a click on row 11, column 0. Its ring holds just three tiles: 10,0, 10,1 and
-        /// 11,1. So the count is 0 to 3, and a count of 0 opens at most three tiles besides this
-        /// one.
+        /// 11,1. So the count is 0 to 3, and a count of 0 opens those three tiles besides this
+        /// one, and a blank one among them opens its own.
         /// </summary>
         private void Row11_Column0_EventListener()
         {
@@ -494,9 +494,8 @@ namespace cyreLor
                         tileArray[11, 1].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
-                    // At most four increments come from this call: 1 for this tile and 3 for its
-                    // ring. So the total before the click must be at least 122 for Win to be
-                    // called.
+                    // Four increments come from this call for its ring, 1 for this tile and 3 for
+                    // the ring tiles, plus one for each tile that a blank ring tile opens in turn.
                     if (numSuccesfullClicks == 126)
                         Win();
                 }
@@ -589,8 +588,8 @@ namespace cyreLor
                         tileArray[11, 2].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
-                    // This call adds between 1 and 6 to the counter: this tile, plus whichever of
-                    // its five ring tiles were still closed.
+                    // This call adds this tile to the counter, plus whichever of its five ring
+                    // tiles were still closed and what a blank one of them opens in turn.
                     if (numSuccesfullClicks == 126)
                         Win();
                 }
@@ -919,8 +918,8 @@ namespace cyreLor
                         tileArray[11, 5].setIsClicked(true);
                         numSuccesfullClicks = numSuccesfullClicks + 1;
                     }
-                    // At most six increments come from this call, so the total must be at least
-                    // 120 beforehand for this call to reach 126.
+                    // Six increments come from this call for its ring, plus what a blank ring tile
+                    // opens in turn, and the total is compared only after all of them.
                     if (numSuccesfullClicks == 126)
                         Win();
                 }

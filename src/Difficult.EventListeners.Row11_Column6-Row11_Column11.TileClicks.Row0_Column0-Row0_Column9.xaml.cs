@@ -33,9 +33,9 @@ namespace cyreLor
                 if (numBombs == 0)
                 {
                     // No adjacent mines means every neighbour is safe, so the neighbours are
-                    // uncovered straight away. Each one is only marked clicked, given the image for
-                    // its own count and counted. Its own listener is not run, so the reveal does
-                    // not spread past these neighbours.
+                    // uncovered straight away. Each one is marked clicked, given the image for its
+                    // own count and counted. Its own listener is not run; a neighbour with no
+                    // mines around it spreads the reveal through NeighbourContent instead.
                     Row11_Column6.Content = this.FindResource("clickedTile");
                     tileArray[11, 6].setIsClicked(true);
                     ++numSuccesfullClicks;
@@ -317,7 +317,8 @@ namespace cyreLor
                         ++numSuccesfullClicks;
                     }
 
-                    // Up to six tiles can be added by this click: this one and five neighbours.
+                    // Six tiles or more can be added by this click: this one, five neighbours and
+                    // what a blank neighbour opens in turn.
                     // The single test at the end still sees the total once all of them are
                     // counted.
                     if (numSuccesfullClicks == 126)
@@ -621,8 +622,8 @@ namespace cyreLor
 
                 if (numBombs == 0)
                 {
-                    // Only three neighbours can be opened from the corner, so at most four tiles
-                    // are added by this click.
+                    // Only three neighbours are opened from the corner, so this click adds four
+                    // tiles, plus what a blank neighbour opens in turn.
                     Row11_Column11.Content = this.FindResource("clickedTile");
                     tileArray[11, 11].setIsClicked(true);
                     ++numSuccesfullClicks;

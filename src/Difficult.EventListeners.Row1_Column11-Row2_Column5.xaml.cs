@@ -227,7 +227,8 @@ namespace cyreLor
                         numSuccesfullClicks += 1;
                     }
                     // Checked after all neighbour increments. For example, if (1,1) was already
-                    // open from an earlier click, this branch adds 5 rather than 6.
+                    // open from an earlier click, this branch adds 5 rather than 6, not counting
+                    // what a blank neighbour opens in turn.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();

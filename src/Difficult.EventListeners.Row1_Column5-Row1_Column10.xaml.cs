@@ -47,9 +47,9 @@ namespace cyreLor
                     numSuccesfullClicks++;
 
 
-                    // Only the eight touching squares are opened, each with the icon for its own
-                    // mine count. Their own listeners are not run, so a touching square with no
-                    // mines around it does not open its neighbours in turn. Each one is skipped if
+                    // The eight touching squares are opened, each with the icon for its own mine
+                    // count. Their own listeners are not run, but a touching square with no mines
+                    // around it opens its neighbours in turn. Each one is skipped if
                     // already opened, so a square is counted once however many zero squares border
                     // it.
                     if (tileArray[0, 4].getIsClicked() == false)
@@ -111,7 +111,7 @@ namespace cyreLor
                     }
 
                     // The win check runs once, after every neighbour increment, because one zero
-                    // reveal can add up to nine. Example: at 117 with all eight neighbours closed,
+                    // reveal can add nine or more. Example: at 117 with all eight neighbours closed,
                     // the count ends here at 126 and the game is won. A check placed before the
                     // neighbours would have seen only 118.
                     if (numSuccesfullClicks == 126)
@@ -501,8 +501,8 @@ namespace cyreLor
                         numSuccesfullClicks++;
                     }
 
-                    // With the self-check always skipped, a single reveal here adds at most nine:
-                    // the square and its eight neighbours.
+                    // With the self-check always skipped, a single reveal here adds the square, its
+                    // eight neighbours and what a blank neighbour opens in turn.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();

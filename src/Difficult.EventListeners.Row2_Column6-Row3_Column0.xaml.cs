@@ -924,8 +924,8 @@ namespace cyreLor
                         numSuccesfullClicks++;
                     }
 
-                    // The count can rise by at most six in this branch: the tile plus five
-                    // neighbours.
+                    // The count can rise by six in this branch, the tile plus five neighbours, and
+                    // by more when a blank neighbour opens its own.
                     if(numSuccesfullClicks == 126)
                     {
                         Win();
@@ -1043,7 +1043,7 @@ namespace cyreLor
                         numSuccesfullClicks++;
                     }
 
-                    // The count can rise by at most six in this branch, and the exact 126 test is
+                    // The count can rise by six or more in this branch, and the exact 126 test is
                     // applied afterwards.
                     if(numSuccesfullClicks == 126)
                     {

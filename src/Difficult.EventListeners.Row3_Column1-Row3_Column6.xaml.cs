@@ -68,9 +68,8 @@ namespace cyreLor
                     if (tileArray[2, 1].getIsClicked() == false)
                     {
                         // An opened neighbour gets the icon for its own bomb count but does not
-                        // call its own listener. The opening therefore reaches one ring around the
-                        // clicked tile and goes no further, even when a neighbour has no bombs
-                        // around it either.
+                        // call its own listener. When a neighbour has no bombs around it either,
+                        // NeighbourContent opens its neighbours in turn.
                         Row2_Column1.Content = NeighbourContent(2, 1);
                         tileArray[2, 1].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -298,7 +297,7 @@ namespace cyreLor
                 if (bombCheckNum == 0)
                 {
                     // The clicked tile is counted here and so is each unopened neighbour below, so
-                    // one blank click can add as many as 9 to the count.
+                    // one blank click can add 9 to the count, and more through a blank neighbour.
                     Row3_Column2.Content = this.FindResource("clickedTile");
                     tileArray[3, 2].setIsClicked(true);
                     numSuccesfullClicks++;

@@ -745,7 +745,7 @@ namespace cyreLor
                     numSuccesfullClicks++;
 
                     // No column beyond 11 is touched, so a flood from here opens the clicked tile
-                    // plus at most five neighbours.
+                    // plus at most five neighbours, and a blank neighbour floods on from there.
                     if (tileArray[2, 10].getIsClicked() == false)
                     {
                         Row2_Column10.Content = NeighbourContent(2, 10);

@@ -11,10 +11,31 @@ namespace cyreLor
     /// </summary>
     public partial class Difficult : Window
     {
-        // Picks the content for a revealed neighbour from its own surrounding bomb count.
+        // Picks the content for a revealed neighbour from its own surrounding bomb count. A
+        // neighbour with no bombs around it is marked clicked and opens its own unopened
+        // neighbours in turn, each marked and counted once, so the opening spreads over the whole
+        // blank area and stops at the numbered tiles around it. The caller counts the neighbour
+        // itself.
         private object NeighbourContent(int row, int col)
         {
             int count = checkSurroundingTiles(row, col);
+            if (count == 0)
+            {
+                tileArray[row, col].setIsClicked(true);
+                for (int i = row - 1; i <= row + 1; i++)
+                {
+                    for (int j = col - 1; j <= col + 1; j++)
+                    {
+                        if (i >= 0 && i < 12 && j >= 0 && j < 12 && !tileArray[i, j].getIsClicked())
+                        {
+                            ToggleButton tileButton = (ToggleButton)FindName("Row" + i + "_Column" + j);
+                            tileButton.Content = NeighbourContent(i, j);
+                            tileArray[i, j].setIsClicked(true);
+                            numSuccesfullClicks++;
+                        }
+                    }
+                }
+            }
             return count == 0 ? FindResource("clickedTile") : FindResource("number " + count + " icon");
         }
 

@@ -43,11 +43,13 @@ namespace cyreLor
                         // Squares that also border another zero square, such as row 4, columns 9
                         // and 10, are therefore counted once however many zero squares open them.
                         // Example: with all eight neighbours unopened this click adds 9 to the
-                        // count; with three already open it adds 6.
+                        // count; with three already open it adds 6. A blank neighbour adds what it
+                        // opens in turn.
                         if (tileArray[4, 8].getIsClicked() == false)
                         {
-                            // Only the eight direct neighbours are opened here, each with the
-                            // picture for its own count. None of them goes through its own
+                            // The eight direct neighbours are opened here, each with the picture
+                            // for its own count, and a blank one opens its own in turn. None of
+                            // them goes through its own
                             // listener. The eight checks are independent, so their order changes
                             // neither which squares open nor the final count.
                             Row4_Column8.Content = NeighbourContent(4, 8);
@@ -275,7 +277,7 @@ namespace cyreLor
                         }
                         // Checked once, after all neighbours of this click are counted. Example:
                         // at 120 with five of the eight neighbours already open, this click adds 4
-                        // and the count stops at 124.
+                        // and the count stops at 124 when none of the three is blank.
                         if (numSuccesfullClicks == 126)
                         {
                             Win();
@@ -428,7 +430,7 @@ namespace cyreLor
                             numSuccesfullClicks++;
                         }
                         // Example: with all five neighbours unopened this click adds 6 to the
-                        // count.
+                        // count, plus what a blank neighbour opens in turn.
                         if (numSuccesfullClicks == 126)
                         {
                             Win();
@@ -549,7 +551,8 @@ namespace cyreLor
                             tileArray[7, 1].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
-                        // Example: with two of the five neighbours already open this click adds 4.
+                        // Example: with two of the five neighbours already open this click adds 4,
+                        // plus what a blank neighbour opens in turn.
                         if (numSuccesfullClicks == 126)
                         {
                             Win();
@@ -849,7 +852,8 @@ namespace cyreLor
                             tileArray[7, 3].setIsClicked(true);
                             numSuccesfullClicks++;
                         }
-                        // Example: with all eight neighbours unopened this click adds 9.
+                        // Example: with all eight neighbours unopened this click adds 9, plus what
+                        // a blank neighbour opens in turn.
                         if (numSuccesfullClicks == 126)
                         {
                             Win();

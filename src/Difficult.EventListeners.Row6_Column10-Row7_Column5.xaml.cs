@@ -45,8 +45,8 @@ namespace cyreLor
                     // tiles.
                     if (!(this.tileArray[5, 9].getIsClicked()))
                     {
-                        // The neighbour gets the image for its own count, and its own neighbours
-                        // are not opened from here.
+                        // The neighbour gets the image for its own count; at a count of zero it
+                        // opens its own neighbours in turn.
                         Row5_Column9.Content = NeighbourContent(5, 9);
                         this.tileArray[5, 9].setIsClicked(true);
                         numSuccesfullClicks = (numSuccesfullClicks + 1);
@@ -193,9 +193,9 @@ namespace cyreLor
         }
 
         /// <summary>
-        /// Handles a click on row 6, column 11. The zero branch opens only tiles in columns 10 and
-        /// 11, five in all, so this tile is handled as sitting on the right-hand edge. The count
-        /// branches stop at five to match.
+        /// Handles a click on row 6, column 11. The zero branch itself opens only tiles in columns
+        /// 10 and 11, five in all, so this tile is handled as sitting on the right-hand edge. The
+        /// count branches stop at five to match.
         /// </summary>
         private void Row6_Column11_EventListener()
         {

@@ -109,7 +109,7 @@ namespace cyreLor
                     }
 
                     // This is checked once, after every increment in this branch, because one
-                    // click here can add up to nine. For example, a count of 117 plus this tile
+                    // click here can add nine or more. For example, a count of 117 plus this tile
                     // and eight unopened neighbours gives 126 and wins. The test is for equality,
                     // so only a count that lands on exactly 126 calls Win.
                     if (numSuccesfullClicks == 126)
@@ -445,7 +445,7 @@ namespace cyreLor
                     numSuccesfullClicks += 1;
 
                     // Guarded neighbours that are already open add nothing. With three already
-                    // open, this click adds 1 + 5 = 6.
+                    // open, this click adds 1 + 5 = 6, plus what a blank neighbour opens in turn.
                     if (!tileArray[5, 5].getIsClicked())
                     {
                         Row5_Column5.Content = NeighbourContent(5, 5);
@@ -697,7 +697,7 @@ namespace cyreLor
 
                     }
 
-                    // A zero-count click can add up to nine at once, so the win test sits after
+                    // A zero-count click can add nine or more at once, so the win test sits after
                     // all of them rather than after each one.
                     if (numSuccesfullClicks == 126)
                     {

@@ -39,7 +39,7 @@ namespace cyreLor {
                     // past 126 without ever equalling it.
                     if (!(tileArray[6, 5].getIsClicked())) {
                         // Neighbours are painted and flagged here rather than through their own
-                        // listeners, so a blank opens one ring of tiles around itself.
+                        // listeners; a blank neighbour opens the tiles around itself in turn.
                         Row6_Column5.Content = NeighbourContent(6, 5);
                         tileArray[6, 5].setIsClicked(true); numSuccesfullClicks++;
                     }

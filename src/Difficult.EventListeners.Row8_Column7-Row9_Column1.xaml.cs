@@ -37,7 +37,8 @@ namespace cyreLor
                 if (numBomb == 0)     //when there are no bombs in surroudning 8 squares
                 {
                     // Worked example: if (7,6) and (8,8) are already open, this branch adds 1 for
-                    // (8,7) and 6 for the other six neighbours, 7 in all.
+                    // (8,7) and 6 for the other six neighbours, 7 in all when none of the six is
+                    // blank.
                     Row8_Column7.Content = FindResource("clickedTile");
                     // This square is marked before its neighbours are opened. Other handlers check
                     // this flag before opening a neighbour, so this square is not counted again
@@ -615,7 +616,8 @@ namespace cyreLor
                         ++numSuccesfullClicks;
                     }
                     // Worked example: if (7,9), (8,9) and (9,9) are already open from a zero at
-                    // (8,8), this branch adds 1 plus 5 new neighbours, 6 in all.
+                    // (8,8), this branch adds 1 plus 5 new neighbours, 6 in all when none of the
+                    // five is blank.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();

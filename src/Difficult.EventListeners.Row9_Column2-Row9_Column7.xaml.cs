@@ -76,8 +76,8 @@ namespace cyreLor
                         tileArray[8, 3].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
-                    // Neighbours get the image for their own tally. They are not checked for zero
-                    // neighbours of their own, so the opening stops one ring out.
+                    // Neighbours get the image for their own tally. One with a tally of zero opens
+                    // its own neighbours in turn, so the opening spreads over the blank area.
                     if (tileArray[9, 1].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
                         Row9_Column1.Content = NeighbourContent(9, 1);
@@ -794,8 +794,8 @@ namespace cyreLor
                 // same value.
                 int surroundingBombTallyNearClickedTile = checkSurroundingTiles(9, 6);
 
-                // A zero tally is the only way one click can add more than 1 to the count. The
-                // most is 9, the tile plus eight neighbours.
+                // A zero tally is the only way one click can add more than 1 to the count: 9 for
+                // the tile plus eight neighbours, and what a blank neighbour opens in turn.
                 if (surroundingBombTallyNearClickedTile == 0)
                 {
                     // If the clicked tile has no bombs surrounding it, then run a There are No bombs algorithm
@@ -855,7 +855,8 @@ namespace cyreLor
                         tileArray[10, 7].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;
                     }
-                    // The check covers the tile and up to eight neighbours together. For example,
+                    // The check covers the tile, up to eight neighbours and what a blank neighbour
+                    // opens in turn together. For example,
                     // at 117, 117 + 1 + 8 = 126 and Win() is called.
                     if (numSuccesfullClicks == 126)
                     {
@@ -979,8 +980,8 @@ namespace cyreLor
                 // entry used in each branch.
                 int surroundingBombTallyNearClickedTile = checkSurroundingTiles(9, 7);
 
-                // A zero tally here opens up to eight tiles. Each one first checks its flag so it
-                // is counted at most once.
+                // A zero tally here opens up to eight tiles, and a blank one of them opens its own
+                // in turn. Each one first checks its flag so it is counted at most once.
                 if (surroundingBombTallyNearClickedTile == 0)
                 {
                     // If the clicked tile has no bombs surrounding it, then run a There are No bombs algorithm
@@ -1018,8 +1019,8 @@ namespace cyreLor
                     }
                     if (tileArray[9, 8].getIsClicked() == false) // check to see if tile around clicked tile has been clicked already or not
                     {
-                        // tileArray[9, 8] gets the image for its own tally here; the opening does
-                        // not go past one ring.
+                        // tileArray[9, 8] gets the image for its own tally here, and opens its own
+                        // neighbours in turn when that tally is zero.
                         Row9_Column8.Content = NeighbourContent(9, 8);
                         tileArray[9, 8].setIsClicked(true); // Updating the clicked tile field of the array element.
                         numSuccesfullClicks++;

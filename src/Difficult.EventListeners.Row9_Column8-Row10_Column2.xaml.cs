@@ -286,7 +286,7 @@ namespace cyreLor
 
                     // This test must stay after all eight neighbour increments. Example: at 120
                     // with five neighbours already clicked, this click adds 1 plus 3 and ends at
-                    // 124, so there is no win yet.
+                    // 124 when none of the three is blank, so there is no win yet.
                     if (numSuccesfullClicks == 126)
                     {
                         Win();

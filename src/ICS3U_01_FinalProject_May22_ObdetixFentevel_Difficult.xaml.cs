@@ -50,8 +50,8 @@ namespace cyreLor
                     if (tileArray[3, 7].getIsClicked() == false)
                     {
                         // Neighbours opened by the ring get the image for their own count, and
-                        // their own handlers are not run. The opening therefore reaches one ring
-                        // deep and no further.
+                        // their own handlers are not run. A neighbour with a count of zero opens
+                        // its own neighbours in turn.
                         Row3_Column7.Content = NeighbourContent(3, 7);
                         tileArray[3, 7].setIsClicked(true);
                         numSuccesfullClicks++;
@@ -100,7 +100,7 @@ namespace cyreLor
                     }
 
                     // The win test waits until the whole ring has been counted, because one click
-                    // can raise the tally by up to nine. For example, a tally of 118 with this
+                    // can raise the tally by nine or more. For example, a tally of 118 with this
                     // cell and all eight neighbours unopened reaches exactly 126 here.
                     if (numSuccesfullClicks == 126)
                     {
@@ -273,7 +273,7 @@ namespace cyreLor
                         tileArray[5, 10].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    // This click can count up to nine cells, so the tally is compared only after
+                    // This click can count nine cells or more, so the tally is compared only after
                     // the last neighbour.
                     if (numSuccesfullClicks == 126)
                     {
@@ -585,8 +585,8 @@ namespace cyreLor
                         tileArray[5, 11].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    // One zero click here raises the tally by at most six: the cell itself and
-                    // five neighbours.
+                    // One zero click here raises the tally by six for the cell itself and five
+                    // neighbours, plus what a blank neighbour opens in turn.
                     if (numSuccesfullClicks == 126)
                     {
                         Win(); //run update method
@@ -703,8 +703,8 @@ namespace cyreLor
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    // At most six cells are counted by this click, so a tally of 120 or more
-                    // beforehand is needed to reach 126 here.
+                    // Six cells of this ring are counted by this click, plus what a blank
+                    // neighbour opens in turn, and the tally is compared only after all of them.
                     if (numSuccesfullClicks == 126)
                     {
                         Win(); //run update method
@@ -1005,8 +1005,8 @@ namespace cyreLor
                         numSuccesfullClicks++;
                     }
                     // Worked example: with a tally of 120 and five of the eight neighbours already
-                    // open, this click adds the cell plus three neighbours, giving 124. That is
-                    // not yet a win.
+                    // open, this click adds the cell plus three neighbours, giving 124 when none of
+                    // the three is blank. That is not yet a win.
                     if (numSuccesfullClicks == 126)
                     {
                         Win(); //run update method

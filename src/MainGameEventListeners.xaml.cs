@@ -1,12 +1,34 @@
+using System.Windows.Controls.Primitives;
+
 namespace cyreLor
 {
   public partial class MainWindow
   {
 
     // Picks what an opened neighbour shows: blank when it touches no mines, else its mine count.
+    // A blank neighbour is marked clicked and opens its own unopened neighbours in turn, each
+    // marked and counted once, so the opening spreads over the whole blank area and stops at the
+    // numbered tiles around it. The caller counts the neighbour itself.
     private object NeighbourContent(int row, int column)
     {
       int count = checkSurroundingTiles(row, column);
+      if (count == 0)
+      {
+        tileArray[row, column].setIsClicked(true);
+        for (int r = row - 1; r <= row + 1; r++)
+        {
+          for (int c = column - 1; c <= column + 1; c++)
+          {
+            // The board holds the buttons row by row, so tile [r, c] is child r * 8 + c.
+            if (r >= 0 && r < 8 && c >= 0 && c < 8 && !tileArray[r, c].getIsClicked())
+            {
+              ((ToggleButton)board.Children[r * 8 + c]).Content = NeighbourContent(r, c);
+              tileArray[r, c].setIsClicked(true);
+              numSuccesfullClicks++;
+            }
+          }
+        }
+      }
       return FindResource(count == 0 ? "clickedTile" : "number " + count + " icon");
     }
 
@@ -190,7 +212,7 @@ namespace cyreLor
 
     /// <summary>
     /// Same steps as the handler for [2, 1], applied to tileArray[2, 2]. A blank result opens rows
-    /// 1 to 3 in columns 1 to 3 around it, eight squares in all.
+    /// 1 to 3 in columns 1 to 3 around it, eight squares, and a blank one among them opens its own.
     /// </summary>
     private void Row2_Column2_EventListener()
     {
@@ -266,7 +288,7 @@ namespace cyreLor
 
           // Checked once after the opening. At 46 safe squares, a blank square with all eight
           // neighbours unopened adds 1 + 8 = 9, while one with three of them already clicked adds
-          // 1 + 5 = 6 and reaches 52.
+          // 1 + 5 = 6 and reaches 52 when no neighbour is blank.
           if (numSuccesfullClicks == 54)
           {
             Win();
@@ -1046,8 +1068,9 @@ namespace cyreLor
             numSuccesfullClicks++;
           }
 
-          // With five neighbours, this opening adds at most 1 + 5 = 6. From 48 safe squares, that
-          // reaches 54 only when all five neighbours were still unopened.
+          // With five neighbours, this ring adds at most 1 + 5 = 6, plus what a blank neighbour
+          // opens in turn. From 48 safe squares, the ring alone reaches 54 only when all five
+          // neighbours were still unopened.
           if (numSuccesfullClicks == 54)
           {
             Win();

@@ -31,8 +31,8 @@ namespace cyreLor
 
                 // A neighbour is revealed and counted only while it is not yet clicked. A tile
                 // uncovered earlier, by hand or by another cascade, never adds to the counter
-                // twice. Neighbours get the image for their own count and are not expanded in turn,
-                // so only this one ring is uncovered.
+                // twice. Neighbours get the image for their own count, and a blank one is expanded
+                // in turn, so the whole blank area around this tile is uncovered.
                 if(this.tileArray[0,1].getIsClicked()== false)
                 {
                     this.Row0_Column1.Content = NeighbourContent(0, 1);
@@ -364,8 +364,8 @@ namespace cyreLor
                 // that is safe to reveal.
                 int number = checkSurroundingTiles(0, 3);
 
-                // A zero press reveals at most six tiles here: the pressed tile and five
-                // neighbours. This press alone can move the counter by up to six.
+                // A zero press reveals the pressed tile and its five neighbours here, and a blank
+                // neighbour reveals its own in turn. Each of them moves the counter by one.
                 if (number == 0)
                 {
                     this.Row0_Column3.Content = FindResource("clickedTile");
@@ -846,7 +846,7 @@ namespace cyreLor
                     this.tileArray[0, 7].setIsClicked(true);
                     numSuccesfullClicks++;
                     // Only three neighbour checks are made, so a zero press here adds at most four
-                    // to the counter.
+                    // to the counter, plus what a blank neighbour opens in turn.
                     if (this.tileArray[0, 6].getIsClicked() == false)
                     {
                         this.Row0_Column6.Content = NeighbourContent(0, 6);
@@ -1069,9 +1069,9 @@ namespace cyreLor
 
                 if (number == 0)
                 {
-                    // A zero press here can add up to nine to the counter: the tile itself plus
-                    // eight unclicked neighbours. For example, 45 becomes 54 and triggers Win in
-                    // one press.
+                    // A zero press here adds the tile itself and up to eight unclicked neighbours,
+                    // plus what a blank neighbour opens in turn. For example, 45 becomes 54 and
+                    // triggers Win in one press.
                     this.Row1_Column1.Content = FindResource("clickedTile");
                     this.tileArray[1, 1].setIsClicked(true);
                     numSuccesfullClicks++;

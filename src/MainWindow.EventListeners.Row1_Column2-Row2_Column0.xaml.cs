@@ -40,7 +40,7 @@ namespace cyreLor
 
                     // Neighbours are opened without a bomb check of their own. This relies on a
                     // zero count meaning none of them holds a bomb. Each one gets the image for its
-                    // own count, and its own neighbours are not opened in turn.
+                    // own count, and a blank one opens its own neighbours in turn.
                     if (tileArray[0, 1].getIsClicked() == false)
                     {
                         // Only covered neighbours are counted, so a tile opened by an earlier
@@ -575,7 +575,7 @@ namespace cyreLor
                     numSuccesfullClicks++;//allows us to keep track of the total number of clicked tiles to compare it to a winning total
 
                     // Each neighbour is opened and counted only if still covered. A neighbour that
-                    // itself has no nearby bombs does not open its own neighbours.
+                    // itself has no nearby bombs opens its own neighbours in turn.
                     if (tileArray[0, 4].getIsClicked() == false)
                     {
                         Row0_Column4.Content = NeighbourContent(0, 4);

@@ -42,7 +42,7 @@ namespace cyreLor
                     if (!tileArray[2, 0].getIsClicked())
                     {
                         // Neighbours get the image for their own count and are not passed to their
-                        // own listeners. The opening therefore reaches only this one ring of tiles.
+                        // own listeners. A blank neighbour opens the ring around itself in turn.
                         Row2_Column0.Content = NeighbourContent(2, 0);
                         tileArray[2, 0].setIsClicked(true);
                         numSuccesfullClicks++;

@@ -61,8 +61,8 @@ namespace cyreLor
                     
 
 
-                    // Neighbours open one level deep only. Each one gets the image for its own
-                    // count, and none of them goes on to open its own neighbours. The getIsClicked
+                    // Each neighbour gets the image for its own count, and one with a count of
+                    // zero goes on to open its own neighbours. The getIsClicked
                     // test keeps a tile that is already open from being counted a second time.
                     if (tileArray[2, 6].getIsClicked() == false)
                     {
@@ -1438,8 +1438,8 @@ namespace cyreLor
                     
 
 
-                    // Cascade-opened neighbours get the image for their own count and do not open
-                    // further tiles themselves.
+                    // Cascade-opened neighbours get the image for their own count, and blank ones
+                    // open further tiles themselves.
                     if (tileArray[3, 4].getIsClicked() == false)
                     {
 

@@ -453,8 +453,8 @@ namespace cyreLor
                         tileArray[6, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // The count here can rise by up to six in one click: the tile itself plus five
-                    // neighbours.
+                    // The count here can rise by six in one click, the tile itself plus five
+                    // neighbours, and by more when a blank neighbour opens its own in turn.
                     if (numSuccesfullClicks == 54)
                     {
                         Win();
@@ -607,7 +607,7 @@ namespace cyreLor
                         tileArray[6, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // One blank click here can add up to nine to the count, so the win test must
+                    // One blank click here can add nine or more to the count, so the win test must
                     // follow all the reveals.
                     if (numSuccesfullClicks == 54)
                     {
@@ -934,8 +934,8 @@ namespace cyreLor
                 // If 'n' = 0
                 if (n == 0)
                 {
-                    // The blank reveal reaches only one ring of neighbours. A neighbour that is
-                    // also blank does not open its own neighbours from here.
+                    // The blank reveal opens the ring of neighbours. A neighbour that is also
+                    // blank opens its own neighbours in turn.
                     Row5_Column3.Content = FindResource("clickedTile");
                     tileArray[5, 3].setIsClicked(true);
                     numSuccesfullClicks += 1;

@@ -47,8 +47,8 @@ namespace cyreLor
                         if (!tileArray[4, 4].getIsClicked())
                         {
                             // The neighbour gets the face for its own count directly, and its own
-                            // listener is not called. The uncovering therefore stops at this one
-                            // ring of eight.
+                            // listener is not called. A blank neighbour carries the uncovering on
+                            // to its own ring.
                             Row4_Column4.Content = NeighbourContent(4, 4);
                             tileArray[4, 4].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
@@ -434,8 +434,8 @@ namespace cyreLor
                             tileArray[6, 7].setIsClicked(true);
                             numSuccesfullClicks = numSuccesfullClicks + 1;
                         }
-                        // The ring can add at most six to the count on this click: the tile itself
-                        // plus five neighbours.
+                        // The ring can add six to the count on this click, the tile itself plus
+                        // five neighbours, and a blank neighbour adds what it opens in turn.
                         if (numSuccesfullClicks == 54)
                         {
                             Win();

@@ -39,8 +39,8 @@ namespace cyreLor
                     numSuccesfullClicks += 1;
                     // Each getIsClicked guard keeps a neighbour from being counted a second time if
                     // an earlier click or reveal already uncovered it. Neighbours get the icon for
-                    // their own count and their own handlers are not called, so the reveal goes one
-                    // ring deep and no further.
+                    // their own count and their own handlers are not called; a blank neighbour
+                    // carries the reveal on to its own neighbours.
                     if (tileArray[5, 3].getIsClicked() == false) //If it does have no surrounding bombs, it will reveal all surrounding tiles as nonbombs
                     {
                         Row5_Column3.Content = NeighbourContent(5, 3);
@@ -91,7 +91,8 @@ namespace cyreLor
                     }
                     // The win check comes only after every neighbour is counted, because the
                     // neighbours can be what brings the tally to 54. If all eight neighbours were
-                    // hidden, this click adds 1 + 8 = 9 to numSuccesfullClicks. The test is for
+                    // hidden, this click adds 1 + 8 = 9 to numSuccesfullClicks, plus what a blank
+                    // neighbour opens in turn. The test is for
                     // equality, so Win fires only on the click that lands exactly on 54.
                     if (numSuccesfullClicks == 54)  //Checks to see if the win condition has been reached
                         Win();
@@ -216,7 +217,7 @@ namespace cyreLor
                     if (tileArray[6, 4].getIsClicked() == false)
                     {
                         // Row 6, column 4 is uncovered here, showing its own count, without running
-                        // its own handler. Its own neighbours stay as they are.
+                        // its own handler. Its own neighbours open only when its count is zero.
                         Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
@@ -245,8 +246,9 @@ namespace cyreLor
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // A zero click here adds at most 1 + 8 = 9. The check must stay after the last
-                    // neighbour block to see that total.
+                    // A zero click here adds 1 + 8 = 9 at most for its ring, plus what a blank
+                    // neighbour opens in turn. The check must stay after the last neighbour block
+                    // to see that total.
                     if (numSuccesfullClicks == 54)
                         Win();
                 }
@@ -372,7 +374,7 @@ namespace cyreLor
                     if (tileArray[6, 7].getIsClicked() == false)
                     {
                         // Row 6, column 7 is on the right edge. Uncovering it here does not run
-                        // its handler or reveal its neighbours.
+                        // its handler; its neighbours are revealed only when its count is zero.
                         Row6_Column7.Content = NeighbourContent(6, 7);
                         tileArray[6, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
@@ -396,7 +398,8 @@ namespace cyreLor
                         numSuccesfullClicks += 1;
                     }
 
-                    // Up to 1 + 8 = 9 tiles can be added by this click before the check runs.
+                    // Up to 1 + 8 = 9 tiles of this ring, and what a blank neighbour opens in turn,
+                    // can be added by this click before the check runs.
                     if (numSuccesfullClicks == 54)
                         Win();
                 }
@@ -528,7 +531,8 @@ namespace cyreLor
                         tileArray[7, 7].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // A zero click on this edge tile adds at most 1 + 5 = 6 to the tally.
+                    // A zero click on this edge tile adds at most 1 + 5 = 6 to the tally for its
+                    // ring, plus what a blank neighbour opens in turn.
                     if (numSuccesfullClicks == 54)
                         Win();
                 }
@@ -623,7 +627,8 @@ namespace cyreLor
                         tileArray[7, 1].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // A zero click on this corner adds at most 1 + 3 = 4 to the tally.
+                    // A zero click on this corner adds at most 1 + 3 = 4 to the tally for its
+                    // ring, plus what a blank neighbour opens in turn.
                     if (numSuccesfullClicks == 54)
                         Win();
                 }
@@ -723,7 +728,8 @@ namespace cyreLor
                         tileArray[7, 2].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // A zero click here adds at most 1 + 5 = 6.
+                    // A zero click here adds at most 1 + 5 = 6 for its ring, plus what a blank
+                    // neighbour opens in turn.
                     if (numSuccesfullClicks == 54)
                         Win();
                 }
@@ -828,7 +834,8 @@ namespace cyreLor
                         tileArray[7, 3].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // A zero click here adds at most 1 + 5 = 6 before this check.
+                    // A zero click here adds at most 1 + 5 = 6 for its ring before this check,
+                    // plus what a blank neighbour opens in turn.
                     if (numSuccesfullClicks == 54)
                         Win();
                 }
@@ -917,7 +924,7 @@ namespace cyreLor
                     if (tileArray[6, 4].getIsClicked() == false)
                     {
                         // Row 6, column 4 is uncovered here, showing its own count, without running
-                        // its handler, so its own neighbours are not revealed.
+                        // its handler. Its own neighbours are revealed only when its count is zero.
                         Row6_Column4.Content = NeighbourContent(6, 4);
                         tileArray[6, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
@@ -934,8 +941,8 @@ namespace cyreLor
                         tileArray[7, 4].setIsClicked(true);
                         numSuccesfullClicks += 1;
                     }
-                    // A zero click here adds at most 1 + 5 = 6. The check must follow the last
-                    // neighbour block.
+                    // A zero click here adds at most 1 + 5 = 6 for its ring, plus what a blank
+                    // neighbour opens in turn. The check must follow the last neighbour block.
                     if (numSuccesfullClicks == 54)
                         Win();
                 }

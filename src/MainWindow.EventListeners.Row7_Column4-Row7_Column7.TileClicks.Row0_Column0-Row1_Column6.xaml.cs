@@ -28,8 +28,8 @@ namespace cyreLor
             if (tileArray[7, 4].getHasBomb() == false)
             {
                 int numberOfSurroundingTiles = checkSurroundingTiles(7, 4);
-                // A tile with no neighbouring mines also opens its five neighbours, but only one
-                // ring deep. A neighbour that opens here does not go on to open its own
+                // A tile with no neighbouring mines also opens its five neighbours. A neighbour
+                // that opens here with no neighbouring mines of its own goes on to open its own
                 // neighbours.
                 if (numberOfSurroundingTiles == 0)
                 {
@@ -73,7 +73,7 @@ namespace cyreLor
                         numSuccesfullClicks++;
                     }
                     // The win check runs after all the neighbours have been counted. One
-                    // zero-count click can add up to six, so the total can only reach exactly 54
+                    // zero-count click can add six or more, so the total can only reach exactly 54
                     // once every increment for this click is done.
                     if (numSuccesfullClicks == 54)
                     {
@@ -157,8 +157,9 @@ namespace cyreLor
             if (tileArray[7, 5].getHasBomb() == false)
             {
                 int numberOfSurroundingTiles = checkSurroundingTiles(7, 5);
-                // With zero neighbouring mines, the five surrounding tiles are opened one ring
-                // deep. Any tile already uncovered is left as it is and is not counted again.
+                // With zero neighbouring mines, the five surrounding tiles are opened, and blank
+                // ones open theirs. Any tile already uncovered is left as it is and is not counted
+                // again.
                 if (numberOfSurroundingTiles == 0)
                 {
                     Row7_Column5.Content = this.FindResource("clickedTile");
@@ -197,7 +198,8 @@ namespace cyreLor
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    // Checked once, after the tile and up to five neighbours have been added. For
+                    // Checked once, after the tile, up to five neighbours and what a blank
+                    // neighbour opens in turn have been added. For
                     // example, a counter of 48 before the click goes 49 for the tile, then 54
                     // after five new neighbours, and Win runs.
                     if (numSuccesfullClicks == 54)
@@ -392,8 +394,8 @@ namespace cyreLor
             if (tileArray[7, 7].getHasBomb() == false)
             {
                 int numberOfSurroundingTiles = checkSurroundingTiles(7, 7);
-                // With no neighbouring mines, only the three corner neighbours are opened, each
-                // counted once if it was still covered.
+                // With no neighbouring mines, the three corner neighbours are opened, each
+                // counted once if it was still covered, and a blank one opens its own in turn.
                 if (numberOfSurroundingTiles == 0)
                 {
                     Row7_Column7.Content = this.FindResource("clickedTile");
@@ -417,8 +419,8 @@ namespace cyreLor
                         tileArray[7, 6].setIsClicked(true);
                         numSuccesfullClicks++;
                     }
-                    // The most one click can add here is four, the tile plus three neighbours. The
-                    // check still has to follow all of them.
+                    // One click adds the tile plus three neighbours here, and what a blank
+                    // neighbour opens in turn. The check still has to follow all of them.
                     if (numSuccesfullClicks == 54)
                     {
                         Win();
